@@ -1,0 +1,24 @@
+using System;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Zalrivex.Skyline.HelperClasses;
+using Zalrivex.Skyline.EntityClasses;
+
+namespace Zalrivex.Skyline.FactoryClasses
+{
+
+	/// <summary>Factory class for the creation of new entity objects of type 'UserTemplateLibraryEntity'</summary>
+	[Serializable]
+	public class UserTemplateLibraryEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public UserTemplateLibraryEntityFactory() : base("UserTemplateLibraryEntity", (int)EntityType.UserTemplateLibraryEntity) { }
+
+		/// <summary>Creates a new entity instance</summary>
+		public override IEntity2 Create() { return new Zalrivex.Skyline.EntityClasses.UserTemplateLibraryEntity(); }
+
+		/// <summary>Creates a new entity instance with the given EntityFields object</summary>
+		public override IEntity2 Create(IEntityFields2 fields) { return new Zalrivex.Skyline.EntityClasses.UserTemplateLibraryEntity(fields); }
+		/// <summary>Creates a new EntityCollection instance used to store related element objects in.</summary>
+		public override IEntityCollection2 CreateEntityCollection() { return new EntityCollection<UserTemplateLibraryEntity>(this); }
+	}
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Text;
+
+namespace Zalrivex.Skyline.Jdf.WebControls
+{
+    public class DeliveryPart : System.Web.UI.WebControls.CompositeControl, INamingContainer
+    {
+        private Zalrivex.Skyline.Jdf.Parts.DeliveryPart _deliveryPart = null;
+        private string _culture = "";
+
+        public DeliveryPart()
+            : base()
+        {
+        }
+
+        public DeliveryPart(Zalrivex.Skyline.Jdf.Parts.DeliveryPart part)
+        {
+            _deliveryPart = part;
+        }
+
+        public DeliveryPart(Zalrivex.Skyline.Jdf.Parts.DeliveryPart part, string culture)
+            : base()
+        {
+            _deliveryPart = part;
+            _culture = culture;
+        }
+
+        public string GetDelivery()
+        {
+            StringBuilder sb = new StringBuilder();
+            this.EnsureChildControls();
+            sb.Append("<product>");
+            sb.Append(_deliveryPart.GetJobTicketXml());
+            sb.Append("</product>");
+            return sb.ToString();
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            //make sure our child controls are created before we try to render
+            this.ChildControlsCreated = false;
+            this.EnsureChildControls();
+            base.OnPreRender(e);
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            this.RenderContents(writer);
+        }
+        public override void RenderBeginTag(HtmlTextWriter writer)
+        {
+            string elementid = _deliveryPart.Type.ToString();
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, elementid);
+            writer.AddAttribute("class", "deliveryPart");
+            writer.AddStyleAttribute("clear", "both");
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+        }
+        public override void RenderEndTag(HtmlTextWriter writer)
+        {
+            writer.RenderEndTag();
+        }
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            this.ID = _deliveryPart.Type.ToString();
+        }
+        protected override void CreateChildControls()
+        {
+            foreach (Zalrivex.Skyline.Jdf.Controls.Control ctrl in _deliveryPart.ChildControls)
+            {
+                this.Controls.Add(ctrl);
+            }
+            this.ClearChildViewState();
+            this.ChildControlsCreated = true;
+        }
+    }
+}
