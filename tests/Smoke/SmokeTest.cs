@@ -1,0 +1,2 @@
+using Xunit;
+namespace Skyline.Tests { public class SmokeTest { [Fact] public void Runs() { Assert.True(true); } } }
