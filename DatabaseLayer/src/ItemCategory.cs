@@ -13,7 +13,7 @@ using Telerik.OpenAccess.RuntimeTypeModel;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.DM;

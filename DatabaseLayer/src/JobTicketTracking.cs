@@ -88,541 +88,541 @@ private global::Zalrivex.Skyline.DatabaseLayer.DocumentBodyTracking _documentBod
 // TrackingId
 public virtual System.Guid TrackingId {
 get {
-return this.OpenAccessEnhancedGet_trackingId(this);
+return OpenAccessEnhancedGet_trackingId(this);
 }
 set {
-this.OpenAccessEnhancedSet_trackingId(this, value);
+OpenAccessEnhancedSet_trackingId(this, value);
 }
 }
 
 // OrderDetailId
 public virtual System.Guid OrderDetailId {
 get {
-return this.OpenAccessEnhancedGet_orderDetailId(this);
+return OpenAccessEnhancedGet_orderDetailId(this);
 }
 set {
-this.OpenAccessEnhancedSet_orderDetailId(this, value);
+OpenAccessEnhancedSet_orderDetailId(this, value);
 }
 }
 
 // DateChanged
 public virtual System.DateTime DateChanged {
 get {
-return this.OpenAccessEnhancedGet_dateChanged(this);
+return OpenAccessEnhancedGet_dateChanged(this);
 }
 set {
-this.OpenAccessEnhancedSet_dateChanged(this, value);
+OpenAccessEnhancedSet_dateChanged(this, value);
 }
 }
 
 // OrderDetailStatusId
 public virtual System.Guid OrderDetailStatusId {
 get {
-return this.OpenAccessEnhancedGet_orderDetailStatusId(this);
+return OpenAccessEnhancedGet_orderDetailStatusId(this);
 }
 set {
-this.OpenAccessEnhancedSet_orderDetailStatusId(this, value);
+OpenAccessEnhancedSet_orderDetailStatusId(this, value);
 }
 }
 
 // UserId
 public virtual System.Nullable<System.Guid> UserId {
 get {
-return this.OpenAccessEnhancedGet_userId(this);
+return OpenAccessEnhancedGet_userId(this);
 }
 set {
-this.OpenAccessEnhancedSet_userId(this, value);
+OpenAccessEnhancedSet_userId(this, value);
 }
 }
 
 // PortalId
 public virtual System.Guid PortalId {
 get {
-return this.OpenAccessEnhancedGet_portalId(this);
+return OpenAccessEnhancedGet_portalId(this);
 }
 set {
-this.OpenAccessEnhancedSet_portalId(this, value);
+OpenAccessEnhancedSet_portalId(this, value);
 }
 }
 
 // OrderId
 public virtual System.Guid OrderId {
 get {
-return this.OpenAccessEnhancedGet_orderId(this);
+return OpenAccessEnhancedGet_orderId(this);
 }
 set {
-this.OpenAccessEnhancedSet_orderId(this, value);
+OpenAccessEnhancedSet_orderId(this, value);
 }
 }
 
 // PdfName
 public virtual string PdfName {
 get {
-return this.OpenAccessEnhancedGet_pdfName(this);
+return OpenAccessEnhancedGet_pdfName(this);
 }
 set {
-this.OpenAccessEnhancedSet_pdfName(this, value);
+OpenAccessEnhancedSet_pdfName(this, value);
 }
 }
 
 // DocumentName
 public virtual string DocumentName {
 get {
-return this.OpenAccessEnhancedGet_documentName(this);
+return OpenAccessEnhancedGet_documentName(this);
 }
 set {
-this.OpenAccessEnhancedSet_documentName(this, value);
+OpenAccessEnhancedSet_documentName(this, value);
 }
 }
 
 // DescriptiveName
 public virtual string DescriptiveName {
 get {
-return this.OpenAccessEnhancedGet_descriptiveName(this);
+return OpenAccessEnhancedGet_descriptiveName(this);
 }
 set {
-this.OpenAccessEnhancedSet_descriptiveName(this, value);
+OpenAccessEnhancedSet_descriptiveName(this, value);
 }
 }
 
 // NumberOfPages
 public virtual System.Nullable<int> NumberOfPages {
 get {
-return this.OpenAccessEnhancedGet_numberOfPages(this);
+return OpenAccessEnhancedGet_numberOfPages(this);
 }
 set {
-this.OpenAccessEnhancedSet_numberOfPages(this, value);
+OpenAccessEnhancedSet_numberOfPages(this, value);
 }
 }
 
 // DocumentQuantity
 public virtual System.Nullable<int> DocumentQuantity {
 get {
-return this.OpenAccessEnhancedGet_documentQuantity(this);
+return OpenAccessEnhancedGet_documentQuantity(this);
 }
 set {
-this.OpenAccessEnhancedSet_documentQuantity(this, value);
+OpenAccessEnhancedSet_documentQuantity(this, value);
 }
 }
 
 // DateRequired
 public virtual System.Nullable<System.DateTime> DateRequired {
 get {
-return this.OpenAccessEnhancedGet_dateRequired(this);
+return OpenAccessEnhancedGet_dateRequired(this);
 }
 set {
-this.OpenAccessEnhancedSet_dateRequired(this, value);
+OpenAccessEnhancedSet_dateRequired(this, value);
 }
 }
 
 // HoleType
 public virtual string HoleType {
 get {
-return this.OpenAccessEnhancedGet_holeType(this);
+return OpenAccessEnhancedGet_holeType(this);
 }
 set {
-this.OpenAccessEnhancedSet_holeType(this, value);
+OpenAccessEnhancedSet_holeType(this, value);
 }
 }
 
 // Scaling
 public virtual string Scaling {
 get {
-return this.OpenAccessEnhancedGet_scaling(this);
+return OpenAccessEnhancedGet_scaling(this);
 }
 set {
-this.OpenAccessEnhancedSet_scaling(this, value);
+OpenAccessEnhancedSet_scaling(this, value);
 }
 }
 
 // BindingType
 public virtual string BindingType {
 get {
-return this.OpenAccessEnhancedGet_bindingType(this);
+return OpenAccessEnhancedGet_bindingType(this);
 }
 set {
-this.OpenAccessEnhancedSet_bindingType(this, value);
+OpenAccessEnhancedSet_bindingType(this, value);
 }
 }
 
 // BindingSide
 public virtual string BindingSide {
 get {
-return this.OpenAccessEnhancedGet_bindingSide(this);
+return OpenAccessEnhancedGet_bindingSide(this);
 }
 set {
-this.OpenAccessEnhancedSet_bindingSide(this, value);
+OpenAccessEnhancedSet_bindingSide(this, value);
 }
 }
 
 // BindingSaddleStitchStaples
 public virtual string BindingSaddleStitchStaples {
 get {
-return this.OpenAccessEnhancedGet_bindingSaddleStitchStaples(this);
+return OpenAccessEnhancedGet_bindingSaddleStitchStaples(this);
 }
 set {
-this.OpenAccessEnhancedSet_bindingSaddleStitchStaples(this, value);
+OpenAccessEnhancedSet_bindingSaddleStitchStaples(this, value);
 }
 }
 
 // BindingSideStitchStaples
 public virtual string BindingSideStitchStaples {
 get {
-return this.OpenAccessEnhancedGet_bindingSideStitchStaples(this);
+return OpenAccessEnhancedGet_bindingSideStitchStaples(this);
 }
 set {
-this.OpenAccessEnhancedSet_bindingSideStitchStaples(this, value);
+OpenAccessEnhancedSet_bindingSideStitchStaples(this, value);
 }
 }
 
 // BindingHoleType
 public virtual string BindingHoleType {
 get {
-return this.OpenAccessEnhancedGet_bindingHoleType(this);
+return OpenAccessEnhancedGet_bindingHoleType(this);
 }
 set {
-this.OpenAccessEnhancedSet_bindingHoleType(this, value);
+OpenAccessEnhancedSet_bindingHoleType(this, value);
 }
 }
 
 // ServiceLevel
 public virtual string ServiceLevel {
 get {
-return this.OpenAccessEnhancedGet_serviceLevel(this);
+return OpenAccessEnhancedGet_serviceLevel(this);
 }
 set {
-this.OpenAccessEnhancedSet_serviceLevel(this, value);
+OpenAccessEnhancedSet_serviceLevel(this, value);
 }
 }
 
 // DeliveryMethod
 public virtual string DeliveryMethod {
 get {
-return this.OpenAccessEnhancedGet_deliveryMethod(this);
+return OpenAccessEnhancedGet_deliveryMethod(this);
 }
 set {
-this.OpenAccessEnhancedSet_deliveryMethod(this, value);
+OpenAccessEnhancedSet_deliveryMethod(this, value);
 }
 }
 
 // BillingCode
 public virtual string BillingCode {
 get {
-return this.OpenAccessEnhancedGet_billingCode(this);
+return OpenAccessEnhancedGet_billingCode(this);
 }
 set {
-this.OpenAccessEnhancedSet_billingCode(this, value);
+OpenAccessEnhancedSet_billingCode(this, value);
 }
 }
 
 // CustomerCompanyName
 public virtual string CustomerCompanyName {
 get {
-return this.OpenAccessEnhancedGet_customerCompanyName(this);
+return OpenAccessEnhancedGet_customerCompanyName(this);
 }
 set {
-this.OpenAccessEnhancedSet_customerCompanyName(this, value);
+OpenAccessEnhancedSet_customerCompanyName(this, value);
 }
 }
 
 // DocumentUserNotes
 public virtual string DocumentUserNotes {
 get {
-return this.OpenAccessEnhancedGet_documentUserNotes(this);
+return OpenAccessEnhancedGet_documentUserNotes(this);
 }
 set {
-this.OpenAccessEnhancedSet_documentUserNotes(this, value);
+OpenAccessEnhancedSet_documentUserNotes(this, value);
 }
 }
 
 // ChangeNotes
 public virtual string ChangeNotes {
 get {
-return this.OpenAccessEnhancedGet_changeNotes(this);
+return OpenAccessEnhancedGet_changeNotes(this);
 }
 set {
-this.OpenAccessEnhancedSet_changeNotes(this, value);
+OpenAccessEnhancedSet_changeNotes(this, value);
 }
 }
 
 // Street
 public virtual string Street {
 get {
-return this.OpenAccessEnhancedGet_street(this);
+return OpenAccessEnhancedGet_street(this);
 }
 set {
-this.OpenAccessEnhancedSet_street(this, value);
+OpenAccessEnhancedSet_street(this, value);
 }
 }
 
 // City
 public virtual string City {
 get {
-return this.OpenAccessEnhancedGet_city(this);
+return OpenAccessEnhancedGet_city(this);
 }
 set {
-this.OpenAccessEnhancedSet_city(this, value);
+OpenAccessEnhancedSet_city(this, value);
 }
 }
 
 // Region
 public virtual string Region {
 get {
-return this.OpenAccessEnhancedGet_region(this);
+return OpenAccessEnhancedGet_region(this);
 }
 set {
-this.OpenAccessEnhancedSet_region(this, value);
+OpenAccessEnhancedSet_region(this, value);
 }
 }
 
 // PostCode
 public virtual string PostCode {
 get {
-return this.OpenAccessEnhancedGet_postCode(this);
+return OpenAccessEnhancedGet_postCode(this);
 }
 set {
-this.OpenAccessEnhancedSet_postCode(this, value);
+OpenAccessEnhancedSet_postCode(this, value);
 }
 }
 
 // Price
 public virtual System.Nullable<long> Price {
 get {
-return this.OpenAccessEnhancedGet_price(this);
+return OpenAccessEnhancedGet_price(this);
 }
 set {
-this.OpenAccessEnhancedSet_price(this, value);
+OpenAccessEnhancedSet_price(this, value);
 }
 }
 
 // CustomerPrefix
 public virtual string CustomerPrefix {
 get {
-return this.OpenAccessEnhancedGet_customerPrefix(this);
+return OpenAccessEnhancedGet_customerPrefix(this);
 }
 set {
-this.OpenAccessEnhancedSet_customerPrefix(this, value);
+OpenAccessEnhancedSet_customerPrefix(this, value);
 }
 }
 
 // CustomerFirstName
 public virtual string CustomerFirstName {
 get {
-return this.OpenAccessEnhancedGet_customerFirstName(this);
+return OpenAccessEnhancedGet_customerFirstName(this);
 }
 set {
-this.OpenAccessEnhancedSet_customerFirstName(this, value);
+OpenAccessEnhancedSet_customerFirstName(this, value);
 }
 }
 
 // CustomerFamilyName
 public virtual string CustomerFamilyName {
 get {
-return this.OpenAccessEnhancedGet_customerFamilyName(this);
+return OpenAccessEnhancedGet_customerFamilyName(this);
 }
 set {
-this.OpenAccessEnhancedSet_customerFamilyName(this, value);
+OpenAccessEnhancedSet_customerFamilyName(this, value);
 }
 }
 
 // CustomerPhone
 public virtual string CustomerPhone {
 get {
-return this.OpenAccessEnhancedGet_customerPhone(this);
+return OpenAccessEnhancedGet_customerPhone(this);
 }
 set {
-this.OpenAccessEnhancedSet_customerPhone(this, value);
+OpenAccessEnhancedSet_customerPhone(this, value);
 }
 }
 
 // CustomerEmail
 public virtual string CustomerEmail {
 get {
-return this.OpenAccessEnhancedGet_customerEmail(this);
+return OpenAccessEnhancedGet_customerEmail(this);
 }
 set {
-this.OpenAccessEnhancedSet_customerEmail(this, value);
+OpenAccessEnhancedSet_customerEmail(this, value);
 }
 }
 
 // Folding
 public virtual string Folding {
 get {
-return this.OpenAccessEnhancedGet_folding(this);
+return OpenAccessEnhancedGet_folding(this);
 }
 set {
-this.OpenAccessEnhancedSet_folding(this, value);
+OpenAccessEnhancedSet_folding(this, value);
 }
 }
 
 // Stapling
 public virtual string Stapling {
 get {
-return this.OpenAccessEnhancedGet_stapling(this);
+return OpenAccessEnhancedGet_stapling(this);
 }
 set {
-this.OpenAccessEnhancedSet_stapling(this, value);
+OpenAccessEnhancedSet_stapling(this, value);
 }
 }
 
 // HolePunch
 public virtual string HolePunch {
 get {
-return this.OpenAccessEnhancedGet_holePunch(this);
+return OpenAccessEnhancedGet_holePunch(this);
 }
 set {
-this.OpenAccessEnhancedSet_holePunch(this, value);
+OpenAccessEnhancedSet_holePunch(this, value);
 }
 }
 
 // BillingCodeName
 public virtual string BillingCodeName {
 get {
-return this.OpenAccessEnhancedGet_billingCodeName(this);
+return OpenAccessEnhancedGet_billingCodeName(this);
 }
 set {
-this.OpenAccessEnhancedSet_billingCodeName(this, value);
+OpenAccessEnhancedSet_billingCodeName(this, value);
 }
 }
 
 // BillingCodeDescription
 public virtual string BillingCodeDescription {
 get {
-return this.OpenAccessEnhancedGet_billingCodeDescription(this);
+return OpenAccessEnhancedGet_billingCodeDescription(this);
 }
 set {
-this.OpenAccessEnhancedSet_billingCodeDescription(this, value);
+OpenAccessEnhancedSet_billingCodeDescription(this, value);
 }
 }
 
 // RoleNames
 public virtual string RoleNames {
 get {
-return this.OpenAccessEnhancedGet_roleNames(this);
+return OpenAccessEnhancedGet_roleNames(this);
 }
 set {
-this.OpenAccessEnhancedSet_roleNames(this, value);
+OpenAccessEnhancedSet_roleNames(this, value);
 }
 }
 
 // RoleDescriptions
 public virtual string RoleDescriptions {
 get {
-return this.OpenAccessEnhancedGet_roleDescriptions(this);
+return OpenAccessEnhancedGet_roleDescriptions(this);
 }
 set {
-this.OpenAccessEnhancedSet_roleDescriptions(this, value);
+OpenAccessEnhancedSet_roleDescriptions(this, value);
 }
 }
 
 // EquitracPaperSizeDetails
 public virtual string EquitracPaperSizeDetails {
 get {
-return this.OpenAccessEnhancedGet_equitracPaperSizeDetails(this);
+return OpenAccessEnhancedGet_equitracPaperSizeDetails(this);
 }
 set {
-this.OpenAccessEnhancedSet_equitracPaperSizeDetails(this, value);
+OpenAccessEnhancedSet_equitracPaperSizeDetails(this, value);
 }
 }
 
 // EquitracFinishingDetails
 public virtual string EquitracFinishingDetails {
 get {
-return this.OpenAccessEnhancedGet_equitracFinishingDetails(this);
+return OpenAccessEnhancedGet_equitracFinishingDetails(this);
 }
 set {
-this.OpenAccessEnhancedSet_equitracFinishingDetails(this, value);
+OpenAccessEnhancedSet_equitracFinishingDetails(this, value);
 }
 }
 
 // TotalPages
 public virtual System.Nullable<int> TotalPages {
 get {
-return this.OpenAccessEnhancedGet_totalPages(this);
+return OpenAccessEnhancedGet_totalPages(this);
 }
 set {
-this.OpenAccessEnhancedSet_totalPages(this, value);
+OpenAccessEnhancedSet_totalPages(this, value);
 }
 }
 
 // Order
 public virtual global::Zalrivex.Skyline.DatabaseLayer.Order Order {
 get {
-return this.OpenAccessEnhancedGet_order(this);
+return OpenAccessEnhancedGet_order(this);
 }
 set {
-this.OpenAccessEnhancedSet_order(this, value);
+OpenAccessEnhancedSet_order(this, value);
 }
 }
 
 // OrderDetail
 public virtual global::Zalrivex.Skyline.DatabaseLayer.OrderDetail OrderDetail {
 get {
-return this.OpenAccessEnhancedGet_orderDetail(this);
+return OpenAccessEnhancedGet_orderDetail(this);
 }
 set {
-this.OpenAccessEnhancedSet_orderDetail(this, value);
+OpenAccessEnhancedSet_orderDetail(this, value);
 }
 }
 
 // OrderDetailStatus
 public virtual global::Zalrivex.Skyline.DatabaseLayer.OrderDetailStatus OrderDetailStatus {
 get {
-return this.OpenAccessEnhancedGet_orderDetailStatus(this);
+return OpenAccessEnhancedGet_orderDetailStatus(this);
 }
 set {
-this.OpenAccessEnhancedSet_orderDetailStatus(this, value);
+OpenAccessEnhancedSet_orderDetailStatus(this, value);
 }
 }
 
 // Portal
 public virtual global::Zalrivex.Skyline.DatabaseLayer.Portal Portal {
 get {
-return this.OpenAccessEnhancedGet_portal(this);
+return OpenAccessEnhancedGet_portal(this);
 }
 set {
-this.OpenAccessEnhancedSet_portal(this, value);
+OpenAccessEnhancedSet_portal(this, value);
 }
 }
 
 // User
 public virtual global::Zalrivex.Skyline.DatabaseLayer.User User {
 get {
-return this.OpenAccessEnhancedGet_user(this);
+return OpenAccessEnhancedGet_user(this);
 }
 set {
-this.OpenAccessEnhancedSet_user(this, value);
+OpenAccessEnhancedSet_user(this, value);
 }
 }
 
 // DocumentFrontCoverTrackings
 public virtual System.Collections.Generic.IList<global::Zalrivex.Skyline.DatabaseLayer.DocumentFrontCoverTracking> DocumentFrontCoverTrackings {
 get {
-return this.OpenAccessEnhancedGet_documentFrontCoverTrackings(this);
+return OpenAccessEnhancedGet_documentFrontCoverTrackings(this);
 }
 }
 
 // DocumentBackCoverTrackings
 public virtual System.Collections.Generic.IList<global::Zalrivex.Skyline.DatabaseLayer.DocumentBackCoverTracking> DocumentBackCoverTrackings {
 get {
-return this.OpenAccessEnhancedGet_documentBackCoverTrackings(this);
+return OpenAccessEnhancedGet_documentBackCoverTrackings(this);
 }
 }
 
 // CurrentTrackedOrderDetails
 public virtual System.Collections.Generic.IList<global::Zalrivex.Skyline.DatabaseLayer.CurrentTrackedOrderDetail> CurrentTrackedOrderDetails {
 get {
-return this.OpenAccessEnhancedGet_currentTrackedOrderDetails(this);
+return OpenAccessEnhancedGet_currentTrackedOrderDetails(this);
 }
 }
 
 // DocumentBodyTracking
 public virtual global::Zalrivex.Skyline.DatabaseLayer.DocumentBodyTracking DocumentBodyTracking {
 get {
-return this.OpenAccessEnhancedGet_documentBodyTracking(this);
+return OpenAccessEnhancedGet_documentBodyTracking(this);
 }
 set {
-this.OpenAccessEnhancedSet_documentBodyTracking(this, value);
+OpenAccessEnhancedSet_documentBodyTracking(this, value);
 }
 }
 

@@ -4,7 +4,8 @@ using System.Reflection;
 
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT.OID;
-using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+using Telerik.OpenAccess.RT;
+using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Telerik.OpenAccess.SPI.dataobjects;
 using System.ComponentModel;
-using Telerik.WinControls.UI;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.RT.OID;

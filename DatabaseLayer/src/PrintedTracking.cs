@@ -1,6 +1,5 @@
 using System;
 using Telerik.OpenAccess;
-using Skyline.Utilities.Log;
 
 namespace Zalrivex.Skyline.DatabaseLayer {
 public partial class PrintedTracking : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

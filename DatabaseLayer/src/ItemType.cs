@@ -1,0 +1,9 @@
+namespace Zalrivex.Skyline.DatabaseLayer
+{
+    /// <summary>
+    /// A type of item.
+    /// </summary>
+    public class ItemType
+    {
+    }
+}

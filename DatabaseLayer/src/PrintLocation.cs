@@ -1,0 +1,9 @@
+namespace Zalrivex.Skyline.DatabaseLayer
+{
+    /// <summary>
+    /// A print location of a print station.
+    /// </summary>
+    public class PrintLocation
+    {
+    }
+}

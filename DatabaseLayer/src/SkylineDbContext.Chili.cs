@@ -1,0 +1,11 @@
+namespace Zalrivex.Skyline.DatabaseLayer
+{
+    public partial class SkylineDbContext
+    {
+        public System.Linq.IQueryable<ChiliFolder> ChiliFolders {
+            get {
+                return this.GetAll<ChiliFolder>();
+            }
+        }
+    }
+}
