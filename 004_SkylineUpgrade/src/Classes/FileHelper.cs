@@ -26,7 +26,7 @@ namespace Skyline.Upgrade.Classes
         /// </summary>
         public static bool RenameWebConfig(WebSite webSite, string version)
         {
-            var file = webSite.Path + "\\web" + version + ".config";
+            var file = Path.Combine(webSite.Path, "web" + version + ".config");
             try
             {
                 if (File.Exists(file))
@@ -36,7 +36,7 @@ namespace Skyline.Upgrade.Classes
                 }
 
                 LogMessage("   Copying web.config to: " + file, FormMain.LogPath);
-                File.Move(webSite.Path + "\\web.config", file);
+                File.Move(Path.Combine(webSite.Path, "web.config"), file);
                 return true;
             }
             catch (Exception ex)
@@ -210,7 +210,7 @@ namespace Skyline.Upgrade.Classes
         /// </summary>
         public static bool CheckForUPgradeFiles()
         {
-            string wwwroot = Path.Combine(Application.StartupPath, "Files\\wwwroot");
+            string wwwroot = Path.Combine(Application.StartupPath, "Files", "wwwroot");
             if (!Directory.Exists(wwwroot))
                 return false;
 
@@ -218,8 +218,8 @@ namespace Skyline.Upgrade.Classes
             if (!files.Any()) return false;
 
             //  Check for Databases Files
-            if (!DoesFileExist(Path.Combine(Application.StartupPath, "Files\\Skyline.snp"))) return false;
-            if (!DoesFileExist(Path.Combine(Application.StartupPath, "Files\\SkylineMembership.snp"))) return false;
+            if (!DoesFileExist(Path.Combine(Application.StartupPath, "Files", "Skyline.snp"))) return false;
+            if (!DoesFileExist(Path.Combine(Application.StartupPath, "Files", "SkylineMembership.snp"))) return false;
             
             return true;
         }
@@ -252,7 +252,7 @@ namespace Skyline.Upgrade.Classes
         /// </summary>
         public static string GetAssembyVersion(WebSite site)
         {
-            string path = site.Path + "\\bin\\Zalrivex.Skyline.Library.dll";
+            string path = Path.Combine(site.Path, "bin", "Zalrivex.Skyline.Library.dll");
             if (!File.Exists(path)) return string.Empty;
                       
 
@@ -383,7 +383,7 @@ namespace Skyline.Upgrade.Classes
         public static XmlNode GetDbConnNodes(WebSite webSite) {
             try {
                 XmlDataDocument xmlDoc = new XmlDataDocument();
-                xmlDoc.Load(webSite.Path + "\\web.config");
+                xmlDoc.Load(Path.Combine(webSite.Path, "web.config"));
 
                 var conNode = xmlDoc.SelectSingleNode("//connectionStrings");
                 return conNode;
@@ -404,7 +404,7 @@ namespace Skyline.Upgrade.Classes
             //  Using the SqlDatabase object then update the connection strings in web.config
             try {
                 XmlDataDocument xmlDoc = new XmlDataDocument();
-                xmlDoc.Load(webSite.Path + "\\web.config");
+                xmlDoc.Load(Path.Combine(webSite.Path, "web.config"));
 
                 var removeNode = xmlDoc.SelectSingleNode("connectionStrings/add[@name='" + sql.DatabaseName + "']");
 
@@ -427,7 +427,7 @@ namespace Skyline.Upgrade.Classes
 
                 removeNode.ReplaceChild(conNode, removeNode);
 
-                xmlDoc.Save(webSite.Path + "\\web.config");
+                xmlDoc.Save(Path.Combine(webSite.Path, "web.config"));
                 return true;
             } catch (Exception ex) {
                 LogErrorMessage(DateTime.Now + " " + ex.Message, FormMain.ErrorPath);

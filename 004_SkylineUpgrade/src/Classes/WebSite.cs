@@ -1,6 +1,5 @@
 using System.DirectoryServices;
 using System.Windows.Forms;
-using Microsoft.Web.Administration;
 using Skyline.Upgrade.Ui;
 
 namespace Skyline.Upgrade.Classes

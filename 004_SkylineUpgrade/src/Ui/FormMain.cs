@@ -602,7 +602,7 @@ namespace Skyline.Upgrade.Ui
                     Image = Resources.Busy
                 });
 
-                int result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, @"Files\Skyline.snp"), _skylineDb.Server, _skylineDb.DatabaseName, UxSqlUsername.Text, UxSqlPassword.Text, LogPath, out compareError);
+                int result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, "Files", "Skyline.snp"), _skylineDb.Server, _skylineDb.DatabaseName, UxSqlUsername.Text, UxSqlPassword.Text, LogPath, out compareError);
 
                 // Error 1 asks for SQL credentials and retries the snapshot update with the
                 // credentials saved in SQLusername and SQLpassword. Any other error code is
@@ -621,7 +621,7 @@ namespace Skyline.Upgrade.Ui
                         {
                             sqlLoginForm.ShowDialog();
                         }
-                        result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, @"Files\Skyline.snp"), _skylineDb.Server, _skylineDb.DatabaseName, SQLusername, SQLpassword, LogPath, out compareError);
+                        result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, "Files", "Skyline.snp"), _skylineDb.Server, _skylineDb.DatabaseName, SQLusername, SQLpassword, LogPath, out compareError);
                     }
                     else
                     {
@@ -700,11 +700,11 @@ namespace Skyline.Upgrade.Ui
                 // Otherwise the username and password boxes on the form are used.
                 if (string.IsNullOrEmpty(SQLusername) && string.IsNullOrEmpty(SQLpassword))
                 {
-                    result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, @"Files\SkylineMembership.snp"), _skylineDb.Server, _membershipDb.DatabaseName, UxSqlUsername.Text, UxSqlPassword.Text, LogPath, out compareError);
+                    result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, "Files", "SkylineMembership.snp"), _skylineDb.Server, _membershipDb.DatabaseName, UxSqlUsername.Text, UxSqlPassword.Text, LogPath, out compareError);
                 }
                 else 
                 {
-                    result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, @"Files\SkylineMembership.snp"), _skylineDb.Server, _membershipDb.DatabaseName, SQLusername, SQLpassword, LogPath, out compareError);
+                    result = RedgateHelper.UpdateDbFromSnapShot(Path.Combine(Application.StartupPath, "Files", "SkylineMembership.snp"), _skylineDb.Server, _membershipDb.DatabaseName, SQLusername, SQLpassword, LogPath, out compareError);
                 }
                 
                 
@@ -1094,7 +1094,7 @@ namespace Skyline.Upgrade.Ui
                 }
 
                 // delete existing images file
-                if (!FileHelper.DeleteExistingFilesAndFolders(SkylineWebsite.Path + @"\images"))
+                if (!FileHelper.DeleteExistingFilesAndFolders(Path.Combine(SkylineWebsite.Path, "images")))
                 {
                     FileHelper.LogErrorMessage(DateTime.Now + "Error Deleting images", LogPath);
                     _bWorker.ReportProgress(1, new DisplayItem { Text = "Error deleting images", Tag = 23, Image = Resources.Error });
@@ -1139,7 +1139,7 @@ namespace Skyline.Upgrade.Ui
                 try
                 {
                     // New files come from Files\wwwroot under the application folder.
-                    string path = Path.Combine(Application.StartupPath, @"Files\wwwroot");
+                    string path = Path.Combine(Application.StartupPath, "Files", "wwwroot");
                     allFilesCopied = FileHelper.CopyAllFiles(path, SkylineWebsite.Path);
 
                 }
@@ -1267,7 +1267,7 @@ namespace Skyline.Upgrade.Ui
                 _bWorker.ReportProgress(1, new DisplayItem { Text = "Updating web config", Tag = 24, Image = Resources.Busy });
 
                 // The new web.config is updated from the copy in the backup folder chosen above.
-                if (!FileHelper.UpdateWebConfig(_backupPath + "\\web.config", SkylineWebsite.Path + "\\web.config"))
+                if (!FileHelper.UpdateWebConfig(Path.Combine(_backupPath, "web.config"), Path.Combine(SkylineWebsite.Path, "web.config")))
                 {
                     FileHelper.LogErrorMessage(DateTime.Now + "Error updating web config", LogPath);
                     _bWorker.ReportProgress(1, new DisplayItem { Text = "Error updating web config", Tag = 24, Image = Resources.Error });

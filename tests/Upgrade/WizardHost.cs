@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Skyline.Upgrade.Ui;
+
+namespace Skyline.Tests.Upgrade
+{
+    /// <summary>
+    /// Opens the wizard's main form the way Program does, on a registry that holds the installed
+    /// .NET Framework release (Mono keeps its registry in a folder), and reads the message boxes
+    /// the form shows.
+    /// </summary>
+    internal static class WizardHost
+    {
+        static WizardHost()
+        {
+            string registry = Path.Combine(Path.GetTempPath(), "skyline-tests-registry");
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full"))
+                key.SetValue("Release", 528040);
+        }
+
+        public static FormMain OpenForm()
+        {
+            return new FormMain();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Clicks a button of the form as the user would, through its Click event.</summary>
+        public static void Click(object form, string button)
+        {
+            object control = form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action and returns the text of the first message box it shows, closing it.</summary>
+        public static string MessageShownBy(Action action)
+        {
+            string text = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (message == null) continue;
+                    text = (string)message.GetValue(form);
+                    timer.Stop();
+                    form.Close();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            timer.Dispose();
+            return text;
+        }
+    }
+}
