@@ -5,8 +5,6 @@ using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml;
-using Zalrivex.Skyline.Jdf.Resources;
-using Zalrivex.Skyline.Jdf.Translation;
 using System.Runtime.Serialization;
 
 namespace Zalrivex.Skyline.Jdf.Controls

@@ -106,7 +106,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 		protected override void CreateChildControls()
 		{
-			Image collapser = new Image();
+			System.Web.UI.WebControls.Image collapser = new System.Web.UI.WebControls.Image();
             // Title goes into the script unescaped; a quote in it breaks the handler.
             collapser.Attributes.Add("onclick", "TogglePanel('" + title + "')");
             collapser.AlternateText = "";

@@ -368,6 +368,9 @@ namespace Zalrivex.Skyline.Jdf.Controls
             {
                 _name = _name.Replace(" ", "");
             }
+            // Named before it joins a page: under Mono a control that was given an automatic ID
+            // loses any ID set later once it is taken from its parent.
+            this.ID = _name;
 
             try { this._caption = XmlHelper.GetAttributeValue(node, "caption"); }
             catch { }
@@ -649,6 +652,10 @@ namespace Zalrivex.Skyline.Jdf.Controls
 			// use data-bound controls or rely on Control#Bind (a 2.0 feature)
 			ChildControlsCreated = false;
 			EnsureChildControls();
+			// Mono runs OnInit only once for a control that Parts keeps in the Cache, so the
+			// registration is renewed here for the next post-back.
+			if (this.Page != null)
+				this.Page.RegisterRequiresPostBack(this);
 		}
 
 		protected override void Render(HtmlTextWriter writer)

@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI;
 using System.Xml;
 using System.Runtime.Serialization;
-using Zalrivex.Syline.Translations;
 
 namespace Zalrivex.Skyline.Jdf.Controls
 {

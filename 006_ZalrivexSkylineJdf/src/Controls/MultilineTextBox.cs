@@ -167,7 +167,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
             tb.TextMode = TextBoxMode.MultiLine;
             // The ID prefix "textBox" is what LoadPostData matches, case-insensitively, to
             // recognise this box's posted field.
-            tb.ID = "textBox" + Control.ControlNameSeperator + this.Name;
+            tb.ID = "textBox" + ControlNameSeperator + this.Name;
             tb.CssClass = this.Type.ToString();
             tb.Attributes.Add("onkeyup", "limitCount(this)");
             tb.Width = System.Web.UI.WebControls.Unit.Pixel(365);
@@ -242,7 +242,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
                     string remainder = postKey.Remove(0, postDataKey.Length + 1);
                     if (remainder.Length > 0)
                     {
-                        string[] subKeys = remainder.Split(Control.ControlNameSeperator);
+                        string[] subKeys = remainder.Split(ControlNameSeperator);
                         string subName = subKeys[0];
                         if (subName.ToLower() == "textbox")
                         {

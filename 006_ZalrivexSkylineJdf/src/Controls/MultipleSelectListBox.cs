@@ -20,7 +20,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
     class MultipleSelectListBox : Zalrivex.Skyline.Jdf.Controls.Control, INamingContainer, ISerializable, IPostBackDataHandler
     {
         protected listType _listType;
-        private Zalrivex.Skyline.Jdf.Options _options;
+        private Zalrivex.Skyline.Jdf.Controls.Options _options;
 
         #region Constructors
         public MultipleSelectListBox()
@@ -29,24 +29,24 @@ namespace Zalrivex.Skyline.Jdf.Controls
         }
         public MultipleSelectListBox(System.Xml.XmlNode node) : base(node)
         {
-            _options = new Zalrivex.Skyline.Jdf.Options();
+            _options = new Zalrivex.Skyline.Jdf.Controls.Options();
             FromXML(node);
         }
         public MultipleSelectListBox(System.Xml.XmlNode node, string culture) : base(node, culture)
         {
-            _options = new Zalrivex.Skyline.Jdf.Options();
+            _options = new Zalrivex.Skyline.Jdf.Controls.Options();
             FromXML(node, culture);
         }
         public MultipleSelectListBox(System.Xml.XmlNode node, bool readOnly, bool makeControlsVisible) :
             base(node, readOnly, makeControlsVisible)
         {
-            _options = new Zalrivex.Skyline.Jdf.Options();
+            _options = new Zalrivex.Skyline.Jdf.Controls.Options();
             FromXML(node);
         }
         public MultipleSelectListBox(System.Xml.XmlNode node, string culture, bool readOnly, bool makeControlsVisible) :
             base(node, culture, readOnly, makeControlsVisible)
         {
-            _options = new Zalrivex.Skyline.Jdf.Options();
+            _options = new Zalrivex.Skyline.Jdf.Controls.Options();
             FromXML(node, culture);
         }
 
@@ -239,7 +239,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
         public override void RenderBeginTag(HtmlTextWriter writer)
         {
-            string id = Name.Trim().Length > 0 ? "multipleSelectListBox" + Control.ControlNameSeperator + this.Name : Type.ToString();
+            string id = Name.Trim().Length > 0 ? "multipleSelectListBox" + ControlNameSeperator + this.Name : Type.ToString();
             writer.AddAttribute(HtmlTextWriterAttribute.Id, id);
             writer.AddAttribute("class", "multipleSelectListBox");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
@@ -258,7 +258,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
             if (_listType == listType.checkedListbox)
             {
                 CheckedListBox lb = new CheckedListBox();
-                lb.ID = "multipleSelectListBox" + Control.ControlNameSeperator + this.Name;
+                lb.ID = "multipleSelectListBox" + ControlNameSeperator + this.Name;
                 lb.CssClass = this.Type.ToString();
                 lb.Visible = isVisible;
                 // With no options, neither list box nor validator is added, so nothing is rendered
@@ -267,7 +267,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
                 {
                     ListItem li = null;
                     bool AnySelected = false;
-                    foreach (Zalrivex.Skyline.Jdf.Option o in _options)
+                    foreach (Zalrivex.Skyline.Jdf.Controls.Option o in _options)
                     {
                         li = new ListItem();
                         // Items in the checked list get no Value, only localised text. Posted
@@ -302,7 +302,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
             else if (_listType == listType.multiSelectListbox)
             {
                 ListBox lb = new ListBox();
-                lb.ID = "multipleSelectListBox" + Control.ControlNameSeperator + this.Name;
+                lb.ID = "multipleSelectListBox" + ControlNameSeperator + this.Name;
                 lb.CssClass = this.Type.ToString();
                 lb.SelectionMode = ListSelectionMode.Multiple;
                 lb.Visible = isVisible;
@@ -310,7 +310,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
                 {
                     ListItem li = null;
                     bool AnySelected = false;
-                    foreach (Zalrivex.Skyline.Jdf.Option o in _options)
+                    foreach (Zalrivex.Skyline.Jdf.Controls.Option o in _options)
                     {
                         li = new ListItem();
                         li.Text = o.Loc.GetPhrase(this.Culture, o.Value);
@@ -365,7 +365,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
                     string remainder = postKey.Remove(0, postDataKey.Length + 1);
                     if (remainder.Length > 0)
                     {
-                        string[] subKeys = remainder.Split(Control.ControlNameSeperator);
+                        string[] subKeys = remainder.Split(ControlNameSeperator);
                         // Each matching key selects by its posted value. A multi-select post
                         // arrives as comma-joined values in one entry. Earlier selections are not
                         // cleared here.

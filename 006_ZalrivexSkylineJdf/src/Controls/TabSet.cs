@@ -79,7 +79,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
         public override void RenderBeginTag(HtmlTextWriter writer)
         {
-            string id = Name.Trim().Length > 0 ? "tabset" + Control.ControlNameSeperator + this.Name : Type.ToString();
+            string id = Name.Trim().Length > 0 ? "tabset" + ControlNameSeperator + this.Name : Type.ToString();
             writer.AddAttribute(HtmlTextWriterAttribute.Id, id);
             writer.AddAttribute("class", "jdf_tabset");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);

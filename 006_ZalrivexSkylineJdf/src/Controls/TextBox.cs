@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.UI;
 using System.Xml;
 using System.Runtime.Serialization;
-using Zalrivex.Syline.Translations;
 
 namespace Zalrivex.Skyline.Jdf.Controls
 {

@@ -3,10 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
-using Zalrivex.Skyline.Jdf.JdfTypes.Shared;
 using Zalrivex.Skyline.Jdf.Controls;
-using Zalrivex.Skyline.Jdf.ResourceTypes.Colors;
-using Zalrivex.Skyline.Jdf.Jobs;
 using System.Runtime.Serialization;
 
 namespace Zalrivex.Skyline.Jdf.Parts

@@ -5,8 +5,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Zalrivex.Skyline.Jdf.ResourceTypes.Colors;
-using Zalrivex.Skyline.Jdf.Jobs;
 using System.Runtime.Serialization;
 
 

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
-using Zalrivex.Skyline.Jdf.JdfTypes.Shared;
 using Zalrivex.Skyline.Jdf.Controls;
 using System.Runtime.Serialization;
 
