@@ -3,7 +3,7 @@ using SeriousBit.Licensing;
 using System.Xml;
 using System.Web.UI;
 using System.Management;
-using DatabaseLayer;
+using DatabaseLayer = Zalrivex.Skyline.DatabaseLayer;
 
 namespace LicenseHelper
 {
@@ -746,7 +746,7 @@ namespace LicenseHelper
             {
                 // The shared folder is created even though the file is written to the caller's
                 // path. Write a path inside that folder, or make sure its own directory exists.
-                string folderpath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"zalriVex Direct Ltd\Skyline\Website\");
+                string folderpath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "zalriVex Direct Ltd", "Skyline", "Website");
                 if (!System.IO.Directory.Exists(folderpath))
                 {
                     System.IO.Directory.CreateDirectory(folderpath);
@@ -775,7 +775,7 @@ namespace LicenseHelper
         {
             try
             {
-                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"zalriVex Direct Ltd\Skyline\Website\Skyline.lic");
+                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "zalriVex Direct Ltd", "Skyline", "Website", "Skyline.lic");
                 // The existence check makes this a no-op when there is no license; only real
                 // delete failures are raised.
                 if (System.IO.File.Exists(path))
@@ -798,7 +798,7 @@ namespace LicenseHelper
         {
             try
             {
-                string folderpath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"zalriVex Direct Ltd\Skyline\Website");
+                string folderpath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "zalriVex Direct Ltd", "Skyline", "Website");
                 if (!System.IO.Directory.Exists(folderpath))
                 {
                     System.IO.Directory.CreateDirectory(folderpath);
@@ -849,7 +849,7 @@ namespace LicenseHelper
             string license = string.Empty;
             try
             {
-                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"zalriVex Direct Ltd\Skyline\Website\Skyline.lic");
+                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "zalriVex Direct Ltd", "Skyline", "Website", "Skyline.lic");
                 // A missing file surfaces as an exception with the message wrapped, not as an
                 // empty string.
                 license =  System.IO.File.ReadAllText(path); 
@@ -903,7 +903,7 @@ namespace LicenseHelper
         {
             try
             {
-                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"zalriVex Direct Ltd\Skyline\Website\Skyline.lic");
+                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "zalriVex Direct Ltd", "Skyline", "Website", "Skyline.lic");
                 return System.IO.File.Exists(path);
             }
             catch (Exception ex)
@@ -916,7 +916,7 @@ namespace LicenseHelper
         {
             try
             {
-                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"zalriVex Direct Ltd\Skyline\Website\Skyline.lic");
+                string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "zalriVex Direct Ltd", "Skyline", "Website", "Skyline.lic");
                 // File.Delete does not throw when the file is missing, so this returns true in
                 // that case too.
                 System.IO.File.Delete(path);

@@ -6,8 +6,6 @@ using System.Security.Cryptography;
 using System.Data.OleDb;
 using Microsoft.Win32;
 using System.Management;
-using DatabaseLayer;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace LicenseHelper
 {

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using Microsoft.Win32;
 
 using System.Management;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace LicenseHelper
 {

@@ -3,6 +3,7 @@ using Xunit;
 
 namespace Skyline.Tests.Upgrade
 {
+    [Collection("Wizard")]
     public class PinTests
     {
         [Fact]

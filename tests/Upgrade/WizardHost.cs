@@ -23,6 +23,30 @@ namespace Skyline.Tests.Upgrade
                 key.SetValue("Release", 528040);
         }
 
+        /// <summary>
+        /// The wizard looks for its upgrade payload (Files) beside the program that runs it; under
+        /// the test host that is the host's folder, so the payload built beside the tests is put there.
+        /// </summary>
+        public static void PlacePayload()
+        {
+            string target = Path.Combine(Application.StartupPath, "Files");
+            string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files");
+            if (string.Equals(Path.GetFullPath(target), Path.GetFullPath(source))) return;
+            foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(target, file.Substring(source.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy, true);
+            }
+        }
+
+        public static void RemovePayload()
+        {
+            string target = Path.Combine(Application.StartupPath, "Files");
+            if (!string.Equals(Path.GetFullPath(target), Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
+                Directory.Delete(target, true);
+        }
+
         public static FormMain OpenForm()
         {
             return new FormMain();
@@ -36,7 +60,11 @@ namespace Skyline.Tests.Upgrade
         /// <summary>Clicks a button of the form as the user would, through its Click event.</summary>
         public static void Click(object form, string button)
         {
-            object control = form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Click(form, form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+        }
+
+        public static void Click(object form, object control)
+        {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 

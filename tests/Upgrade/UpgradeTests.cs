@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Skyline.Tests.Support;
+using Skyline.Upgrade.Classes;
+using Skyline.Upgrade.Ui;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Skyline.Tests.Upgrade
+{
+    /// <summary>
+    /// The wizard's steps behind the PIN, from the page after it, on a site folder and the SQL
+    /// Server stand-in.
+    /// </summary>
+    [Collection("Wizard")]
+    public class UpgradeTests : IDisposable
+    {
+        private readonly SqlServerFixture _sql = new SqlServerFixture();
+        private readonly List<string> _messages = new List<string>();
+
+        public UpgradeTests()
+        {
+            WizardHost.PlacePayload();
+        }
+
+        public void Dispose()
+        {
+            WizardHost.RemovePayload();
+            _sql.Dispose();
+        }
+
+        private FormMain OpenBehindPin()
+        {
+            FormMain form = WizardHost.OpenForm();
+            var wizard = WizardHost.Field<RadWizard>(form, "radWizard1");
+            wizard.SelectedPage = wizard.Pages[1];
+            return form;
+        }
+
+        private static void PickSite(FormMain form, SkylineSite site)
+        {
+            var website = (WebSite)typeof(FormMain).GetField("SkylineWebsite", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            website.Name = site.Root;
+            website.Path = site.Root;
+            website.AppPool = string.Empty;
+            WizardHost.Field<RadTextBoxControl>(form, "UxTextBoxRoot").Text = site.Root;
+            WizardHost.Click(form, "uxButtonCheckVersion");
+            WizardHost.Field<RadTextBox>(form, "tbBackupFolder").Text = site.Backup;
+        }
+
+        /// <summary>Runs the action while answering the dialogs it opens: message boxes are read and
+        /// closed, the database backup reminder is confirmed.</summary>
+        private void Answering(Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        lock (_messages) _messages.Add((string)text.GetValue(open));
+                        open.BeginInvoke(new Action(open.Close));
+                    }
+                    else if (open is BackupNotSelected)
+                    {
+                        var confirm = open.Controls.OfType<RadButton>().First(b => b.Text == "Continue");
+                        open.BeginInvoke(new Action(() => WizardHost.Click(open, confirm)));
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        private object Scalar(string sql, string database = "Skyline")
+        {
+            using (var connection = new SqlConnection(_sql.ConnectionString(database)))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void CheckVersionShowsTheSiteVersionAndSqlDetails()
+        {
+            using (var site = new SkylineSite(_sql, _sql.Password))
+            using (var form = OpenBehindPin())
+            {
+                PickSite(form, site);
+
+                Assert.Equal("2- The current version of Skyline is: 7.2.0.0", WizardHost.Field<RadLabel>(form, "radLabel7").Text);
+                Assert.Equal(_sql.Server, WizardHost.Field<RadLabel>(form, "radLabelDatabase").Text);
+                Assert.Equal(_sql.Login, WizardHost.Field<RadTextBox>(form, "UxSqlUsername").Text);
+                Assert.Equal("Skyline", WizardHost.Field<RadLabel>(form, "UxLabelSkylineName").Text);
+            }
+        }
+
+        [Fact]
+        public void TestSqlLoginWithAWrongPasswordFails()
+        {
+            using (var site = new SkylineSite(_sql, "wrong-password"))
+            using (var form = OpenBehindPin())
+            {
+                PickSite(form, site);
+                Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+
+                Assert.StartsWith("Login failed connecting to the SQL database: Skyline", Assert.Single(_messages));
+                Assert.False(WizardHost.Field<RadWizard>(form, "radWizard1").NextButton.Enabled);
+            }
+        }
+
+        [Fact]
+        public void UpgradeRunsEveryStepToTheCompletionPage()
+        {
+            // An older Skyline database: one table missing, a job ticket tracked twice, the last upgrade long ago.
+            _sql.Execute("DROP TABLE [dbo].[Watermark]");
+            Guid orderDetail = Guid.NewGuid(), older = Guid.NewGuid(), newer = Guid.NewGuid();
+            foreach (var tracking in new[] { new { Id = older, Date = "2020-01-01" }, new { Id = newer, Date = "2021-01-01" } })
+                _sql.Execute("INSERT INTO [dbo].[JobTicketTracking] ([TrackingId], [OrderDetailId], [DateChanged], [OrderDetailStatusId], [PortalId], [OrderId]) VALUES ('"
+                             + tracking.Id + "', '" + orderDetail + "', '" + tracking.Date + "', '" + Guid.NewGuid() + "', '" + Guid.NewGuid() + "', '" + Guid.NewGuid() + "')");
+            _sql.Execute("INSERT INTO [dbo].[Configuration] ([ConfigurationId], [Key], [Value], [DataType], [HostCanView], [PortalCanView]) VALUES ('"
+                         + Guid.NewGuid() + "', 'LastUpgradeDate', '2019 January 01', 'String', 1, 0)");
+
+            using (var site = new SkylineSite(_sql, _sql.Password))
+            using (var form = OpenBehindPin())
+            {
+                var wizard = WizardHost.Field<RadWizard>(form, "radWizard1");
+                PickSite(form, site);
+                Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+                Assert.Equal(2, _messages.Count(m => m.StartsWith("Login success")));
+                Assert.True(wizard.NextButton.Enabled);
+                WizardHost.Field<RadCheckBox>(form, "radCheckBoxDuplicates").Checked = true;
+
+                Answering(() =>
+                {
+                    wizard.NextButton.PerformClick();
+                    var clock = Stopwatch.StartNew();
+                    while (wizard.SelectedPage != wizard.CompletionPage && clock.Elapsed < TimeSpan.FromMinutes(2))
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                });
+
+                Assert.True(wizard.SelectedPage == wizard.CompletionPage, string.Join(" | ", _messages.Distinct()));
+                Assert.DoesNotContain(_messages, m => m.Contains("Error") || m.Contains("Unable"));
+                // the site was backed up, taken offline and brought back online
+                Assert.Equal("old page", File.ReadAllText(Path.Combine(site.Backup, "wwwroot_7.2.0.0", "Default.aspx")));
+                Assert.False(File.Exists(Path.Combine(site.Root, "app_offline.htm")));
+                // both databases were brought up to the snapshots
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Watermark'")));
+                // the older of the two job ticket trackings is gone
+                Assert.Equal(newer, (Guid)Scalar("SELECT [TrackingId] FROM [dbo].[JobTicketTracking]"));
+                // the new site files replaced the old ones, obsolete theme files were removed
+                Assert.Equal(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files", "wwwroot", "Default.aspx")),
+                             File.ReadAllText(Path.Combine(site.Root, "Default.aspx")));
+                Assert.False(File.Exists(Path.Combine(site.Root, "images", "logo.png")));
+                Assert.False(File.Exists(Path.Combine(site.Root, "App_Themes", "Blue", "site.css")));
+                Assert.True(File.Exists(Path.Combine(site.Root, "App_Themes", "Blue", "advanced.css")));
+                Assert.True(File.Exists(Path.Combine(site.Root, "App_Themes", "white", "site.css")));
+                // web.config keeps the site's connections and gains the Entity Framework ones
+                string config = File.ReadAllText(Path.Combine(site.Root, "web.config"));
+                Assert.Contains("Initial Catalog=Skyline;", config);
+                Assert.Contains("name=\"SkylineEntities\"", config);
+                // the upgrade date was recorded
+                Assert.Equal(DateTime.Now.ToString("yyyy MMMM dd"), Scalar("SELECT [Value] FROM [dbo].[Configuration] WHERE [Key] = 'LastUpgradeDate'"));
+            }
+        }
+    }
+}
