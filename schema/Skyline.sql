@@ -297,6 +297,7 @@ CREATE TABLE [dbo].[Library] (
     [OwnerId] uniqueidentifier NOT NULL,
     [OrderColumn] int IDENTITY(1,1) NOT NULL,
     [AllUsersHaveFullControl] bit NOT NULL,
+    [ParentId] uniqueidentifier NULL,
     CONSTRAINT [PK_Library] PRIMARY KEY CLUSTERED ([LibraryId] ASC)
 )
 GO
@@ -419,6 +420,37 @@ CREATE TABLE [dbo].[OrderDetail] (
     [ProductId] uniqueidentifier NULL,
     [Cancellled] bit NOT NULL,
     [ShortDocumentId] nvarchar(max) NULL,
+    [AddressNotes] nvarchar(max) NULL,
+    [DeliveryNotes] nvarchar(max) NULL,
+    [ProductNotes] nvarchar(max) NULL,
+    [ApprovalRequired] bit NULL,
+    [Approved] bit NULL,
+    [ApprovalNotes] nvarchar(max) NULL,
+    [Approver1] uniqueidentifier NULL,
+    [Approver2] uniqueidentifier NULL,
+    [ApprovalDateTime1] datetime NULL,
+    [ApprovalDateTime2] datetime NULL,
+    [LockUserId] uniqueidentifier NULL,
+    [LockDateTime] datetime NULL,
+    [BillingCode] nvarchar(max) NULL,
+    [BillingCodeName] nvarchar(max) NULL,
+    [BillingCodeDescription] nvarchar(max) NULL,
+    [FrontCoverSheets] int NULL,
+    [BackCoverSheets] int NULL,
+    [BodySheets] int NULL,
+    [PrintedSides] nvarchar(max) NULL,
+    [CustomDocumentOption1Name] nvarchar(max) NULL,
+    [CustomDocumentOption1Value] nvarchar(max) NULL,
+    [CustomDocumentOption2Name] nvarchar(max) NULL,
+    [CustomDocumentOption2Value] nvarchar(max) NULL,
+    [CustomDocumentOption3Name] nvarchar(max) NULL,
+    [CustomDocumentOption3Value] nvarchar(max) NULL,
+    [CustomDocumentOption4Name] nvarchar(max) NULL,
+    [CustomDocumentOption4Value] nvarchar(max) NULL,
+    [CustomDocumentOption5Name] nvarchar(max) NULL,
+    [CustomDocumentOption5Value] nvarchar(max) NULL,
+    [CustomDocumentOption6Name] nvarchar(max) NULL,
+    [CustomDocumentOption6Value] nvarchar(max) NULL,
     CONSTRAINT [PK_OrderDetail] PRIMARY KEY CLUSTERED ([OrderDetailId] ASC)
 )
 GO
@@ -777,6 +809,7 @@ CREATE TABLE [dbo].[Product] (
     [Deleted] bit NOT NULL,
     [TemplateProduct] bit NOT NULL,
     [EquitracProduct] bit NOT NULL,
+    [ProductCategoryId] uniqueidentifier NULL,
     CONSTRAINT [PK_Product] PRIMARY KEY CLUSTERED ([ProductId] ASC)
 )
 GO
@@ -1040,6 +1073,21 @@ CREATE TABLE [dbo].[UserGroupTracking] (
 )
 GO
 
+CREATE TABLE [dbo].[UserAccount] (
+    [UserAccountId] uniqueidentifier NOT NULL,
+    [UserId] uniqueidentifier NOT NULL,
+    [AccountId] uniqueidentifier NOT NULL,
+    CONSTRAINT [PK_UserAccount] PRIMARY KEY CLUSTERED ([UserAccountId] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[ApproverL2Order] (
+    [ApproverL2OrderId] uniqueidentifier NOT NULL,
+    [OrderDetailId] uniqueidentifier NOT NULL,
+    CONSTRAINT [PK_ApproverL2Order] PRIMARY KEY CLUSTERED ([ApproverL2OrderId] ASC)
+)
+GO
+
 CREATE TABLE [dbo].[ChiliConfig] (
     [ChiliConfigId] uniqueidentifier NOT NULL,
     [WsUrl] nvarchar(max) NULL,
@@ -1121,6 +1169,14 @@ CREATE TABLE [dbo].[ItemControlValue] (
 )
 GO
 
+CREATE TABLE [dbo].[ApproverUser] (
+    [ApproverUserId] uniqueidentifier NOT NULL,
+    [UserId] uniqueidentifier NOT NULL,
+    [PortalId] uniqueidentifier NOT NULL,
+    CONSTRAINT [PK_ApproverUser] PRIMARY KEY CLUSTERED ([ApproverUserId] ASC)
+)
+GO
+
 CREATE TABLE [dbo].[ItemControl] (
     [ItemControlId] uniqueidentifier NOT NULL,
     [ItemId] uniqueidentifier NOT NULL,
@@ -1146,6 +1202,30 @@ CREATE TABLE [dbo].[ItemOrderAnswer] (
     [Answer] nvarchar(max) NULL,
     [Order] int NOT NULL,
     CONSTRAINT [PK_ItemOrderAnswer] PRIMARY KEY CLUSTERED ([ItemOrderAnswerId] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[Pharo] (
+    [PharoId] uniqueidentifier NOT NULL,
+    [PortalId] uniqueidentifier NOT NULL,
+    [PortalName] nvarchar(max) NULL,
+    [Url] nvarchar(max) NULL,
+    [SiteCode] nvarchar(max) NULL,
+    [AuthBank] nvarchar(max) NULL,
+    [BillBank] nvarchar(max) NULL,
+    [ChargingModel] nvarchar(max) NULL,
+    [ServerName] nvarchar(max) NULL,
+    [ShowPersonalAccount] bit NOT NULL,
+    [ShowCostCode] bit NOT NULL,
+    [CaptionConfirmationTitle] nvarchar(max) NULL,
+    [CaptionBalance] nvarchar(max) NULL,
+    [CaptionFunds] nvarchar(max) NULL,
+    [CaptionPersonal] nvarchar(max) NULL,
+    [CaptionDropDown] nvarchar(max) NULL,
+    [CaptionSpare1] nvarchar(max) NULL,
+    [CaptionSpare2] nvarchar(max) NULL,
+    [CaptionSpare3] nvarchar(max) NULL,
+    CONSTRAINT [PK_Pharo] PRIMARY KEY CLUSTERED ([PharoId] ASC)
 )
 GO
 

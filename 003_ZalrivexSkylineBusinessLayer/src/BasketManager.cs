@@ -15,7 +15,6 @@ using Zalrivex.Skyline.Library.Debugging;
 using Zalrivex.Skyline.Jdf;
 using System.Globalization;
 using Zalrivex.Skyline.Objects;
-using Zalrivex.Syline.Translations;
 using System.Data.Common;
 using System.Linq;
 using Zalrivex.Skyline.DatabaseLayer;
@@ -325,7 +324,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             // An empty table starts at 0, so the first line gets 1. Example: if the current
             // maximum is 41, a three-item basket gets 42, 43 and 44. Two orders created at the
             // same time can read the same maximum.
-            var shortOrderDetailId = dbContext.OrderDetails.Select(od => od.ShortOrderDetailId).Max() ?? 0;
+            var shortOrderDetailId = dbContext.OrderDetails.Select(od => (int?)od.ShortOrderDetailId).Max() ?? 0;
 
             List<ItemsToEdit> itemsToEdit = new List<ItemsToEdit>();
 

@@ -4,7 +4,6 @@ using Zalrivex.Skyline.FactoryClasses;
 using Zalrivex.Skyline.SqlServerDataLayer;
 using Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.HelperClasses;
-using Zalrivex.Skyline.ObjectModel;
 using Zalrivex.Skyline.Translations;
 
 namespace Zalrivex.Skyline.BusinessLayer {

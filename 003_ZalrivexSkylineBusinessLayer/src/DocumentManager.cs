@@ -17,6 +17,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Transactions;
 using System.Xml.Linq;
 using Ghostscript.NET;
+using Fenralor.Skyline.BusinessLayer;
 using System.Configuration;
 using SkylineEntities = Zalrivex.Skyline.EntityFramework.SkylineEntities;
 
@@ -630,7 +631,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             var usersLibraries = dbContext.Libraries.Where(l => l.OwnerId == userId);
             bool isShared;
-            foreach (Library library in usersLibraries)
+            foreach (DatabaseLayer.Library library in usersLibraries)
             {
                 isShared = false;
                 if (dbContext.UserLibraries.Where(ul => ul.UserId == userId).Any())
@@ -652,7 +653,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             var usersLibraries = dbContext.Libraries.Where(l => l.OwnerId == userId);
             bool isShared;
-            foreach (Library library in usersLibraries)
+            foreach (DatabaseLayer.Library library in usersLibraries)
             {
                 isShared = false;
                 if (dbContext.UserLibraries.Where(ul => ul.UserId == userId).Any())

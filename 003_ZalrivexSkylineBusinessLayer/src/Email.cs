@@ -13,8 +13,8 @@ using Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.EntityLayer;
 using Zalrivex.Skyline.Library.Enums;
-using Telerik.OpenAccess.FetchOptimization;
 using System.Web.Security;
+using MembershipProvider = System.Web.Security.MembershipProvider;
 using System.Data.Entity;
 
 namespace Zalrivex.Skyline.BusinessLayer

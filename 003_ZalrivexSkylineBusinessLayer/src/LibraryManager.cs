@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EntityLayer = Zalrivex.Skyline.EntityClasses;
 using DatabaseLayer = Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.Objects;
 using OR = Zalrivex.Skyline.DatabaseLayer;
@@ -12,6 +11,7 @@ using System.Net;
 
 namespace Zalrivex.Skyline.BusinessLayer
 {
+    using EntityLayer = Zalrivex.Skyline.EntityClasses;
     /// <summary>
     /// Static entry points for library ownership, sharing by role or by user, document listing and
     /// search, upload queue counts and default-library setup. Methods taking a dbContext query
@@ -153,14 +153,14 @@ namespace Zalrivex.Skyline.BusinessLayer
             filter.PredicateExpression.Add(predicate);
             filter.PredicateExpression.AddWithAnd(predicate2);
 
-            var prefetchPathRoles = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.RoleLibraryEntity);
+            var prefetchPathRoles = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.RoleLibraryEntity);
             prefetchPathRoles.Add(EntityLayer.RoleLibraryEntity.PrefetchPathLibrary);
 
             var userLibraries = new Skyline.HelperClasses.EntityCollection(new Skyline.FactoryClasses.UserLibraryEntityFactory());
 
             var filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(Skyline.HelperClasses.UserLibraryFields.UserId == userId);
-            var prefetchPathUser = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.UserLibraryEntity);
+            var prefetchPathUser = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.UserLibraryEntity);
             prefetchPathUser.Add(EntityLayer.UserLibraryEntity.PrefetchPathLibrary);
 
             using (var da = new SqlServerDataLayer.DataAccessAdapter())
@@ -293,14 +293,14 @@ namespace Zalrivex.Skyline.BusinessLayer
             filter.PredicateExpression.Add(predicate);
             filter.PredicateExpression.AddWithAnd(predicate2);
 
-            var prefetchPathRoles = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.RoleLibraryEntity);
+            var prefetchPathRoles = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.RoleLibraryEntity);
             prefetchPathRoles.Add(EntityLayer.RoleLibraryEntity.PrefetchPathLibrary);
 
             var userLibraries = new Skyline.HelperClasses.EntityCollection(new Skyline.FactoryClasses.UserLibraryEntityFactory());
 
             var filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(Skyline.HelperClasses.UserLibraryFields.UserId == userId);
-            var prefetchPathUser = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.UserLibraryEntity);
+            var prefetchPathUser = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.UserLibraryEntity);
             prefetchPathUser.Add(EntityLayer.UserLibraryEntity.PrefetchPathLibrary);
 
             using (var da = new SqlServerDataLayer.DataAccessAdapter())
@@ -328,7 +328,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             }
             // Sorts in memory by name, because the libraries were gathered from two separate
             // fetches.
-            entities.Sort((int)EntityLayer.LibraryFieldIndex.Name, System.ComponentModel.ListSortDirection.Ascending);
+            entities.Sort((int)LibraryFieldIndex.Name, System.ComponentModel.ListSortDirection.Ascending);
 
             return entities;
         }
@@ -365,14 +365,14 @@ namespace Zalrivex.Skyline.BusinessLayer
             filter.PredicateExpression.Add(predicate);
             filter.PredicateExpression.AddWithAnd(predicate2);
 
-            var prefetchPathRoles = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.RoleLibraryEntity);
+            var prefetchPathRoles = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.RoleLibraryEntity);
             prefetchPathRoles.Add(EntityLayer.RoleLibraryEntity.PrefetchPathLibrary);
 
             var userLibraries = new Skyline.HelperClasses.EntityCollection(new Skyline.FactoryClasses.UserLibraryEntityFactory());
 
             var filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(Skyline.HelperClasses.UserLibraryFields.UserId == userId);
-            var prefetchPathUser = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.UserLibraryEntity);
+            var prefetchPathUser = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.UserLibraryEntity);
             prefetchPathUser.Add(EntityLayer.UserLibraryEntity.PrefetchPathLibrary);
 
             using (var da = new SqlServerDataLayer.DataAccessAdapter())
@@ -394,7 +394,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                     }
                 }
             }
-            entities.Sort((int)EntityLayer.LibraryFieldIndex.Name, System.ComponentModel.ListSortDirection.Ascending);
+            entities.Sort((int)LibraryFieldIndex.Name, System.ComponentModel.ListSortDirection.Ascending);
 
             return entities;
         }
@@ -450,7 +450,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             var filterBucket2 = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filterBucket2.PredicateExpression.Add(Skyline.HelperClasses.LibraryFields.OwnerId == userId);
-            var prefetchPath = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.LibraryEntity);
+            var prefetchPath = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.LibraryEntity);
             prefetchPath.Add(EntityLayer.LibraryEntity.PrefetchPathUserDefaultLibrary);
 
             var sort = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression();
@@ -523,7 +523,7 @@ namespace Zalrivex.Skyline.BusinessLayer
         public static EntityLayer.LibraryEntity Get(Guid libraryid, Guid userid, string[] roles)
         {
             var library = new EntityLayer.LibraryEntity(libraryid);
-            var prefetchPath = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.LibraryEntity);
+            var prefetchPath = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.LibraryEntity);
             prefetchPath.Add(EntityLayer.LibraryEntity.PrefetchPathRoleLibrary);
             prefetchPath.Add(EntityLayer.LibraryEntity.PrefetchPathUserLibrary);
             using (var da = new SqlServerDataLayer.DataAccessAdapter())
@@ -567,7 +567,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             var filterBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
             filterBucket.PredicateExpression.Add(Skyline.HelperClasses.UserLibraryFields.LibraryId == libraryid);
             filterBucket.PredicateExpression.Add(Skyline.HelperClasses.UserLibraryFields.UserId != userid);
-            var prefetchPath = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityLayer.EntityType.UserLibraryEntity);
+            var prefetchPath = new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPath2((int)EntityType.UserLibraryEntity);
             prefetchPath.Add(EntityLayer.UserLibraryEntity.PrefetchPathUser);
 
             using (var da = new SqlServerDataLayer.DataAccessAdapter())

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web.Security;
+using MembershipProvider = System.Web.Security.MembershipProvider;
 using Zalrivex.Skyline.DatabaseLayer;
 
 namespace Zalrivex.Skyline.BusinessLayer

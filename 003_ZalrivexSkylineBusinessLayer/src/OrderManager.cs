@@ -7,19 +7,16 @@ using System.Web;
 using System.Web.Security;
 using System.Xml;
 using Zalrivex.Skyline.DatabaseLayer;
-using Zalrivex.Skyline.DatabaseLayer.Cache;
 using Zalrivex.Skyline.DatabaseLayer.Helpers;
 using Zalrivex.Skyline.EntityClasses;
 using Zalrivex.Skyline.EntityLayer.Configuration;
 using Zalrivex.Skyline.FactoryClasses;
 using Zalrivex.Skyline.HelperClasses;
 using Zalrivex.Skyline.Jdf;
-using Zalrivex.Skyline.LinqToEntitiesClasses;
 using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Objects;
 using Zalrivex.Skyline.SqlServerDataLayer;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Zalrivex.Skyline.Common;
 using Telerik.OpenAccess;
 
 namespace Zalrivex.Skyline.BusinessLayer

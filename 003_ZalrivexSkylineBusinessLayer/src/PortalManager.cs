@@ -7,7 +7,7 @@ using System.Transactions;
 using System.Web;
 using System.Web.Hosting;
 using System.Web.Security;
-using Zalrivex.Skyline.BusinessLayer.Enums;
+using MembershipProvider = System.Web.Security.MembershipProvider;
 using Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.DatabaseLayer.Helpers;
 using Zalrivex.Skyline.DatabaseLayer.HelperClasses;

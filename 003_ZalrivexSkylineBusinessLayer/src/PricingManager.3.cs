@@ -7,7 +7,6 @@ using Zalrivex.Skyline.EntityClasses;
 using Zalrivex.Skyline.SqlServerDataLayer;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Zalrivex.Skyline.Objects;
-using Zalrivex.Skyline.Library.Library;
 using Zalrivex.Skyline.Library.Enums;
 
 
@@ -238,7 +237,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             // The prefetch path loads each part's PriceSection in the same fetch, so callers can
             // read part.PriceSection without another round trip.
-            PrefetchPath2 path = new PrefetchPath2((int)Zalrivex.Skyline.EntityClasses.EntityType.PricePartEntity);
+            PrefetchPath2 path = new PrefetchPath2((int)Zalrivex.Skyline.EntityType.PricePartEntity);
             path.Add(PricePartEntity.PrefetchPathPriceSection);
             SortExpression sorter = new SortExpression(PricePartFields.Name | SortOperator.Ascending);
 
@@ -268,7 +267,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             // Only the portal's own parts are prefetched with their section. Defaults merged in
             // below come from GetDefaultPriceParts, which prefetches its own.
-            PrefetchPath2 path = new PrefetchPath2((int)Zalrivex.Skyline.EntityClasses.EntityType.PricePartEntity);
+            PrefetchPath2 path = new PrefetchPath2((int)Zalrivex.Skyline.EntityType.PricePartEntity);
             path.Add(PricePartEntity.PrefetchPathPriceSection);
             using (DataAccessAdapter adapter = new DataAccessAdapter())
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Transactions;
 using Zalrivex.Skyline.SqlServerDataLayer;
-using Zalrivex.Skyline.BusinessLayer.CustomBusinessLogic;
 using Zalrivex.Skyline.Library;
 using Zalrivex.Skyline.EntityClasses;
 using Zalrivex.Skyline.HelperClasses;
@@ -34,6 +33,12 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             return priceSections;
 		}
+
+        /// <summary>Adds a global price section (one with no portal).</summary>
+        public static Guid AddNewSection(string name, bool containsPrices)
+        {
+            return AddNewSection(name, containsPrices, null);
+        }
 
         public static Guid AddNewSection(string name, bool containsPrices, Guid? portalId)
         {

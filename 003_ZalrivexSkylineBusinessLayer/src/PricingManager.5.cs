@@ -14,12 +14,8 @@ using Zalrivex.Skyline.HelperClasses;
 using Zalrivex.Skyline.SqlServerDataLayer;
 using System.Xml.Serialization;
 using Zalrivex.Skyline.EntityLayer.Configuration;
-using Zalrivex.Skyline.Schemas.JDF;
-using Zalrivex.Skyline.Library.ResourceDic;
 using System.Xml.Linq;
-using JDFParser = Zalrivex.Skyline.TotalCost.JDFParser;
 using Zalrivex.Skyline.Library;
-using Zalrivex.Translations.Resources;
 namespace Zalrivex.Skyline.BusinessLayer
 {
     public partial class PricingManager
@@ -41,7 +37,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             relTreeSiteFilter.PredicateExpression.AddWithAnd(PricePartFields.Constant == true);
             relTreeSiteFilter.PredicateExpression.AddWithAnd(PricePartFields.String == true);
 
-            PrefetchPath2 pricePartPrefetch = new PrefetchPath2((int)EntityLayer.EntityType.PricePartEntity);
+            PrefetchPath2 pricePartPrefetch = new PrefetchPath2((int)EntityType.PricePartEntity);
             pricePartPrefetch.Add(PricePartEntity.PrefetchPathPriceSection);
 
             using (DataAccessAdapter adapter = new DataAccessAdapter())
@@ -102,7 +98,7 @@ namespace Zalrivex.Skyline.BusinessLayer
         {
             EntityCollection priceParts = new EntityCollection(new PricePartEntityFactory());
             RelationPredicateBucket relTreeSiteFilter = new RelationPredicateBucket();
-            PrefetchPath2 pricePartPrefetch = new PrefetchPath2((int)EntityLayer.EntityType.PricePartEntity);
+            PrefetchPath2 pricePartPrefetch = new PrefetchPath2((int)EntityType.PricePartEntity);
             pricePartPrefetch.Add(PricePartEntity.PrefetchPathPriceSection);
 
             SortExpression sort = new SortExpression(PricePartFields.Name | SortOperator.Ascending);
@@ -129,7 +125,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             relTreeSiteFilter.PredicateExpression.AddWithAnd(PricePartFields.Constant == true);
             relTreeSiteFilter.PredicateExpression.AddWithAnd(PricePartFields.Number == true);
 
-            PrefetchPath2 pricePartPrefetch = new PrefetchPath2((int)EntityLayer.EntityType.PricePartEntity);
+            PrefetchPath2 pricePartPrefetch = new PrefetchPath2((int)EntityType.PricePartEntity);
             pricePartPrefetch.Add(PricePartEntity.PrefetchPathPriceSection);
 
             using (DataAccessAdapter adapter = new DataAccessAdapter())

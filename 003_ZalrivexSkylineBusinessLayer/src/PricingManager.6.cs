@@ -13,7 +13,6 @@ using Zalrivex.Skyline.Library;
 using Zalrivex.Skyline.Library.PricingEnums;
 using Zalrivex.Skyline.EntityLayer;
 using Zalrivex.Skyline.EntityLayer.Configuration;
-using Zalrivex.Skyline.EntityLayer.HelperClasses;
 using Zalrivex.Skyline.Objects;
 
 namespace Zalrivex.Skyline.BusinessLayer

@@ -11,8 +11,6 @@ using System.Xml.Linq;
 using Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.Library;
 using System.Xml.XPath;
-using Zalrivex.Skyline.Objects.JdfObjects;
-using Zalrivex.Skyline.Library.Blobs;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -20,8 +18,6 @@ using Zalrivex.Skyline.Translations;
 using Zalrivex.Skyline.Objects.PricingParts;
 using Zalrivex.Skyline.DatabaseLayer.Helpers;
 using Zalrivex.Skyline.EntityFramework;
-using Zalrivex.Skyline.EntityFramework.Extensions;
-
 using System.Configuration;
 
 namespace Zalrivex.Skyline.BusinessLayer

@@ -374,7 +374,7 @@ namespace Zalrivex.Skyline.BusinessLayer
         /// <summary>
         /// Deletes all the relations (control item elements) for a specific product control, control item or a product element
         /// </summary>
-        /// <param name="entityName">According to HelperClasses.EntityType</param>
+        /// <param name="entityName">According to EntityType</param>
         /// <param name="tableId"></param>
         /// <param name="primaryKeyField"></param>
         public static void DeleteRelations(string entityName, Guid tableId, EntityField2 primaryKeyField)
@@ -409,10 +409,10 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                 foreach (ProductControlEntity productControl in productControls)
                 {
-                    DeleteRelations(HelperClasses.EntityType.ProductControlControlItemEntity.ToString(), productControl.ControlId, ProductControlControlItemFields.ControlId);
+                    DeleteRelations(EntityType.ProductControlControlItemEntity.ToString(), productControl.ControlId, ProductControlControlItemFields.ControlId);
                 }
 
-                da.DeleteEntitiesDirectly(HelperClasses.EntityType.ProductControlEntity.ToString(), productControlFilter);
+                da.DeleteEntitiesDirectly(EntityType.ProductControlEntity.ToString(), productControlFilter);
             }
 
             // Products are removed last, after the controls, items, elements and portal links that
@@ -438,7 +438,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                 foreach (ProductControlItemEntity productControlItem in productControlItems)
                 {
-                    DeleteRelations(HelperClasses.EntityType.ProductControlItemElementEntity.ToString(), productControlItem.ControlItemId, ProductControlItemElementFields.ControlItemId);                    
+                    DeleteRelations(EntityType.ProductControlItemElementEntity.ToString(), productControlItem.ControlItemId, ProductControlItemElementFields.ControlItemId);                    
                 }
 
                 da.DeleteEntityCollection(productControlItems);
@@ -479,7 +479,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             using (DataAccessAdapter da = new DataAccessAdapter())
             {
-                da.DeleteEntitiesDirectly(HelperClasses.EntityType.PortalProductEntity.ToString(), portalProductFilter);
+                da.DeleteEntitiesDirectly(EntityType.PortalProductEntity.ToString(), portalProductFilter);
             }
         }
 
@@ -495,7 +495,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                 foreach (ProductElementEntity productElement in productElements)
                 {
-                    DeleteRelations(HelperClasses.EntityType.ProductElementControlElementEntity.ToString(), productElement.ElementId, ProductElementControlElementFields.ElementId);
+                    DeleteRelations(EntityType.ProductElementControlElementEntity.ToString(), productElement.ElementId, ProductElementControlElementFields.ElementId);
                 }
 
                 da.DeleteEntityCollection(productElements);
@@ -509,7 +509,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             using (DataAccessAdapter da = new DataAccessAdapter())
             {
-                da.DeleteEntitiesDirectly(HelperClasses.EntityType.ProductElementControlEntity.ToString(), productElementControlFilter);
+                da.DeleteEntitiesDirectly(EntityType.ProductElementControlEntity.ToString(), productElementControlFilter);
             }
         }
 

@@ -6,24 +6,18 @@ using System.Linq;
 using System.Transactions;
 using System.Web.Configuration;
 using Zalrivex.Skyline.DatabaseLayer;
-using Zalrivex.Skyline.DatasetClasses;
 using Zalrivex.Skyline.EntityClasses;
 using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.FactoryClasses;
 using Zalrivex.Skyline.HelperClasses;
 using Zalrivex.Skyline.Library;
 using Zalrivex.Skyline.SqlServerDataLayer;
-using Zalrivex.Syline.Translations.Library;
 using LLBLGen = SD.LLBLGen.Pro.ORMSupportClasses;
 using Zalrivex.Skyline.Objects;
 using System.Collections.Generic;
 using Zalrivex.Skyline.PdfHelper;
-using Ghostscript.NET.Viewer;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ProductFamily = Zalrivex.Skyline.Objects.ProductFamily;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Linq;
-
 #endregion
 
 namespace Zalrivex.Skyline.BusinessLayer

@@ -104,8 +104,8 @@ namespace Zalrivex.Skyline.BusinessLayer
                 // against the raw select text. Equals is called on an XAttribute, not its value,
                 // so a string never matches here and every write is added.
                 IEnumerable<XElement> writeExists = JdfWrites.Elements().Where(e => e.Attribute("select").Equals(newXpath));
-                writeElement.SetAttributeValue("select", XmlHelper.ReplaceXmlPlaceHolders(writeElement.Attribute("select").Value, partId));
-                writeElement.SetAttributeValue("value", XmlHelper.ReplaceXmlPlaceHolders(writeElement.Attribute("value").Value, partId));
+                writeElement.SetAttributeValue("select", Library.XmlHelper.ReplaceXmlPlaceHolders(writeElement.Attribute("select").Value, partId));
+                writeElement.SetAttributeValue("value", Library.XmlHelper.ReplaceXmlPlaceHolders(writeElement.Attribute("value").Value, partId));
                 if (writeExists.Count() == 0)
                 {
                     JdfWrites.Add(writeElement);

@@ -3,24 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Transactions;
-
-using Zalrivex.Syline.Translations;
 using Zalrivex.Skyline.DatabaseLayer;
-using Zalrivex.Skyline.DatabaseLayer.Extensions;
 using Zalrivex.Skyline.EntityLayer;
 using Zalrivex.Skyline.FactoryClasses;
-using Zalrivex.Skyline.ForeignCatalogLayer.TecArt;
 using Zalrivex.Skyline.HelperClasses;
 using Zalrivex.Skyline.Objects;
 using Zalrivex.Skyline.SqlServerDataLayer;
 using Telerik.OpenAccess;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
-
-using Zalrivex.Skyline.ForeignCatalogLayer.Generic;
-using Zalrivex.Skyline.Objects.ShopService;
-
-
 namespace Zalrivex.Skyline.BusinessLayer
 {
     public partial class ProductManager

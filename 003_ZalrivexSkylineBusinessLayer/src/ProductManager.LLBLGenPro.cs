@@ -18,6 +18,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace Zalrivex.Skyline.BusinessLayer
 {
+    using PortalProduct = Zalrivex.Skyline.DatabaseLayer.HelperClasses.PortalProduct;
     public partial class ProductManager
     {
 
@@ -298,6 +299,25 @@ namespace Zalrivex.Skyline.BusinessLayer
         public static List<PortalProduct> GetAllDefaultProducts(SkylineDbContext dbContext)
         {
             return dbContext.Products.Where(p => p.PortalId == null && p.Deleted == false && p.TemplateProduct == false).OrderBy(p => p.Name).Select(p => new PortalProduct
+                {
+                    ProductId = p.ProductId,
+                    PortalId = p.PortalId,
+                    Name = p.Name,
+                    Description = p.Description,
+                    Image = p.Image,
+                    ProductXml = p.ProductXml,
+                    TemplateProduct = p.TemplateProduct
+                })
+                .ToList();
+        }
+
+        /// <summary>
+        /// The portal's own products and projects (template products) that are not deleted, sorted
+        /// by name.
+        /// </summary>
+        public static List<PortalProduct> GetAllAvailablePortalProducts(Guid portalId, SkylineDbContext dbContext)
+        {
+            return dbContext.Products.Where(p => p.PortalId == portalId && p.Deleted == false).OrderBy(p => p.Name).Select(p => new PortalProduct
                 {
                     ProductId = p.ProductId,
                     PortalId = p.PortalId,

@@ -6,13 +6,7 @@ using System.Data.Common;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Zalrivex.Skyline.EntityClasses;
 using Zalrivex.Skyline.HelperClasses;
-using Zalrivex.Skyline.DatabaseSpecific;
-using Zalrivex.Skyline.ExtensionMethods;
-
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-
 namespace Zalrivex.Skyline.BusinessLayer
 {
     public class ResourceStrings

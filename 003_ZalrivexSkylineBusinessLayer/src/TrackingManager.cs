@@ -225,7 +225,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             jobTicketTracking.EquitracFinishingDetails = equitracFinishingOptions;
             jobTicketTracking.EquitracPaperSizeDetails = equitracPaperSize;
 
-            jobTicketTracking.Price = price;
+            jobTicketTracking.Price = (long?)price;
             jobTicketTracking.DateChanged = dateChanged;
 
             // The body part number is always passed as 1, so each ticket holds exactly one body

@@ -115,6 +115,9 @@ namespace Zalrivex.Skyline.DatabaseLayer {
                 OpenAccessEnhancedSet_price(this, value);
             }
         }
+        public virtual string BillingCode { get; set; }
+        public virtual string BillingCodeName { get; set; }
+        public virtual string BillingCodeDescription { get; set; }
         
         public virtual string Jdf {
             get {

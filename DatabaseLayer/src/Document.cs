@@ -1084,6 +1084,7 @@ namespace Zalrivex.Skyline.DatabaseLayer {
         public virtual System.Nullable<System.DateTime> LastOrderedDate { get {  return OpenAccessEnhancedGet_lastOrderedDate(this); } set { OpenAccessEnhancedSet_lastOrderedDate(this, value); } }
         private System.Nullable<System.DateTime> _lastOrderedDate;
         public virtual int FileSize { get {  return OpenAccessEnhancedGet_fileSize(this); } set { OpenAccessEnhancedSet_fileSize(this, value); } }
+        public virtual bool? Hidden { get; set; }
         private int _fileSize;
         public virtual string ErrorMessage { get {  return OpenAccessEnhancedGet_errorMessage(this); } set { OpenAccessEnhancedSet_errorMessage(this, value); } }
         private string _errorMessage;

@@ -29,5 +29,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
 		private IList<RoleLibrary> _roleLibraries = new List<RoleLibrary>();
 		private IList<Document> _documents = new List<Document>();
 
+		public virtual Guid? ParentId { get; set; }
 	}
 }

@@ -183,5 +183,36 @@ namespace Zalrivex.Skyline.DatabaseLayer
            get { return this._currentTrackedOrderDetail; }
            set { this._currentTrackedOrderDetail = value; }
        }
+       public virtual string AddressNotes { get; set; }
+       public virtual string DeliveryNotes { get; set; }
+       public virtual string ProductNotes { get; set; }
+       public virtual bool? ApprovalRequired { get; set; }
+       public virtual bool? Approved { get; set; }
+       public virtual string ApprovalNotes { get; set; }
+       public virtual Guid? Approver1 { get; set; }
+       public virtual Guid? Approver2 { get; set; }
+       public virtual DateTime? ApprovalDateTime1 { get; set; }
+       public virtual DateTime? ApprovalDateTime2 { get; set; }
+       public virtual Guid? LockUserId { get; set; }
+       public virtual DateTime? LockDateTime { get; set; }
+       public virtual string BillingCode { get; set; }
+       public virtual string BillingCodeName { get; set; }
+       public virtual string BillingCodeDescription { get; set; }
+       public virtual int? FrontCoverSheets { get; set; }
+       public virtual int? BackCoverSheets { get; set; }
+       public virtual int? BodySheets { get; set; }
+       public virtual string PrintedSides { get; set; }
+       public virtual string CustomDocumentOption1Name { get; set; }
+       public virtual string CustomDocumentOption1Value { get; set; }
+       public virtual string CustomDocumentOption2Name { get; set; }
+       public virtual string CustomDocumentOption2Value { get; set; }
+       public virtual string CustomDocumentOption3Name { get; set; }
+       public virtual string CustomDocumentOption3Value { get; set; }
+       public virtual string CustomDocumentOption4Name { get; set; }
+       public virtual string CustomDocumentOption4Value { get; set; }
+       public virtual string CustomDocumentOption5Name { get; set; }
+       public virtual string CustomDocumentOption5Value { get; set; }
+       public virtual string CustomDocumentOption6Name { get; set; }
+       public virtual string CustomDocumentOption6Value { get; set; }
     }
 }

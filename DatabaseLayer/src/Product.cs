@@ -123,5 +123,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
         public Product()
         {
         }
+        public virtual Guid? ProductCategoryId { get; set; }
     }
 }

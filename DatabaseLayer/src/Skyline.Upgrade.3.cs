@@ -220,6 +220,8 @@ namespace Zalrivex.Skyline.DatabaseLayer {
                 OpenAccessEnhancedSet_price(this, value);
             }
         }
+        public virtual decimal? DeliveryPrice { get; set; }
+        public virtual decimal? PriorityPrice { get; set; }
         
         /// <summary>
         /// Gets or Sets the value of OrderComplete

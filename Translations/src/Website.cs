@@ -16,5 +16,15 @@ namespace Zalrivex.Skyline.Translations
         {
             get { return "Please fill in the following required fields:"; }
         }
+
+        public static string EnterAccountCode
+        {
+            get { return "Enter account code"; }
+        }
+
+        public static string MyLibrary
+        {
+            get { return "My Library"; }
+        }
     }
 }

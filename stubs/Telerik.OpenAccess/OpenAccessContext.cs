@@ -79,7 +79,7 @@ namespace Telerik.OpenAccess
         public void Add(object entity)
         {
             EntityMap.For(entity.GetType());
-            if (!added.Contains(entity)) added.Add(entity);
+            if (!added.Contains(entity) && !loaded.ContainsKey(entity)) added.Add(entity);
         }
 
         public void Delete(object entity)
@@ -194,13 +194,15 @@ namespace Telerik.OpenAccess
             lock (maps)
             {
                 if (maps.TryGetValue(type, out EntityMap map)) return map;
-                map = new EntityMap { Table = type.Name };
+                // Leading underscores and a trailing "1" are added by the model's generator where a name
+                // would clash (a class with another's name, a property with its class's name).
+                map = new EntityMap { Table = type.Name.TrimStart('_') };
                 var registered = PersistentClassesRegistry.GetFields(type);
                 if (registered != null)
                 {
                     foreach (var field in registered.Where(f => f != null && f.Field != null && IsSimple(f.Field.FieldType)))
                     {
-                        var column = new Column(field.PropertyName, field.Field);
+                        var column = new Column(field.PropertyName == field.Field.DeclaringType.Name + "1" ? field.Field.DeclaringType.Name : field.PropertyName, field.Field);
                         map.Columns.Add(column);
                         if (field.IsKey) map.Key = column;
                     }
@@ -244,7 +246,7 @@ namespace Telerik.OpenAccess
             public readonly string Name;
 
             public Column(string name, FieldInfo field) { Name = name; this.fieldInfo = field; }
-            public Column(PropertyInfo property) { Name = property.Name; this.property = property; }
+            public Column(PropertyInfo property) { Name = property.Name == property.DeclaringType.Name + "1" ? property.DeclaringType.Name : property.Name; this.property = property; }
 
             private Type ValueType => fieldInfo != null ? fieldInfo.FieldType : property.PropertyType;
 

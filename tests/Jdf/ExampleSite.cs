@@ -21,6 +21,15 @@ namespace Skyline.Tests.Jdf
         private const string Browser = "Mozilla/5.0 (X11; Linux x86_64) Gecko/20100101 Firefox/115.0";
         private readonly string root = Path.Combine(Path.GetTempPath(), "jdf-example-" + Guid.NewGuid().ToString("N"));
         private readonly Site site;
+        private readonly AppDomain launcherDomain;
+
+        private sealed class Launcher : MarshalByRefObject
+        {
+            public Site Start(string root)
+            {
+                return (Site)ApplicationHost.CreateApplicationHost(typeof(Site), "/", root);
+            }
+        }
 
         public ExampleSite()
         {
@@ -35,7 +44,11 @@ namespace Skyline.Tests.Jdf
             foreach (string file in files)
                 if (File.Exists(Path.Combine(built, file)))
                     File.Copy(Path.Combine(built, file), Path.Combine(bin, file));
-            site = (Site)ApplicationHost.CreateApplicationHost(typeof(Site), "/", root);
+            // Hosting ASP.NET changes the configuration of the domain that starts it, so it is
+            // started from a domain of its own and the tests' configuration stays as it is.
+            launcherDomain = AppDomain.CreateDomain("jdf-example-launcher", null, AppDomain.CurrentDomain.SetupInformation);
+            var launcher = (Launcher)launcherDomain.CreateInstanceAndUnwrap(typeof(Launcher).Assembly.FullName, typeof(Launcher).FullName);
+            site = launcher.Start(root);
         }
 
         public static string ExampleFolder([CallerFilePath] string source = "")
@@ -65,6 +78,7 @@ namespace Skyline.Tests.Jdf
 
         public void Dispose()
         {
+            AppDomain.Unload(launcherDomain);
             try { Directory.Delete(root, true); } catch (IOException) { }
         }
     }

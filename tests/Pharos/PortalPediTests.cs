@@ -9,6 +9,9 @@ namespace Skyline.Tests.Pharos
 {
     // Needs PediHeaderExtension registered under system.web/webServices/soapExtensionTypes in the
     // test assembly's config: without it no session header is sent and the service refuses the calls.
+    // Once ASP.NET has started in the test process (cache, hosting), web service clients no longer
+    // read the soapExtensionTypes of the test configuration, so these run first.
+    [Collection("Pharos")]
     public sealed class PortalPediTests : IDisposable
     {
         readonly PediServer server;

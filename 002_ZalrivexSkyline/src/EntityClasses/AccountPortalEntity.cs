@@ -254,7 +254,7 @@ namespace Zalrivex.Skyline.EntityClasses
 		/// <summary>Tests the original value of the field specified through the parameter for NULL.</summary>
 		/// <param name="fieldIndex">Index of the field to test</param>
 		/// <returns>true if the original value stored in the entity is null, false otherwise.</returns>
-		public bool TestOriginalFieldValueForNull(Zalrivex.Skyline.EntityClasses.AccountPortalFieldIndex fieldIndex)
+		public bool TestOriginalFieldValueForNull(Zalrivex.Skyline.AccountPortalFieldIndex fieldIndex)
 		{
 			// Despite the name, this reads IsNull on the field object itself, so whether it
 			// reflects the original or the current value depends on the field implementation.
@@ -264,7 +264,7 @@ namespace Zalrivex.Skyline.EntityClasses
 		/// <summary>Tests the current field value for null.</summary>
 		/// <param name="fieldIndex">Index of the field to test</param>
 		/// <returns>true if the current value stored in the entity is null, false otherwise.</returns>
-		public bool TestCurrentFieldValueForNull(Zalrivex.Skyline.EntityClasses.AccountPortalFieldIndex fieldIndex)
+		public bool TestCurrentFieldValueForNull(Zalrivex.Skyline.AccountPortalFieldIndex fieldIndex)
 		{
 			// Delegates to the base null check on the current value; the enum is cast to int, so
 			// indexes must match the fields collection built by CreateFields.

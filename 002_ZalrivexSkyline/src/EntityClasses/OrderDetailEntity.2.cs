@@ -661,7 +661,7 @@ namespace Zalrivex.Skyline.EntityClasses
 		/// <returns>The relations collection for the passed in property</returns>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			return this.GetRelationsForField(fieldName);
+			return GetRelationsForField(fieldName);
 		}
 		#endregion
 	}

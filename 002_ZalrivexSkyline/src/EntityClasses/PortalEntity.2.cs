@@ -234,7 +234,7 @@ namespace Zalrivex.Skyline.EntityClasses
 		{
 			// Relation lookup is passed straight to GetRelationsForField, so the same field names
 			// apply to both methods.
-			return this.GetRelationsForField(fieldName);
+			return GetRelationsForField(fieldName);
 		}
 	}
 }

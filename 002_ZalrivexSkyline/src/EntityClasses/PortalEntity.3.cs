@@ -17,8 +17,6 @@ namespace Zalrivex.Skyline.EntityClasses {
 	/// <summary>Entity class which represents the entity 'Portal'.<br/><br/>
 	/// 
 	/// </summary>
-	[Serializable]
-	[System.Xml.Serialization.XmlSchemaProviderAttribute("GetEntitySchema")]
 	public partial class PortalEntity : CommonEntityBase, System.Runtime.Serialization.ISerializable
 	{
 		/// <summary>Sets the related entity for the relation with the passed field name. Default: does nothing</summary>

@@ -10,8 +10,6 @@ namespace Zalrivex.Skyline.EntityClasses
 	/// Entity class which represents the entity 'Portal'.<br/><br/>
 	/// </summary>
 	/// <remarks>Mapped on table: 'Portal'</remarks>
-	[Serializable]
-	[System.Xml.Serialization.XmlSchemaProvider("GetEntitySchema")]
 	public partial class PortalEntity : CommonEntityBase, System.Runtime.Serialization.ISerializable		{
 		
 

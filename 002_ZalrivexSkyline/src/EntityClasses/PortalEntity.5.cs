@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Zalrivex.Skyline;
-using Zalrivex.Skyline.EntityCollections;
-using Zalrivex.Skyline.Configuration;
 using Zalrivex.Skyline.HelperClasses;
 using Zalrivex.Skyline.FactoryClasses;
 using Zalrivex.Skyline.RelationClasses;

@@ -15,8 +15,6 @@ namespace Zalrivex.Skyline.EntityClasses
 	// __LLBLGENPRO_USER_CODE_REGION_END
 
 		/// <summary>Entity class which represents the entity 'User'.<br/><br/></summary>
-	[Serializable]
-	[System.Xml.Serialization.XmlSchemaProviderAttribute("GetEntitySchema")]
 	public partial class UserEntity : CommonEntityBase, ISerializable
 	{
 		#region Class Member Declarations

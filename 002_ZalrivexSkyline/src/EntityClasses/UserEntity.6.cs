@@ -14,8 +14,6 @@ using System.Linq.Expressions;
 namespace Zalrivex.Skyline.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'User'.<br/><br/></summary>
-	[Serializable]
-	[XmlSchemaProvider("GetEntitySchema")]
 	public partial class UserEntity : CommonEntityBase
 		, ISerializable
 	{

@@ -11,7 +11,7 @@ namespace Zalrivex.Skyline.FactoryClasses
 	public class UserMediaTemplateEntityFactory : EntityFactoryBase2
 	{
 		/// <summary>CTor</summary>
-		public UserMediaTemplateEntityFactory() : base("UserMediaTemplateEntity", (int)EntityType.UserMediaTemplateEntity) { }
+		public UserMediaTemplateEntityFactory() : base("UserMediaTemplateEntity", EntityType.UserMediaTemplateEntity) { }
 
 		/// <summary>Creates a new entity instance</summary>
 		public override IEntity2 Create() { return new Zalrivex.Skyline.EntityClasses.UserMediaTemplateEntity(); }

@@ -11,7 +11,7 @@ namespace Zalrivex.Skyline.FactoryClasses
 	public class UserTemplateLibraryEntityFactory : EntityFactoryBase2
 	{
 		/// <summary>CTor</summary>
-		public UserTemplateLibraryEntityFactory() : base("UserTemplateLibraryEntity", (int)EntityType.UserTemplateLibraryEntity) { }
+		public UserTemplateLibraryEntityFactory() : base("UserTemplateLibraryEntity", EntityType.UserTemplateLibraryEntity) { }
 
 		/// <summary>Creates a new entity instance</summary>
 		public override IEntity2 Create() { return new Zalrivex.Skyline.EntityClasses.UserTemplateLibraryEntity(); }

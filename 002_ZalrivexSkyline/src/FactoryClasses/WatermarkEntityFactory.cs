@@ -11,7 +11,7 @@ namespace Zalrivex.Skyline.FactoryClasses
 	public class WatermarkEntityFactory : EntityFactoryBase2
 	{
 		/// <summary>CTor</summary>
-		public WatermarkEntityFactory() : base("WatermarkEntity", (int)EntityType.WatermarkEntity) { }
+		public WatermarkEntityFactory() : base("WatermarkEntity", EntityType.WatermarkEntity) { }
 
 		/// <summary>Creates a new entity instance</summary>
 		public override IEntity2 Create() { return new Zalrivex.Skyline.EntityClasses.WatermarkEntity(); }

@@ -11,7 +11,7 @@ namespace Zalrivex.Skyline.FactoryClasses
 	public class WebsiteEntityFactory : EntityFactoryBase2
 	{
 		/// <summary>CTor</summary>
-		public WebsiteEntityFactory() : base("WebsiteEntity", (int)EntityType.WebsiteEntity) { }
+		public WebsiteEntityFactory() : base("WebsiteEntity", EntityType.WebsiteEntity) { }
 
 		/// <summary>Creates a new entity instance</summary>
 		public override IEntity2 Create() { return new Zalrivex.Skyline.EntityClasses.WebsiteEntity(); }

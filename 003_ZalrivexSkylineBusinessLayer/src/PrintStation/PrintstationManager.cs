@@ -839,7 +839,7 @@ namespace Zalrivex.Skyline.BusinessLayer.PrintStation
             // Because of the inner join to Portal, links whose portal row is missing are left out.
             filter.Relations.Add(PrintStationPortalEntity.Relations.PortalEntityUsingPortalId);
 
-            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.HelperClasses.EntityType.PrintStationPortalEntity);
+            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.EntityType.PrintStationPortalEntity);
             prefetch.Add(PrintStationPortalEntity.PrefetchPathPortal);
 
             using (var adapter = new DataAccessAdapter())
@@ -861,7 +861,7 @@ namespace Zalrivex.Skyline.BusinessLayer.PrintStation
             filter.PredicateExpression.Add(new PredicateExpression(PrintStationStaffPortalFields.UserId == userId));
             filter.Relations.Add(PrintStationStaffPortalEntity.Relations.PortalEntityUsingPortalId);
 
-            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.HelperClasses.EntityType.PrintStationStaffPortalEntity);
+            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.EntityType.PrintStationStaffPortalEntity);
             prefetch.Add(PrintStationStaffPortalEntity.PrefetchPathPortal);
 
             using (var adapter = new DataAccessAdapter())
@@ -1014,7 +1014,7 @@ namespace Zalrivex.Skyline.BusinessLayer.PrintStation
 
             filter.Relations.Add(PrintStationStaffPortalEntity.Relations.PortalEntityUsingPortalId);
 
-            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.HelperClasses.EntityType.PrintStationStaffPortalEntity);
+            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.EntityType.PrintStationStaffPortalEntity);
             prefetch.Add(PrintStationStaffPortalEntity.PrefetchPathPortal);
 
             using (var adapter = new DataAccessAdapter())
@@ -1040,7 +1040,7 @@ namespace Zalrivex.Skyline.BusinessLayer.PrintStation
 
             filter.Relations.Add(PrintStationPortalEntity.Relations.PortalEntityUsingPortalId);
 
-            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.HelperClasses.EntityType.PrintStationPortalEntity);
+            var prefetch = new PrefetchPath2((int)Zalrivex.Skyline.EntityType.PrintStationPortalEntity);
             prefetch.Add(PrintStationPortalEntity.PrefetchPathPortal);
 
             using (var adapter = new DataAccessAdapter())

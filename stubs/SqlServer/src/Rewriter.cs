@@ -257,7 +257,13 @@ namespace SqlServer
 
         List<Token> SystemVariable(Token x)
         {
-            if (!x.Text.StartsWith("@@")) { Variables.Add(x.Text); return new List<Token> { x }; }
+            if (!x.Text.StartsWith("@@"))
+            {
+                if (scope != null && scope.Tables.TryGetValue(x.Text, out var table))
+                    return new List<Token> { W("temp"), S("."), new Token(TokenKind.Ident, table) };
+                Variables.Add(x.Text);
+                return new List<Token> { x };
+            }
             Token lit(object v) => v is string s ? new Token(TokenKind.String, s) { Space = x.Space } : new Token(TokenKind.Number, Convert.ToString(v, SqlType.Inv)) { Space = x.Space };
             switch (x.Upper)
             {

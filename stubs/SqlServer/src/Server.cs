@@ -192,16 +192,22 @@ namespace SqlServer
                 return 2;
             }
             var server = Server.Start(int.Parse(args[0]), args[1], args[2], args[3]);
+            // Database=script.sql: a database missing at start is created and the scripts named for it run in order.
+            var created = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (var a in args.Skip(4))
             {
                 int eq = a.IndexOf('=');
                 if (eq <= 0) continue;
                 string db = a.Substring(0, eq), script = a.Substring(eq + 1);
-                if (server.Databases.Exists(db)) { Console.WriteLine("database " + db + " exists, script not run"); continue; }
-                server.Databases.Create(db);
+                if (!created.Contains(db))
+                {
+                    if (server.Databases.Exists(db)) { Console.WriteLine("database " + db + " exists, " + script + " not run"); continue; }
+                    server.Databases.Create(db);
+                    created.Add(db);
+                }
                 using (var s = new Session(server, server.Databases.CanonicalName(db)))
                     s.RunScript(File.ReadAllText(script));
-                Console.WriteLine("database " + db + " created from " + script);
+                Console.WriteLine("database " + db + ": ran " + script);
             }
             Console.WriteLine("SQL Server stand-in listening on 127.0.0.1," + server.Port + " (data in " + server.DataDir + ")");
             var done = new ManualResetEvent(false);

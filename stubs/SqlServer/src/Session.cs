@@ -12,6 +12,8 @@ namespace SqlServer
     sealed class Scope
     {
         readonly Dictionary<string, Var> vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Table variables: name → the temporary table holding its rows.</summary>
+        public readonly Dictionary<string, string> Tables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public bool TryGet(string name, out Var v) => vars.TryGetValue(name, out v);
         public Var Declare(string name, SqlType type)
         {
@@ -147,6 +149,7 @@ namespace SqlServer
             catch (LoopSignal) { }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentException || e is IndexOutOfRangeException || e is OverflowException || e is NullReferenceException || e is InvalidOperationException)
             { error = true; Fail(o, Unsupported(e)); }
+            DropRequestTables();
             o.Final(error);
         }
 
@@ -215,10 +218,21 @@ namespace SqlServer
             catch (ReturnSignal) { }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentException || e is IndexOutOfRangeException || e is OverflowException || e is NullReferenceException || e is InvalidOperationException)
             { Fail(o, Unsupported(e)); status = TdsWriter.DoneError; }
+            DropRequestTables();
             o.DoneProc(status);
         }
 
         bool noCount;
+        int tableVariables;
+        readonly List<string> requestTables = new List<string>();
+
+        /// <summary>Drops the temporary tables of the table variables a request declared.</summary>
+        void DropRequestTables()
+        {
+            foreach (var t in requestTables)
+                try { Exec(Conn(), "DROP TABLE IF EXISTS temp." + Q(t)); } catch (SqliteException) { } catch (SqlError) { }
+            requestTables.Clear();
+        }
 
         sealed class Ctx
         {
@@ -490,11 +504,30 @@ namespace SqlServer
             string verb = t[0].Upper;
             if (verb == "INSERT" && t.Count > 1 && !t[1].Is("INTO")) t.Insert(1, new Token(TokenKind.Word, "INTO") { Space = true });
             if (verb == "DELETE" && t.Count > 1 && !t[1].Is("FROM")) t.Insert(1, new Token(TokenKind.Word, "FROM") { Space = true });
-            MoveOutputClause(t);
+            var into = MoveOutputClause(t);
             var rw = new Rewriter(this, c.Scope);
             var sql = rw.Sql(t);
             var r = Execute(sql, rw, c.Scope);
             ushort cmd = verb == "INSERT" ? TdsWriter.CmdInsert : verb == "DELETE" ? TdsWriter.CmdDelete : verb == "UPDATE" ? TdsWriter.CmdUpdate : TdsWriter.CmdSelect;
+            if (into != null)
+            {
+                // OUTPUT ... INTO @table: the returned rows go into the table variable.
+                if (!c.Scope.Tables.TryGetValue(into[0].Text, out var table)) throw new SqlError(1087, 16, "Must declare the table variable \"" + into[0].Text + "\".");
+                string cols = into.Count > 1 ? " (" + string.Join(", ", Rewriter.SplitCommas(into.Skip(2).Take(into.Count - 3).ToList()).Select(p => Q(p[0].Text))) + ")" : "";
+                using (var ins = Conn().CreateCommand())
+                {
+                    ins.CommandText = "INSERT INTO temp." + Q(table) + cols + " VALUES (" + string.Join(", ", r.Columns.Select((x, k) => "@o" + k)) + ")";
+                    foreach (var row in r.Rows)
+                    {
+                        ins.Parameters.Clear();
+                        for (int k = 0; k < row.Length; k++) ins.Parameters.Add(new SqliteParameter("@o" + k, SqlType.ToStorage(row[k])));
+                        ins.ExecuteNonQuery();
+                    }
+                }
+                LastRowCount = r.Rows.Count;
+                c.Out.Count(cmd, LastRowCount);
+                return;
+            }
             if (r.Columns.Count > 0)
             {
                 LastRowCount = r.Rows.Count;
@@ -506,7 +539,7 @@ namespace SqlServer
         }
 
         /// <summary>OUTPUT inserted.x, deleted.y → RETURNING x, y at the end (SQLite 3.35+).</summary>
-        static void MoveOutputClause(List<Token> t)
+        static List<Token> MoveOutputClause(List<Token> t)
         {
             int d = 0, at = -1;
             for (int i = 0; i < t.Count; i++)
@@ -514,16 +547,19 @@ namespace SqlServer
                 if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--;
                 else if (d == 0 && t[i].Is("OUTPUT")) { at = i; break; }
             }
-            if (at < 0) return;
-            int end = at + 1; d = 0;
+            if (at < 0) return null;
+            int end = at + 1, intoAt = -1; d = 0;
             for (; end < t.Count; end++)
             {
                 if (t[end].IsSym("(")) d++; else if (t[end].IsSym(")")) d--;
+                else if (d == 0 && intoAt >= 0 && t[end].Kind == TokenKind.Word && !t[end].Is("INTO")) break;
                 else if (d == 0 && (t[end].Is("VALUES") || t[end].Is("SELECT") || t[end].Is("FROM") || t[end].Is("WHERE") || t[end].Is("DEFAULT"))) break;
-                else if (d == 0 && t[end].Is("INTO")) throw new SqlError(102, 15, "OUTPUT ... INTO is not supported by this server.");
+                else if (d == 0 && t[end].Is("INTO")) intoAt = end;
             }
+            List<Token> into = null;
+            if (intoAt >= 0) into = t.GetRange(intoAt + 1, end - intoAt - 1);
             var cols = new List<Token>();
-            for (int i = at + 1; i < end; i++)
+            for (int i = at + 1; i < (intoAt >= 0 ? intoAt : end); i++)
             {
                 if ((t[i].Is("INSERTED") || t[i].Is("DELETED")) && i + 1 < end && t[i + 1].IsSym(".")) { i++; continue; }
                 cols.Add(t[i]);
@@ -531,6 +567,7 @@ namespace SqlServer
             t.RemoveRange(at, end - at);
             t.Add(new Token(TokenKind.Word, "RETURNING") { Space = true });
             t.AddRange(cols);
+            return into;
         }
 
         void Declare(List<Token> t, Ctx c)
@@ -540,8 +577,18 @@ namespace SqlServer
                 int i = 0;
                 var name = part[i++].Text;
                 if (i < part.Count && part[i].Is("AS")) i++;
-                if (i < part.Count && (part[i].Is("TABLE") || part[i].Is("CURSOR")))
-                    throw new SqlError(40000, 16, "Table variables and cursors are not supported by this server.");
+                if (i < part.Count && part[i].Is("TABLE"))
+                {
+                    var temp = "#" + name.TrimStart('@') + "_" + (++tableVariables);
+                    var create = new List<Token> { new Token(TokenKind.Word, "CREATE"), new Token(TokenKind.Word, "TABLE"), new Token(TokenKind.Ident, temp) };
+                    create.AddRange(part.Skip(i + 1));
+                    CreateTable(create, 2, c);
+                    c.Scope.Tables[name] = temp;
+                    requestTables.Add(temp);
+                    continue;
+                }
+                if (i < part.Count && part[i].Is("CURSOR"))
+                    throw new SqlError(40000, 16, "Cursors are not supported by this server.");
                 var type = Rewriter.ParseTypeTokens(part, ref i);
                 var v = c.Scope.Declare(name, type);
                 if (i < part.Count && part[i].IsSym("=")) v.Value = Coerce(type, Eval(part.Skip(i + 1).ToList(), c));

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Zalrivex.Skyline.HelperClasses;
@@ -194,14 +195,14 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             private string directory = String.Empty;
 
             /// <summary>
-            /// Always returns the path with a trailing backslash. An empty value reads as "\".
+            /// Always returns the path with a trailing directory separator. An empty value reads as the separator alone.
             /// </summary>
             public string Directory
             {
                 get
                 {
-                    if (!(directory.EndsWith("\\")))
-                        return directory + "\\";
+                    if (!(directory.EndsWith(Path.DirectorySeparatorChar.ToString())))
+                        return directory + Path.DirectorySeparatorChar;
                     else
                         return directory;
                 }
@@ -223,14 +224,14 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             public int MaxUploadCount { get; internal set; }
             public bool UseDefaultLibraryOnly { get; internal set; }
             /// <summary>
-            /// Same trailing-backslash rule as document.Directory.
+            /// Same trailing-separator rule as document.Directory.
             /// </summary>
             public string Directory
             {
                 get
                 {
-                    if (!(directory.EndsWith("\\")))
-                        return directory + "\\";
+                    if (!(directory.EndsWith(Path.DirectorySeparatorChar.ToString())))
+                        return directory + Path.DirectorySeparatorChar;
                     else
                         return directory;
                 }
@@ -1587,12 +1588,13 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                 // Requires an HttpContext, because relative paths are mapped through the current
                 // server.
                 HttpServerUtility serverObject = HttpContext.Current.Server;
-                // A second character of ":" marks a drive path such as "c:\data", and a leading
-                // "\\" marks a UNC share. Both are returned unchanged, with their case kept.
-                if (directory.Substring(1, 1) == ":" || directory.StartsWith(@"\\"))
+                // A second character of ":" marks a drive path such as "c:\data", a leading "\\"
+                // a UNC share and a leading "/" a rooted Unix path. They are returned unchanged,
+                // with their case kept.
+                if (directory.Substring(1, 1) == ":" || directory.StartsWith(@"\\") || directory.StartsWith("/"))
                     return directory;
                 else
-                    return serverObject.MapPath(directory).ToLower().Replace("skyline\\wwwroot", "skyline").ToLower().Replace("skyline\\admin", "skyline");
+                    return serverObject.MapPath(directory).ToLower().Replace(Path.Combine("skyline", "wwwroot"), "skyline").ToLower().Replace(Path.Combine("skyline", "admin"), "skyline");
             }
             else
                 return String.Empty;
@@ -1869,7 +1871,7 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             if (path.Length > 2)
             {
                 // A leading "\", which includes UNC paths, or a drive letter is returned as given.
-                if (path.StartsWith(@"\") || path.Substring(1, 1) == ":")
+                if (path.StartsWith(Path.DirectorySeparatorChar.ToString()) || path.Substring(1, 1) == ":")
                 {
                     return path;
                 }

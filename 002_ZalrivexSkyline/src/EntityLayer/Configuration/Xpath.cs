@@ -197,16 +197,15 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                 // it refers to.
                 xml.XmlResolver = null;
                 // The first place searched is the parent of the common application data folder.
-                // CommonAppDataPath ends in a version folder, and cutting at the last backslash
+                // CommonAppDataPath ends in a version folder, and taking its parent directory
                 // drops that folder. This lets one Xpaths.xml serve every version.
-                if (File.Exists(Path.Combine(System.Windows.Forms.Application.CommonAppDataPath.Substring(0, System.Windows.Forms.Application.CommonAppDataPath.LastIndexOf("\\")), "Xpaths.xml")))
+                if (File.Exists(Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.CommonAppDataPath), "Xpaths.xml")))
                 {
-                    xml.Load(Path.Combine(System.Windows.Forms.Application.CommonAppDataPath.Substring(0, System.Windows.Forms.Application.CommonAppDataPath.LastIndexOf("\\")), "Xpaths.xml"));
+                    xml.Load(Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.CommonAppDataPath), "Xpaths.xml"));
                 }
                 else
                 {
-                    string configsPath = System.Reflection.Assembly.GetExecutingAssembly().CodeBase.ToLower().Replace(System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.Name.ToLower(), string.Empty);
-                    configsPath = configsPath.Replace("file:///", string.Empty);
+                    string configsPath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath) + Path.DirectorySeparatorChar;
 
                     // Any install whose path contains "printstation" reads its settings from
                     // per-user roaming application data. Every other install reads them from a
@@ -230,13 +229,9 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                             }
                         }
 
-                        // The trailing backslash is needed because "Configs\\Xpaths.xml" is joined
-                        // by plain string concatenation.
-                        configsPath = info.FullName + "\\";
-
-                        // Nothing catches a failure here, so a missing Configs\Xpaths.xml ends the
+                        // Nothing catches a failure here, so a missing Configs/Xpaths.xml ends the
                         // constructor with an exception.
-                        xml.Load(configsPath + "Configs\\Xpaths.xml");
+                        xml.Load(Path.Combine(info.FullName, "Configs", "Xpaths.xml"));
                     }
                     else
                     {
@@ -244,19 +239,19 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                         {
                             // The per-user folder name includes the executing assembly's full
                             // version. A new build therefore looks in a new folder.
-                            DirectoryInfo info = new DirectoryInfo(System.Environment.GetEnvironmentVariable("APPDATA") + "\\Northwind Graphics\\Skyline\\" + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() + "\\PrintStation");
-                            xml.Load(info.FullName + "\\Xpaths.xml");
+                            DirectoryInfo info = new DirectoryInfo(Path.Combine(System.Environment.GetEnvironmentVariable("APPDATA"), "Northwind Graphics", "Skyline", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(), "PrintStation"));
+                            xml.Load(Path.Combine(info.FullName, "Xpaths.xml"));
                         }
                         catch (Exception)
                         {
                             // If the per-user file cannot be loaded, the constructor falls back to
                             // the version-free common application data folder, the same one tried
                             // first. A failure there is swallowed as well.
-                            var xpath = System.Windows.Forms.Application.CommonAppDataPath.Substring(0, System.Windows.Forms.Application.CommonAppDataPath.LastIndexOf("\\"));
+                            var xpath = Path.GetDirectoryName(System.Windows.Forms.Application.CommonAppDataPath);
 
                             try
                             {
-                                xml.Load(xpath + "\\Xpaths.xml");
+                                xml.Load(Path.Combine(xpath, "Xpaths.xml"));
                             }
                             catch (Exception)
                             {

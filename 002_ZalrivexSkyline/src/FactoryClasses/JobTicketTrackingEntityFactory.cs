@@ -1,0 +1,40 @@
+using System;
+using Zalrivex.Skyline.EntityClasses;
+
+namespace Zalrivex.Skyline.FactoryClasses
+{
+	/// <summary>
+	/// Factory class for the creation of new entity instances of type 'JobTicketTrackingEntity'. 
+	/// </summary>
+	[Serializable]
+	public class JobTicketTrackingEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>
+		/// CTor
+		/// </summary>
+		public JobTicketTrackingEntityFactory() : base("JobTicketTrackingEntity", EntityType.JobTicketTrackingEntity) { }
+		
+		/// <summary>Creates a new, empty JobTicketTrackingEntity object.</summary>
+		/// <returns>A new, empty JobTicketTrackingEntity object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			return new JobTicketTrackingEntity();
+		}
+		
+		/// <summary>Creates a new entity and initializes it with the values in the passed IEntityFields object.</summary>
+		/// <param name="fields">Fields object to pass to the entity.</param>
+		/// <returns>A new, empty entity.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{ 
+			return new JobTicketTrackingEntity(fields);
+		}
+
+		/// <summary>Creates a new empty typed collection based on the type of entity the entity factory produces.</summary>
+		/// <returns>A new typed collection object implementing IEntityCollection2 ready for use.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new Zalrivex.Skyline.HelperClasses.EntityCollection<JobTicketTrackingEntity>(this);
+		}
+		
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using Zalrivex.Skyline.EntityClasses;
+
+namespace Zalrivex.Skyline.FactoryClasses
+{
+	/// <summary>
+	/// Factory class for the creation of new entity instances of type 'PortalDeliveryTemplateEntity'. 
+	/// </summary>
+	[Serializable]
+	public class PortalDeliveryTemplateEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>
+		/// CTor
+		/// </summary>
+		public PortalDeliveryTemplateEntityFactory() : base("PortalDeliveryTemplateEntity", EntityType.PortalDeliveryTemplateEntity) { }
+		
+		/// <summary>Creates a new, empty PortalDeliveryTemplateEntity object.</summary>
+		/// <returns>A new, empty PortalDeliveryTemplateEntity object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			return new PortalDeliveryTemplateEntity();
+		}
+		
+		/// <summary>Creates a new entity and initializes it with the values in the passed IEntityFields object.</summary>
+		/// <param name="fields">Fields object to pass to the entity.</param>
+		/// <returns>A new, empty entity.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{ 
+			return new PortalDeliveryTemplateEntity(fields);
+		}
+
+		/// <summary>Creates a new empty typed collection based on the type of entity the entity factory produces.</summary>
+		/// <returns>A new typed collection object implementing IEntityCollection2 ready for use.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new Zalrivex.Skyline.HelperClasses.EntityCollection<PortalDeliveryTemplateEntity>(this);
+		}
+		
+	}
+}

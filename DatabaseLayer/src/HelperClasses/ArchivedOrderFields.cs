@@ -1,0 +1,7 @@
+namespace Zalrivex.Skyline.DatabaseLayer.HelperClasses
+{
+    /// <summary>The archived jobs of a portal (no fields are read by any caller).</summary>
+    public class ArchivedOrderFields
+    {
+    }
+}

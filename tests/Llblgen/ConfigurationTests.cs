@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Configuration;
+using System.Linq;
+using System.Web;
+using Xunit;
+using Zalrivex.Skyline.EntityLayer.Configuration;
+using Zalrivex.Skyline.SqlServerDataLayer;
+
+namespace Skyline.Tests.Llblgen
+{
+    [Collection("Llblgen database")]
+    public class ConfigurationTests
+    {
+        readonly SkylineDatabase db;
+
+        public ConfigurationTests(SkylineDatabase db) { this.db = db; }
+
+        void Seed(string key, string value, Guid? portalId, bool portalCanView)
+        {
+            db.Server.Execute("INSERT INTO [dbo].[Configuration] ([ConfigurationId], [Key], [Value], [PortalId], [DataType], [HostCanView], [PortalCanView]) VALUES ('"
+                + Guid.NewGuid() + "', '" + key + "', '" + value + "', " + (portalId == null ? "NULL" : "'" + portalId + "'") + ", 'text', 1, " + (portalCanView ? 1 : 0) + ")");
+        }
+
+        [Fact]
+        public void GetAllConfigSettingsForPortal_ReturnsThePortalsRowsOverHostDefaults()
+        {
+            var portalId = Guid.NewGuid();
+            Seed("retrieval.shared", "host", null, true);
+            Seed("retrieval.shared", "portal", portalId, true);
+            Seed("retrieval.hostonly", "host-only", null, true);
+            Seed("retrieval.hidden", "hidden", portalId, false);
+
+            var rows = RetrievalProcedures.GetAllConfigSettingsForPortal(portalId, true).Rows.Cast<System.Data.DataRow>()
+                .Where(r => ((string)r["Key"]).StartsWith("retrieval.")).ToDictionary(r => (string)r["Key"], r => (string)r["Value"]);
+
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("portal", rows["retrieval.shared"]);
+            Assert.Equal("host-only", rows["retrieval.hostonly"]);
+        }
+
+        const string HostBooleans = "accounts.accountcodemandatory accounts.showaccountsscreen accounts.showfilter accounts.textboxmodevalidate authentication.remembermechecked "
+            + "authentication.remembermevisible authentication.requireemail businessstationery.alltemplatesavailabletoall businessstationery.showtab checkout.paymentrequired "
+            + "checkout.savedeliveryaddress checkout.showdeliverytypepage document.mustpreview download.showdriver driver.proxyserverused email.copyerrorlogfilestoePrintSupport "
+            + "forgottenpassword.showlink formscreator.usedefault global.catcherrors global.portalautodeletecompulsary global.portalexpirydatecompulsary library.allowcustomlibraries "
+            + "library.allowlibraries library.allowpdfdownload lookandfeel.usemenutabs ordering.showprice printstation.allpsseeeachother printstation.automaticallyassigntoportal "
+            + "printstation.savefilenamesasorderid printstation.showallportalsbydefault registration.mustacceptterms registration.showregisternewuserlink security.watermarkingenabled "
+            + "upload.allowpaperoriginals upload.allowupload upload.displaygrid upload.redirecttolibrary upload.showpaperoriginalstab upload.supported_formats_link upload.usedefaultlibraryonly";
+        const string HostNumbers = "driver.usessl library.numdaysbeforeprivatedocsdeleted library.numdaysbeforeshareddocsdeleted upload.conversiontimeoutmins upload.initialuploadcount upload.maxuploadcount";
+        const string HostDates = "global.portalautodeletecheck library.documentslastcleared";
+
+        [Fact]
+        public void ConfigManager_ReadsThePortalSettingAndFallsBackToTheHostDefault()
+        {
+            var portalId = Guid.NewGuid();
+            // The host defaults an installed site has for the settings ConfigManager converts.
+            foreach (var key in HostBooleans.Split(' ')) Seed(key, key == "ordering.showprice" ? "True" : "False", null, true);
+            foreach (var key in HostNumbers.Split(' ')) Seed(key, "0", null, true);
+            foreach (var key in HostDates.Split(' ')) Seed(key, "2000-01-01", null, true);
+            Seed("ordering.ordernumbermask", "SKY-#####", portalId, true);
+
+            // ConfigManager keeps its settings in the ASP.NET cache of a request; the request runs in
+            // an application domain of its own, set up as a web application would be.
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            var domain = AppDomain.CreateDomain("web-" + portalId, null, setup);
+            try
+            {
+                domain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+                domain.SetData(".appVPath", "/");
+                domain.SetData(".appId", "skyline-" + portalId);
+                domain.SetData(".hostingVirtualPath", "/");
+                domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+                var request = (WebRequestSettings)domain.CreateInstanceAndUnwrap(typeof(WebRequestSettings).Assembly.FullName, typeof(WebRequestSettings).FullName);
+
+                var settings = request.Read(db.Server.ConnectionString(), portalId);
+
+                Assert.Equal("SKY-#####", settings[0]);
+                Assert.Equal("True", settings[1]);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    /// <summary>Reads a portal's settings through ConfigManager inside a web request.</summary>
+    public class WebRequestSettings : MarshalByRefObject
+    {
+        public string[] Read(string connectionString, Guid portalId)
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("default.aspx", "http://localhost/default.aspx", ""), new HttpResponse(TextWriter.Null));
+            ConfigurationManager.ConnectionStrings.Remove("Skyline");
+            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", connectionString));
+            var config = new ConfigManager(portalId);
+            return new[] { config.Ordering.OrderNumberMask, config.Ordering.ShowPrice.ToString() };
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Configuration;
+using System.IO;
+using Skyline.Tests.Support;
+
+namespace Skyline.Tests.Llblgen
+{
+    /// <summary>
+    /// The SQL Server stand-in with a fresh Skyline database (schema and stored procedures), named
+    /// in the test configuration as the "Skyline" connection string, which is where the
+    /// parameterless DataAccessAdapter looks.
+    /// </summary>
+    public sealed class SkylineDatabase : IDisposable
+    {
+        public SkylineDatabase()
+        {
+            Server = new SqlServerFixture();
+            if (Convert.ToInt32(Scalar("SELECT COUNT(*) FROM sys.procedures WHERE name = 'getAllConfigSettingsForPortal'")) == 0)
+            {
+                var root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+                while (!File.Exists(Path.Combine(root.FullName, "Skyline.sln"))) root = root.Parent;
+                Server.Execute(File.ReadAllText(Path.Combine(root.FullName, "schema", "Skyline.procedures.sql")));
+            }
+            // Mono keeps the connection strings section writable in memory.
+            ConfigurationManager.ConnectionStrings.Remove("Skyline");
+            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", Server.ConnectionString()));
+        }
+
+        public SqlServerFixture Server { get; }
+
+        public object Scalar(string sql)
+        {
+            using (var connection = new System.Data.SqlClient.SqlConnection(Server.ConnectionString()))
+            using (var command = new System.Data.SqlClient.SqlCommand(sql, connection))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        public void Dispose() => Server.Dispose();
+    }
+}
