@@ -123,14 +123,12 @@ namespace Skyline.Tests.Upgrade
         [Fact]
         public void UpgradeRunsEveryStepToTheCompletionPage()
         {
-            // An older Skyline database: one table missing, a job ticket tracked twice, the last upgrade long ago.
+            // An older Skyline database: one table missing, a job ticket tracked twice, no upgrade recorded yet.
             _sql.Execute("DROP TABLE [dbo].[Watermark]");
             Guid orderDetail = Guid.NewGuid(), older = Guid.NewGuid(), newer = Guid.NewGuid();
             foreach (var tracking in new[] { new { Id = older, Date = "2020-01-01" }, new { Id = newer, Date = "2021-01-01" } })
                 _sql.Execute("INSERT INTO [dbo].[JobTicketTracking] ([TrackingId], [OrderDetailId], [DateChanged], [OrderDetailStatusId], [PortalId], [OrderId]) VALUES ('"
                              + tracking.Id + "', '" + orderDetail + "', '" + tracking.Date + "', '" + Guid.NewGuid() + "', '" + Guid.NewGuid() + "', '" + Guid.NewGuid() + "')");
-            _sql.Execute("INSERT INTO [dbo].[Configuration] ([ConfigurationId], [Key], [Value], [DataType], [HostCanView], [PortalCanView]) VALUES ('"
-                         + Guid.NewGuid() + "', 'LastUpgradeDate', '2019 January 01', 'String', 1, 0)");
 
             using (var site = new SkylineSite(_sql, _sql.Password))
             using (var form = OpenBehindPin())
@@ -173,7 +171,7 @@ namespace Skyline.Tests.Upgrade
                 string config = File.ReadAllText(Path.Combine(site.Root, "web.config"));
                 Assert.Contains("Initial Catalog=Skyline;", config);
                 Assert.Contains("name=\"SkylineEntities\"", config);
-                // the upgrade date was recorded
+                // the SQL commands after the update added the upgrade date setting, and the date was recorded
                 Assert.Equal(DateTime.Now.ToString("yyyy MMMM dd"), Scalar("SELECT [Value] FROM [dbo].[Configuration] WHERE [Key] = 'LastUpgradeDate'"));
             }
         }
