@@ -31,7 +31,6 @@ namespace Skyline.Tests.Upgrade
 
         public void Dispose()
         {
-            WizardHost.RemovePayload();
             _sql.Dispose();
         }
 

@@ -25,7 +25,8 @@ namespace Skyline.Tests.Upgrade
 
         /// <summary>
         /// The wizard looks for its upgrade payload (Files) beside the program that runs it; under
-        /// the test host that is the host's folder, so the payload built beside the tests is put there.
+        /// the test host that is the host's folder, so the payload built beside the tests is put there
+        /// (and left there: other test runs on the machine may be using it).
         /// </summary>
         public static void PlacePayload()
         {
@@ -38,13 +39,6 @@ namespace Skyline.Tests.Upgrade
                 Directory.CreateDirectory(Path.GetDirectoryName(copy));
                 File.Copy(file, copy, true);
             }
-        }
-
-        public static void RemovePayload()
-        {
-            string target = Path.Combine(Application.StartupPath, "Files");
-            if (!string.Equals(Path.GetFullPath(target), Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files"))))
-                Directory.Delete(target, true);
         }
 
         public static FormMain OpenForm()
