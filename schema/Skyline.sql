@@ -36,12 +36,22 @@ CREATE TABLE [dbo].[BasketItem] (
     [Jdf] nvarchar(max) NOT NULL,
     [ProductXml] nvarchar(max) NOT NULL,
     [PaperCopies] bit NOT NULL,
+    [OrderDetailId] uniqueidentifier NULL,
+    [BillingCode] nvarchar(max) NULL,
+    [BillingCodeName] nvarchar(max) NULL,
+    [BillingCodeDescription] nvarchar(max) NULL,
+    [CustomDocumentOption1] nvarchar(max) NULL,
+    [CustomDocumentOption2] nvarchar(max) NULL,
+    [CustomDocumentOption3] nvarchar(max) NULL,
+    [CustomDocumentOption4] nvarchar(max) NULL,
+    [CustomDocumentOption5] nvarchar(max) NULL,
+    [CustomDocumentOption6] nvarchar(max) NULL,
     CONSTRAINT [PK_BasketItem] PRIMARY KEY CLUSTERED ([ItemId] ASC)
 )
 GO
 
 CREATE TABLE [dbo].[Configuration] (
-    [ConfigurationId] uniqueidentifier NOT NULL,
+    [ConfigurationId] uniqueidentifier NOT NULL DEFAULT NEWID(),
     [Key] nvarchar(50) NOT NULL,
     [Value] nvarchar(512) NOT NULL,
     [PortalId] uniqueidentifier NULL,
@@ -85,7 +95,7 @@ CREATE TABLE [dbo].[DeliveryTemplate] (
     [Description] nvarchar(max) NULL,
     [ProductXml] nvarchar(max) NOT NULL,
     [PortalId] uniqueidentifier NULL,
-    [Default] bit NOT NULL,
+    [Default] bit NOT NULL DEFAULT 0,
     CONSTRAINT [PK_DeliveryTemplate] PRIMARY KEY CLUSTERED ([DeliveryTemplateId] ASC)
 )
 GO
@@ -121,6 +131,11 @@ CREATE TABLE [dbo].[Document] (
     [ProductXml] nvarchar(max) NULL,
     [ProductId] uniqueidentifier NULL,
     [ThumbnailsCreated] int NULL,
+    [Hidden] bit NULL,
+    [DeleteOnOrder] bit NOT NULL DEFAULT 0,
+    [ColourAnalysed] bit NULL,
+    [ColourPages] int NULL,
+    [MonoPages] int NULL,
     CONSTRAINT [PK_Document] PRIMARY KEY CLUSTERED ([DocumentId] ASC)
 )
 GO
@@ -335,7 +350,7 @@ CREATE TABLE [dbo].[MediaTemplate] (
     [TemplateXml] nvarchar(max) NOT NULL,
     [PortalId] uniqueidentifier NOT NULL,
     [UploadedBy] uniqueidentifier NOT NULL,
-    [UploadDate] datetime NOT NULL,
+    [UploadDate] datetime NOT NULL DEFAULT GETDATE(),
     CONSTRAINT [PK_MediaTemplate] PRIMARY KEY CLUSTERED ([MediaTemplateId] ASC)
 )
 GO
@@ -391,6 +406,8 @@ CREATE TABLE [dbo].[Order] (
     [PaymentReceived] bit NULL,
     [PaymentStatus] nvarchar(50) NULL,
     [PayPalTxnId] nvarchar(50) NULL,
+    [DeliveryPrice] money NULL,
+    [PriorityPrice] money NULL,
     CONSTRAINT [PK_Order] PRIMARY KEY CLUSTERED ([OrderId] ASC)
 )
 GO
@@ -646,10 +663,10 @@ CREATE TABLE [dbo].[PricePart] (
     [PricePartQuery] nvarchar(max) NOT NULL,
     [PortalId] uniqueidentifier NULL,
     [PriceSectionId] uniqueidentifier NULL,
-    [Constant] bit NOT NULL,
+    [Constant] bit NOT NULL DEFAULT 0,
     [String] bit NULL,
     [Number] bit NULL,
-    [GlobalStatic] bit NOT NULL,
+    [GlobalStatic] bit NOT NULL DEFAULT 0,
     CONSTRAINT [PK_PricePart] PRIMARY KEY CLUSTERED ([PricePartId] ASC)
 )
 GO
@@ -671,6 +688,23 @@ CREATE TABLE [dbo].[PriceSection] (
     [ContainsPrices] bit NOT NULL,
     [PortalId] uniqueidentifier NULL,
     CONSTRAINT [PK_PriceSection] PRIMARY KEY CLUSTERED ([PriceSectionId] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[PricingMedium] (
+    [PricingMediaId] uniqueidentifier NOT NULL,
+    [ControlItemId] uniqueidentifier NOT NULL,
+    [PortalId] uniqueidentifier NULL,
+    [QtyFrom] int NOT NULL,
+    [QtyTo] int NOT NULL,
+    [ColourSingleSided] money NOT NULL,
+    [ColourDoubleSided] money NOT NULL,
+    [MonoSingleSided] money NOT NULL,
+    [MonoDoubleSided] money NOT NULL,
+    [MediaCost] money NOT NULL,
+    [LaminatingCost] money NOT NULL,
+    [PrinterType] int NOT NULL,
+    CONSTRAINT [PK_PricingMedium] PRIMARY KEY CLUSTERED ([PricingMediaId] ASC)
 )
 GO
 
@@ -759,6 +793,14 @@ CREATE TABLE [dbo].[PrintedTracking] (
     [CustomDelivery5] nvarchar(500) NULL,
     [RoleNames] nvarchar(500) NULL,
     [RoleDescriptions] nvarchar(500) NULL,
+    [PortalId] uniqueidentifier NULL,
+    [PortalName] nvarchar(500) NULL,
+    [BodySheets] int NULL,
+    [FrontCoverSheets] int NULL,
+    [BackCoverSheets] int NULL,
+    [PrintedSides] nvarchar(500) NULL,
+    [FrontCoverPrinterType] nvarchar(500) NULL,
+    [BackCoverPrinterType] nvarchar(500) NULL,
     CONSTRAINT [PK_PrintedTracking] PRIMARY KEY CLUSTERED ([PrintedId] ASC)
 )
 GO
@@ -925,7 +967,7 @@ CREATE TABLE [dbo].[RoleTemplateLibrary] (
 GO
 
 CREATE TABLE [dbo].[Rule] (
-    [RuleId] uniqueidentifier NOT NULL,
+    [RuleId] uniqueidentifier NOT NULL DEFAULT NEWID(),
     [PortalId] uniqueidentifier NULL,
     [ProductId] uniqueidentifier NULL,
     [RuleType] int NULL,
@@ -979,6 +1021,7 @@ CREATE TABLE [dbo].[User] (
     [DeliveryXml] nvarchar(max) NULL,
     [DeliveryTemplateId] uniqueidentifier NULL,
     [Inactive] bit NOT NULL,
+    [ApprovalLevel] int NULL,
     CONSTRAINT [PK_User] PRIMARY KEY CLUSTERED ([UserId] ASC)
 )
 GO

@@ -6,6 +6,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     /// Plain entity with no logic: every property is virtual so NHibernate can build lazy-loading
     /// proxies, and no setter checks ranges, nulls or that QtyFrom is not above QtyTo.
     /// </summary>
+    [Telerik.OpenAccess.Persistent(IdentityField = "_pricingMediaId")]
     public class PricingMedium
     {
         Guid _pricingMediaId;

@@ -8,6 +8,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     /// Plain persistent record; members are virtual and a public parameterless constructor exists,
     /// as the mapping layer may require.
     /// </summary>
+    [Telerik.OpenAccess.Persistent(IdentityField = "_controlId")]
     public class ProductControl
     {
         private string _name;

@@ -4,6 +4,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using System.Collections.Generic;
 	using Telerik.OpenAccess;
 	
+	[Persistent(IdentityField = "_controlItemId")]
 	public class ProductControlItem
 	{
 		private Guid _controlItemId;

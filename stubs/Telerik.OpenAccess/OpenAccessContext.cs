@@ -206,6 +206,11 @@ namespace Telerik.OpenAccess
                         map.Columns.Add(column);
                         if (field.IsKey) map.Key = column;
                     }
+                    // Plain auto-properties added beside the enhanced ones are columns too.
+                    foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                                 .Where(p => p.CanRead && p.CanWrite && IsSimple(p.PropertyType) && map.Columns.All(c => c.Name != p.Name)
+                                             && p.DeclaringType.GetField("<" + p.Name + ">k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance) != null))
+                        map.Columns.Add(new Column(property));
                 }
                 else
                 {

@@ -1,0 +1,134 @@
+using System;
+using System.Collections;
+using System.Linq;
+using Xunit;
+using Zalrivex.Skyline.BusinessLayer;
+using Zalrivex.Skyline.DatabaseLayer;
+using Zalrivex.Skyline.EntityClasses;
+using Zalrivex.Skyline.SqlServerDataLayer;
+
+namespace Skyline.Tests.BusinessLayer
+{
+    /// <summary>
+    /// The portal price formulas (price parts compiled as VB), price sections and quotes.
+    /// </summary>
+    public class PriceFormulaTests : IClassFixture<BusinessDatabase>
+    {
+        readonly BusinessDatabase db;
+        readonly Guid portalId = Guid.NewGuid();
+
+        public PriceFormulaTests(BusinessDatabase db)
+        {
+            this.db = db;
+        }
+
+        static string Ret(string value) => "<price><return/><numberconstant constantvalue='" + value + "'/></price>";
+
+        // A basket of one item: 8 pages two-sided at 1 up, 10 copies, express delivery.
+        Guid Basket()
+        {
+            var basketId = Guid.NewGuid();
+            db.Server.Execute("INSERT INTO [dbo].[Basket] ([BasketId],[UserId],[PortalId]) VALUES ('" + basketId + "','" + Guid.NewGuid() + "','" + portalId + "')");
+            db.Server.Execute("INSERT INTO [dbo].[BasketItem] ([ItemId],[BasketId],[Price],[Jdf],[ProductXml],[PaperCopies]) VALUES ('" + Guid.NewGuid() + "','" + basketId + "',0,'"
+                              + "<JDF ID=\"j1\"><ResourcePool><Component ReaderPageCount=\"8\"/><DeliveryIntent ServiceLevel=\"Express\" Method=\"Courier\"/></ResourcePool>"
+                              + "<ResourceLinkPool><ComponentLink Amount=\"10\"/></ResourceLinkPool>"
+                              + "<JDF ID=\"id_100001\"><ResourcePool><LayoutIntent Sides=\"TwoSidedHeadToHead\" NumberUp=\"1 1\"/></ResourcePool></JDF></JDF>','<project/>',0)");
+            return basketId;
+        }
+
+        void AddFormula(string name, string query) => PricingManager.AddNewPricePart(name, query, null, portalId);
+
+        [Fact]
+        public void BasketItemIsPricedByThePortalFormula()
+        {
+            // -1 as product price: the price is built from the parts
+            AddFormula("productprice", Ret("-1"));
+            // 0.05 a click when printed on both sides, else 0.08
+            AddFormula("documentbodyprintingcost", "<price><if><part name='documentbodyprintedsides'/><operator type='='/><numberconstant constantvalue='2'/><then/>"
+                                                   + "<return/><numberconstant constantvalue='0.05'/><else/><return/><numberconstant constantvalue='0.08'/></if></price>");
+            AddFormula("documentbodymediacost", Ret("0.03"));
+            AddFormula("bindingcost", Ret("1.5"));
+            AddFormula("productmarkup", Ret("5"));
+            AddFormula("producttaxrate", Ret("20"));
+            var basketId = Basket();
+
+            using (var context = new SkylineDbContext())
+            {
+                decimal total = PricingManager.ReturnStaticTotalBasketPrice(basketId, portalId, PricingManager.GetAllPricingFormulas(portalId), context, out bool error);
+                Assert.False(error);
+                // (8 clicks * 0.05 + 4 sheets * 0.03 + binding 1.50) * 10 copies + 5, plus 20 % tax
+                Assert.Equal(((8 * 0.05m + 4 * 0.03m + 1.5m) * 10 + 5) * 1.2m, total);
+            }
+        }
+
+        [Fact]
+        public void DeliveryCostAddsPriorityAndDeliveryTax()
+        {
+            AddFormula("deliverycost", Ret("4.5"));
+            AddFormula("prioritycost", "<price><if><jdf name='jdfservicelevel'/><operator type='='/><stringconstant constantvalue='express'/><then/>"
+                                       + "<return/><numberconstant constantvalue='10'/><else/><return/><numberconstant constantvalue='0'/></if></price>");
+            AddFormula("deliverytax", "<price><numberconstant constantvalue='20'/></price>");
+            var basketId = Basket();
+
+            using (var context = new SkylineDbContext())
+            {
+                Assert.Equal((4.5m + 10) * 1.2m, PricingManager.CalculateOrderDeliveryCost(basketId, portalId, PricingManager.GetAllPricingFormulas(portalId), context));
+                // an empty basket has no delivery cost
+                Assert.Equal(0, PricingManager.CalculateOrderDeliveryCost(Guid.NewGuid(), portalId, new Hashtable(), context));
+            }
+        }
+
+        [Fact]
+        public void PricePartsAndSectionsAreAddedAssignedAndDeleted()
+        {
+            Guid section = PricingManager.AddNewSection("Finishing", false, portalId);
+            Assert.True(PricingManager.DoesSectionAlreadyExist("Finishing", portalId));
+            Guid lamination = PricingManager.AddNewPricePart("laminationcost", Ret("0.4"), section, portalId);
+            Guid folding = PricingManager.AddNewPricePart("foldingcost", Ret("0.2"), section, portalId);
+            Assert.True(PricingManager.DoesPricePartAlreadyExist("laminationcost", portalId));
+            Assert.Equal(2, PricingManager.GetPortalPricePartsInSection(portalId, section).Count);
+
+            PricingManager.AssignPricePartToPortal(lamination, portalId, 1);
+            PricingManager.AssignPricePartToPortal(folding, portalId, 2);
+            Assert.True(PricingManager.IsPricePartAssigned(folding, portalId));
+
+            // taking the first part off the portal renumbers the rest from 1
+            PricingManager.DeleteFromPortal(lamination, portalId);
+            var applied = PricingManager.GetAppliedPortalPriceParts(portalId, out int count).Cast<PortalPricePartEntity>().Single();
+            Assert.Equal(folding, applied.PricePartId);
+            Assert.Equal(1, applied.Order);
+
+            PricingManager.DeletePart(lamination);
+            PricingManager.DeletePriceSection(section);
+            Assert.False(PricingManager.DoesPricePartAlreadyExist("laminationcost", portalId));
+            Assert.False(PricingManager.DoesSectionAlreadyExist("Finishing", portalId));
+        }
+
+        [Fact]
+        public void QuoteIsAddedReadAndApproved()
+        {
+            Guid userId = Guid.NewGuid(), orderId = Guid.NewGuid(), orderDetailId = Guid.NewGuid(), productId = Guid.NewGuid();
+            db.Server.Execute("INSERT INTO [dbo].[Product] ([ProductId],[Image],[Name],[Description],[ProductXml],[PortalId],[Deleted],[TemplateProduct],[EquitracProduct]) VALUES ('"
+                              + productId + "','','Posters','','<project/>','" + portalId + "',0,0,0)");
+            db.Server.Execute("INSERT INTO [dbo].[Order] ([OrderId],[OrderDate],[ShortOrderId],[UserId],[ApprovalRequired],[PortalId],[AwaitingQuote],[Price],[OrderComplete],[PendingConfirmation],[AwaitingPayment]) VALUES ('"
+                              + orderId + "','2026-01-01','Q1','" + userId + "',0,'" + portalId + "',1,0,0,0,0)");
+            db.Server.Execute("INSERT INTO [dbo].[OrderDetail] ([OrderDetailId],[OrderId],[Jdf],[ProductXml],[PaperCopies],[ProductId],[Cancellled]) VALUES ('"
+                              + orderDetailId + "','" + orderId + "','<JDF/>','<project/>',0,'" + productId + "',0)");
+            Assert.Equal(orderId, PricingManager.GetAllQuoteRequestsForPortal(portalId).Cast<OrderEntity>().Single().OrderId);
+
+            // the print room quotes the line and the order stops waiting for a quote
+            PricingManager.AddQuotes(new ArrayList { new PriceQuoteEntity { PriceQuoteId = Guid.NewGuid(), OrderDetailId = orderDetailId, DateCreated = DateTime.Now, Quote = 120m, QuoteNotes = "A2 gloss" } });
+            db.Server.Execute("UPDATE [dbo].[Order] SET [AwaitingQuote] = 0 WHERE [OrderId] = '" + orderId + "'");
+            Assert.Empty(PricingManager.GetAllQuoteRequestsForPortal(portalId));
+
+            // the customer reads the open quote and accepts it
+            var quote = PricingManager.GetQuotes(userId).Cast<OrderDetailEntity>().Single().PriceQuote.Single();
+            Assert.Equal(120m, quote.Quote);
+            quote.Approved = true;
+            using (var adapter = new DataAccessAdapter())
+                adapter.SaveEntity(quote);
+            Assert.Empty(PricingManager.GetQuotes(userId));
+            Assert.Equal(orderDetailId, PricingManager.GetApprovedQuotesInOrder(orderId).Cast<OrderDetailEntity>().Single().OrderDetailId);
+        }
+    }
+}
