@@ -1526,9 +1526,9 @@ namespace Zalrivex.Skyline.BusinessLayer
             // from bin, version stays null and the analysis returns false without writing
             // anything.
             if (Environment.Is64BitProcess)
-                filePath = path + "\\gsdll64.dll"; // 64-bit process
+                filePath = Path.Combine(path, "gsdll64.dll"); // 64-bit process
             else
-                filePath = path + "\\gsdll32.dll"; // 32-bit process
+                filePath = Path.Combine(path, "gsdll32.dll"); // 32-bit process
 
             GhostscriptVersionInfo version = null;
             if (File.Exists(filePath))

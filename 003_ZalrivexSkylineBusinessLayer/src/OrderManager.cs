@@ -820,8 +820,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             ordersPrefetch.Add(OrderEntity.PrefetchPathDocumentCollectionViaOrderDetail);
 
             RelationPredicateBucket filter = new RelationPredicateBucket();
-            // Filtered on a Portal field, with no relation added to the bucket.
-            filter.PredicateExpression.Add(PortalFields.PortalId == portalId);
+            filter.PredicateExpression.Add(OrderFields.PortalId == portalId);
             filter.PredicateExpression.Add(OrderFields.PendingConfirmation == false);
             if (approvedOnly)
             {

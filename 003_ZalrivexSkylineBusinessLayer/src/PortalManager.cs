@@ -341,7 +341,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                 //Create Portal Image folder
 
-                string newFolder = HttpContext.Current.Server.MapPath("PortalImages");
+                string newFolder = HttpContext.Current.Server.MapPath("portalimages");
 
                 // The portal's image folder is named after its id, the same path layout the clone
                 // copies from.

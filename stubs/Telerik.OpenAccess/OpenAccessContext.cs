@@ -1,6 +1,7 @@
 // Stand-in for the Telerik OpenAccess ORM context: GetAll<T> reads the table named after class T
 // through System.Data.SqlClient and answers with LINQ to objects over the rows; Add, Delete and
-// changed objects are written by SaveChanges as INSERT, DELETE and UPDATE with parameters.
+// changed objects are written by SaveChanges as INSERT, DELETE and UPDATE with parameters. A new
+// object whose Guid key is still empty gets a new Guid on SaveChanges, as OpenAccess's guid key generator does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -114,6 +115,7 @@ namespace Telerik.OpenAccess
                     foreach (object entity in added)
                     {
                         var map = EntityMap.For(entity.GetType());
+                        if (map.Key.Get(entity) is Guid key && key == Guid.Empty) map.Key.Set(entity, Guid.NewGuid());
                         string names = string.Join(", ", map.Columns.Select(c => "[" + c.Name + "]"));
                         string values = string.Join(", ", map.Columns.Select((c, i) => "@p" + i));
                         Run(connection, transaction, "INSERT INTO [dbo].[" + map.Table + "] (" + names + ") VALUES (" + values + ")",

@@ -41,9 +41,9 @@ namespace Zalrivex.Skyline.BusinessLayer.PrintStation
                 // The document directory is configured per portal, so the same document id
                 // resolves under a different root for each portal.
                 var dir = ConfigurationManager.GetValue("Document.Directory", document.PortalId);
-                // The layout is dir\{documentId}\{documentId}{ext}; FinalExtension has to include
+                // The layout is dir/{documentId}/{documentId}{ext}; FinalExtension has to include
                 // its leading dot, e.g. ".pdf".
-                var fullFilePath = Path.Combine(dir, documentID + @"\" + fileName);
+                var fullFilePath = Path.Combine(dir, documentID.ToString(), fileName);
 
                 if (File.Exists(fullFilePath))
                 {

@@ -259,7 +259,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		internal override string CreateQueryText(QueryCreationContext context)
 		{
-			return FieldText(context) + " " + OperatorText(Operator) + " " + context.AddParameter(Value, PersistenceInfo);
+			return FieldText(context) + " " + OperatorText(Operator) + " " + context.AddParameter(Value, Value is Enum ? context.InfoOf(FieldCore, PersistenceInfo) : PersistenceInfo);
 		}
 
 		internal override bool MatchesCore(IEntity2 entity)

@@ -36,6 +36,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	internal sealed class QueryCreationContext
 	{
 		private int _parameterCounter;
+		private readonly Dictionary<string, string> _aliases = new Dictionary<string, string>(StringComparer.Ordinal);
 
 		public QueryCreationContext(DynamicQueryEngineBase engine, IPersistenceInfoProvider provider)
 		{
@@ -65,7 +66,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			if(value is Enum)
 			{
-				value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
+				// Against a text column SqlClient sends an enum by its name, else by its number.
+				value = persistenceInfo != null && IsText(persistenceInfo.SourceColumnDbType) ? value.ToString() : Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
 			}
 			parameter.Value = value ?? DBNull.Value;
 			if(value == null && persistenceInfo != null)
@@ -107,13 +109,30 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			IFieldPersistenceInfo info = InfoOf(field, persistenceInfo);
 			string alias = string.IsNullOrEmpty(objectAlias) ? field.ObjectAlias : objectAlias;
-			return DynamicQueryEngineBase.Quote(string.IsNullOrEmpty(alias) ? info.SourceObjectName : alias) + "." + DynamicQueryEngineBase.Quote(info.SourceColumnName);
+			return DynamicQueryEngineBase.Quote(string.IsNullOrEmpty(alias) ? info.SourceObjectName : QueryAlias(alias)) + "." + DynamicQueryEngineBase.Quote(info.SourceColumnName);
+		}
+
+		/// <summary>An object alias as the query names it: the artificial alias "LPA_" + its first letter + its number in
+		/// the order aliases are first used; an alias already artificial (set by the caller to name such a table) stays.</summary>
+		public string QueryAlias(string alias)
+		{
+			if(alias.StartsWith("LPA_", StringComparison.Ordinal))
+			{
+				return alias;
+			}
+			string artificial;
+			if(!_aliases.TryGetValue(alias, out artificial))
+			{
+				artificial = "LPA_" + alias[0] + (_aliases.Count + 1);
+				_aliases.Add(alias, artificial);
+			}
+			return artificial;
 		}
 
 		public string TableReference(string entityName, string alias)
 		{
 			string name = Engine.GetTableName(Provider.GetAllFieldPersistenceInfos(entityName)[0]);
-			return string.IsNullOrEmpty(alias) ? name : name + " AS " + DynamicQueryEngineBase.Quote(alias);
+			return string.IsNullOrEmpty(alias) ? name : name + " AS " + DynamicQueryEngineBase.Quote(QueryAlias(alias));
 		}
 
 		/// <summary>FROM clause for the entity of the field given, joined with the relations given (if any).</summary>
@@ -246,6 +265,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				parts.Add(FieldReference(clause.FieldToSortCore, clause.PersistenceInfo, clause.ObjectAlias) + (clause.SortOperatorToUse == SortOperator.Ascending ? " ASC" : " DESC"));
 			}
 			return " ORDER BY " + string.Join(", ", parts);
+		}
+
+		static bool IsText(SqlDbType type)
+		{
+			return type == SqlDbType.NVarChar || type == SqlDbType.VarChar || type == SqlDbType.NChar || type == SqlDbType.Char || type == SqlDbType.NText || type == SqlDbType.Text;
 		}
 
 		public static DbType ToDbType(SqlDbType type)

@@ -1077,8 +1077,10 @@ namespace SqlServer
             switch (t[i].Upper)
             {
                 case "ADD":
-                    if (t[i + 1].Is("CONSTRAINT") || t[i + 1].Is("PRIMARY") || t[i + 1].Is("FOREIGN") || t[i + 1].Is("UNIQUE") || t[i + 1].Is("CHECK") || t[i + 1].Is("DEFAULT"))
-                        return; // SQLite cannot add constraints to a table; keys and defaults of the script stay unenforced.
+                    int d = t[i + 1].Is("CONSTRAINT") ? i + 3 : i + 1;
+                    if (t[d].Is("DEFAULT")) { AddDefault(table, t, d, rw); return; }
+                    if (t[i + 1].Is("CONSTRAINT") || t[i + 1].Is("PRIMARY") || t[i + 1].Is("FOREIGN") || t[i + 1].Is("UNIQUE") || t[i + 1].Is("CHECK"))
+                        return; // SQLite cannot add constraints to a table; keys of the script stay unenforced.
                     foreach (var def in Rewriter.SplitCommas(t.Skip(i + 1).ToList()))
                     {
                         string identity = null;
@@ -1096,6 +1098,42 @@ namespace SqlServer
                 case "CHECK": case "NOCHECK": case "ALTER": case "ENABLE": case "DISABLE": case "SET": return;
                 default: throw new SqlError(102, 15, "Incorrect syntax near '" + t[i].Text + "'.");
             }
+        }
+
+        /// <summary>ADD [CONSTRAINT name] DEFAULT expr FOR column: written into the column's definition in SQLite's schema.</summary>
+        void AddDefault(string table, List<Token> t, int d, Rewriter rw)
+        {
+            int f = t.FindIndex(d, x => x.Is("FOR"));
+            var expr = rw.Sql(t.GetRange(d + 1, f - d - 1));
+            var conn = Conn();
+            string sql;
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @n COLLATE NOCASE";
+                cmd.Parameters.Add(new SqliteParameter("@n", table));
+                sql = cmd.ExecuteScalar() as string ?? throw new SqlError(4902, 16, "Cannot find the object \"" + table + "\" because it does not exist or you do not have permissions.");
+            }
+            int at = sql.IndexOf(Q(t[f + 1].Text) + " ", StringComparison.OrdinalIgnoreCase);
+            if (at < 0) throw new SqlError(1752, 16, "Column '" + t[f + 1].Text + "' in table '" + table + "' is invalid for creating a default constraint.");
+            int end = at, depth = 0;
+            for (; end < sql.Length && !(depth == 0 && sql[end] == ',') && depth >= 0; end++)
+                depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0;
+            if (depth < 0) end--;
+            if (sql.Substring(at, end - at).IndexOf(" DEFAULT ", StringComparison.OrdinalIgnoreCase) >= 0)
+                throw new SqlError(1781, 16, "Column already has a DEFAULT bound to it.");
+            sql = sql.Substring(0, end) + " DEFAULT (" + expr + ")" + sql.Substring(end);
+            long version;
+            using (var cmd = conn.CreateCommand()) { cmd.CommandText = "PRAGMA schema_version"; version = Convert.ToInt64(cmd.ExecuteScalar()); }
+            Exec(conn, "PRAGMA writable_schema = ON");
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "UPDATE sqlite_master SET sql = @s WHERE type = 'table' AND name = @n COLLATE NOCASE";
+                cmd.Parameters.Add(new SqliteParameter("@s", sql));
+                cmd.Parameters.Add(new SqliteParameter("@n", table));
+                cmd.ExecuteNonQuery();
+            }
+            Exec(conn, "PRAGMA schema_version = " + (version + 1));
+            Exec(conn, "PRAGMA writable_schema = OFF");
         }
 
         void Drop(List<Token> t, Ctx c)

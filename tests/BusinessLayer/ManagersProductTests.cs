@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+using Zalrivex.Skyline.BusinessLayer;
+using Zalrivex.Skyline.DatabaseLayer;
+
+namespace Skyline.Tests.BusinessLayer
+{
+    public class ManagersProductTests : IClassFixture<BusinessDatabase>
+    {
+        readonly BusinessDatabase db;
+
+        public ManagersProductTests(BusinessDatabase db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public void DefaultProductWithControlsAndElementsIsCopiedToAPortalAndItsXmlGenerated()
+        {
+            // The defaults: an element in an element control, a control item in a product control,
+            // and a product whose outline places both controls in its body part.
+            var elementId = ProductManager.AddElement("Gloss", "None", "Gloss", null, null, "<loc/>", 1);
+            var elementControlId = ProductManager.AddElementControl("Finish", "Finish", "Label", "", null, "<finish caption='Finish'/>");
+            ProductManager.AddElementToControl(elementId, elementControlId, 0);
+            var itemId = ProductManager.AddControlItem("A4", null, "<loc/>");
+            ProductManager.AddElementControlItem(itemId, elementId);
+            var controlId = ProductManager.AddControl("Size", "Paper size", "Slider", "", null, null, "<size caption='Paper size'/>");
+            ProductManager.AddItemToControl(itemId, controlId, 0);
+            var outline = "<product><part type='Body'><control><productControl id='" + controlId + "'/><elementControl id='" + elementControlId + "'/></control></part></product>";
+            ProductManager.Add("Flyer", "A5 flyer", "flyer.png", outline, null, false);
+
+            var portalId = Guid.NewGuid();
+            using (var context = new SkylineDbContext())
+                ProductManager.CopyAllDefaultsToPortal(portalId, context);
+            using (var context = new SkylineDbContext())
+            {
+                var copy = ProductManager.GetAllAvailablePortalProducts(portalId, context).Single();
+                Assert.Equal("Flyer", copy.Name);
+                var portalControl = ProductManager.GetControls(portalId).Cast<Zalrivex.Skyline.EntityClasses.ProductControlEntity>().Single();
+                Assert.NotEqual(controlId, portalControl.ControlId);
+                Assert.True(copy.ProductXml.Contains(portalControl.ControlId.ToString()), copy.ProductXml + " " + controlId + " " + elementControlId);
+                Assert.Equal("A4", ProductManager.GetControlWithItems(portalControl.ControlId).ProductControlItemCollectionViaProductControlControlItem.Single().Name);
+
+                ProductManager.AddToPortal(copy.ProductId, portalId, context);
+                ProductManager.AddToPortal(copy.ProductId, portalId, context);
+                Assert.Equal(copy.ProductId, ProductManager.GetAsignedPortalProducts(portalId, context).Single().ProductId);
+
+                var control = XElement.Parse(ProductManager.GenerateProductXmlForPartsControl(copy.ProductXml, context)).Element("part").Element("control");
+                Assert.Equal(new[] { "size", "finish" }, control.Elements().Select(e => e.Name.LocalName));
+                Assert.Equal("Paper size", (string)control.Element("size").Attribute("caption"));
+            }
+        }
+    }
+}
