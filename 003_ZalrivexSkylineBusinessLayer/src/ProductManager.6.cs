@@ -129,8 +129,8 @@ namespace Zalrivex.Skyline.BusinessLayer
             {
                 string xmlDir = GetXMLDirectory();
 
-                XElement staticElementXpaths = XElement.Load(xmlDir + "Configs\\StaticElementXpaths.xml");
-                XElement elementXpaths = XElement.Load(xmlDir + "Configs\\Xpaths.xml");
+                XElement staticElementXpaths = XElement.Load(Path.Combine(xmlDir, "Configs", "StaticElementXpaths.xml"));
+                XElement elementXpaths = XElement.Load(Path.Combine(xmlDir, "Configs", "Xpaths.xml"));
 
                 // Config nodes are looked up by the lower-cased enum name, so
                 // StaticElementXpaths.xml must use lower-case element names.
@@ -207,8 +207,8 @@ namespace Zalrivex.Skyline.BusinessLayer
             XElement writesElement = new XElement("writes");
             string xmlDir = GetXMLDirectory();
 
-            XElement staticAttributeXpaths = XElement.Load(xmlDir + "Configs\\StaticAttributeXpaths.xml");
-            XElement elementXpaths = XElement.Load(xmlDir + "Configs\\Xpaths.xml");
+            XElement staticAttributeXpaths = XElement.Load(Path.Combine(xmlDir, "Configs", "StaticAttributeXpaths.xml"));
+            XElement elementXpaths = XElement.Load(Path.Combine(xmlDir, "Configs", "Xpaths.xml"));
 
             XElement groupTypeNode = null;
             if (groupType.HasValue)
@@ -247,8 +247,8 @@ namespace Zalrivex.Skyline.BusinessLayer
             XElement writesElement = new XElement("writes");
             string xmlDir = GetXMLDirectory();
 
-            XElement staticAttributeXpaths = XElement.Load(xmlDir + "Configs\\StaticAttributeXpaths.xml");
-            XElement elementXpaths = XElement.Load(xmlDir + "Configs\\Xpaths.xml");
+            XElement staticAttributeXpaths = XElement.Load(Path.Combine(xmlDir, "Configs", "StaticAttributeXpaths.xml"));
+            XElement elementXpaths = XElement.Load(Path.Combine(xmlDir, "Configs", "Xpaths.xml"));
 
             XElement groupTypeNode = null;
             if (groupType.HasValue)
@@ -290,9 +290,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
         static string GetXMLDirectory()
         {
-            DirectoryInfo xmlDir = new DirectoryInfo(Assembly.GetExecutingAssembly().CodeBase.ToLower().
-                Replace(Assembly.GetExecutingAssembly().ManifestModule.Name.ToLower(), string.Empty).
-                Replace("file:///", string.Empty));
+            DirectoryInfo xmlDir = new DirectoryInfo(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath));
             if (xmlDir.Parent != null)
             {
                 if (xmlDir.Parent.Name.ToLower() != "bin")
@@ -305,7 +303,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                 }
             }
 
-            return ( xmlDir.FullName + "\\");
+            return xmlDir.FullName;
         }
 
         /// <summary>

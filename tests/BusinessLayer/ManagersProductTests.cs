@@ -52,5 +52,33 @@ namespace Skyline.Tests.BusinessLayer
                 Assert.Equal("Paper size", (string)control.Element("size").Attribute("caption"));
             }
         }
+
+        [Fact]
+        public void DropDownListOptionsCarryTheirLocationAndTheJdfWritesOfTheirElements()
+        {
+            // Each control item of a portal's DropDownList holds one FoldingType element; the
+            // generated product XML lists one option per item with the element's JDF write.
+            var portalId = Guid.NewGuid();
+            var controlId = ProductManager.AddControl("Fold", "Folding", "DropDownList", "", portalId, null, "<fold caption='Folding'><options/></fold>");
+            foreach (var fold in new[] { "Z", "Gate" })
+            {
+                var itemId = ProductManager.AddControlItem(fold + " fold", portalId, "<loc><caption>" + fold + " fold</caption></loc>");
+                ProductManager.AddElementControlItem(itemId, ProductManager.AddElement(fold, "FoldingType", fold, null, portalId, "<loc/>", 1));
+                ProductManager.AddItemToControl(itemId, controlId, 0);
+            }
+            ProductManager.Add("Leaflet", "Folded leaflet", "leaflet.png", "<product><part type='Body'><control><productControl id='" + controlId + "'/></control></part></product>", portalId, false);
+
+            using (var context = new SkylineDbContext())
+            {
+                var productXml = ProductManager.GetAllAvailablePortalProducts(portalId, context).Single().ProductXml;
+                var options = XElement.Parse(ProductManager.GenerateProductXmlForPartsControl(productXml, context))
+                    .Element("part").Element("control").Element("fold").Element("options").Elements("option").OrderBy(o => (string)o.Attribute("value")).ToList();
+                Assert.Equal(new[] { "Gate fold", "Z fold" }, options.Select(o => (string)o.Attribute("value")));
+                Assert.Equal(new[] { "Gate fold", "Z fold" }, options.Select(o => (string)o.Element("caption")));
+                var writes = options.Select(o => o.Element("JDF").Elements("write").Single()).ToList();
+                Assert.All(writes, w => Assert.Equal("/JDF/ResourcePool/FoldingIntent/FoldingCatalog/@Preferred", (string)w.Attribute("select")));
+                Assert.Equal(new[] { "Gate", "Z" }, writes.Select(w => (string)w.Attribute("value")));
+            }
+        }
     }
 }
