@@ -196,15 +196,14 @@ namespace Telerik.OpenAccess
             lock (maps)
             {
                 if (maps.TryGetValue(type, out EntityMap map)) return map;
-                // Leading underscores and a trailing "1" are added by the model's generator where a name
-                // would clash (a class with another's name, a property with its class's name).
+                // Leading underscores are added by the model's generator where a class name would clash.
                 map = new EntityMap { Table = type.Name.TrimStart('_') };
                 var registered = PersistentClassesRegistry.GetFields(type);
                 if (registered != null)
                 {
                     foreach (var field in registered.Where(f => f != null && f.Field != null && IsSimple(f.Field.FieldType)))
                     {
-                        var column = new Column(field.PropertyName == field.Field.DeclaringType.Name + "1" ? field.Field.DeclaringType.Name : field.PropertyName, field.Field);
+                        var column = new Column(field.PropertyName, field.Field);
                         map.Columns.Add(column);
                         if (field.IsKey) map.Key = column;
                     }
@@ -252,8 +251,11 @@ namespace Telerik.OpenAccess
             private readonly PropertyInfo property;
             public readonly string Name;
 
-            public Column(string name, FieldInfo field) { Name = name; this.fieldInfo = field; }
-            public Column(PropertyInfo property) { Name = property.Name == property.DeclaringType.Name + "1" ? property.DeclaringType.Name : property.Name; this.property = property; }
+            public Column(string name, FieldInfo field) { Name = ColumnName(name, field.DeclaringType); this.fieldInfo = field; }
+            public Column(PropertyInfo property) { Name = ColumnName(property.Name, property.DeclaringType); this.property = property; }
+
+            // A property the generator named after its class with a trailing "1" is the column of the class's name.
+            private static string ColumnName(string property, Type owner) { return property == owner.Name + "1" ? owner.Name : property; }
 
             private Type ValueType => fieldInfo != null ? fieldInfo.FieldType : property.PropertyType;
 

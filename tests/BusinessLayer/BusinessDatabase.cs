@@ -14,15 +14,27 @@ namespace Skyline.Tests.BusinessLayer
         public BusinessDatabase()
         {
             Server = new SqlServerFixture();
-            foreach (var name in new[] { "Skyline", "SkylineConnection", "SkylineEntities" })
-            {
-                // Mono keeps the connection strings section writable in memory.
-                ConfigurationManager.ConnectionStrings.Remove(name);
-                ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings(name, Server.ConnectionString(), "System.Data.SqlClient"));
-            }
+            NameConnections(Server.ConnectionString());
         }
 
         public SqlServerFixture Server { get; }
+
+        /// <summary>
+        /// Names the database in the configuration of this application domain under the names the
+        /// business layer opens it by: "Skyline" (LLBLGen adapter), "SkylineConnection"
+        /// (SkylineDbContext), "SkylineEntities" (Entity Framework), and the membership database as
+        /// "SkylineMembership" where one is given. Mono keeps the section writable in memory.
+        /// </summary>
+        public static void NameConnections(string skyline, string membership = null)
+        {
+            foreach (var name in new[] { "Skyline", "SkylineConnection", "SkylineEntities", "SkylineMembership" })
+            {
+                var value = name == "SkylineMembership" ? membership : skyline;
+                ConfigurationManager.ConnectionStrings.Remove(name);
+                if (value != null)
+                    ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings(name, value, "System.Data.SqlClient"));
+            }
+        }
 
         public void Dispose() => Server.Dispose();
     }

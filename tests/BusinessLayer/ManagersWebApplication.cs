@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Web;
 using System.Web.Hosting;
@@ -20,16 +19,7 @@ namespace Skyline.Tests.BusinessLayer
         {
             Root = Path.Combine(Path.GetTempPath(), "skyline-web-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Root);
-            // The site's web.config: the membership and role providers of the test configuration.
-            File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(Root, "web.config"));
-            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = Path.Combine(Root, "web.config") };
-            domain = AppDomain.CreateDomain("web-" + Guid.NewGuid(), null, setup);
-            domain.SetData(".appPath", Root + Path.DirectorySeparatorChar);
-            domain.SetData(".appVPath", "/");
-            domain.SetData(".appId", "skyline-" + Guid.NewGuid());
-            domain.SetData(".hostingVirtualPath", "/");
-            domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            domain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
+            domain = WebApplicationDomain.Create(Root, "skyline-" + Guid.NewGuid());
         }
 
         public string Root { get; }
@@ -54,13 +44,7 @@ namespace Skyline.Tests.BusinessLayer
         public void Begin(string connectionString, string membershipConnectionString)
         {
             Visit(new HttpContext(new SimpleWorkerRequest("default.aspx", string.Empty, TextWriter.Null)));
-            foreach (var name in new[] { "Skyline", "SkylineConnection", "SkylineEntities", "SkylineMembership" })
-            {
-                var value = name == "SkylineMembership" ? membershipConnectionString : connectionString;
-                ConfigurationManager.ConnectionStrings.Remove(name);
-                if (value != null)
-                    ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings(name, value, "System.Data.SqlClient"));
-            }
+            BusinessDatabase.NameConnections(connectionString, membershipConnectionString);
         }
 
         /// <summary>Makes the next calls run in a request for this address (of a page at the site's root).</summary>

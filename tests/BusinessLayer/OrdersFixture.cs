@@ -10,8 +10,6 @@ using System.Web.Security;
 using Skyline.Tests.Support;
 using Zalrivex.Skyline.BusinessLayer;
 using Zalrivex.Skyline.DatabaseLayer;
-using ConfigurationManager = System.Configuration.ConfigurationManager;
-using ConnectionStringSettings = System.Configuration.ConnectionStringSettings;
 
 namespace Skyline.Tests.BusinessLayer
 {
@@ -39,16 +37,7 @@ namespace Skyline.Tests.BusinessLayer
             var siteDirectory = Path.Combine(Path.GetTempPath(), "skyline-site-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(siteDirectory);
             AppDomain.CurrentDomain.DomainUnload += (sender, e) => Directory.Delete(siteDirectory, true);
-            File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(siteDirectory, "web.config"));
-            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = Path.Combine(siteDirectory, "web.config") };
-            var site = AppDomain.CreateDomain("shop-site", null, setup);
-            site.SetData(".appPath", siteDirectory + Path.DirectorySeparatorChar);
-            site.SetData(".appVPath", "/");
-            site.SetData(".appId", "shop-site");
-            site.SetData(".hostingVirtualPath", "/");
-            site.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-            // What Mono's ApplicationHost marks a hosted web application with.
-            site.SetData(".:!MonoAspNetHostedApp!:.", "yes");
+            var site = WebApplicationDomain.Create(siteDirectory, "shop-site");
             return (OrdersSite)site.CreateInstanceAndUnwrap(typeof(OrdersSite).Assembly.FullName, typeof(OrdersSite).FullName);
         }
 
@@ -74,11 +63,7 @@ namespace Skyline.Tests.BusinessLayer
             // The request comes first: starting the web runtime replaces the configuration the
             // connection strings are added to.
             Request();
-            foreach (var name in new[] { "Skyline", "SkylineConnection", "SkylineEntities", "SkylineMembership" })
-            {
-                ConfigurationManager.ConnectionStrings.Remove(name);
-                ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings(name, name == "SkylineMembership" ? membershipConnection : skylineConnection, "System.Data.SqlClient"));
-            }
+            BusinessDatabase.NameConnections(skylineConnection, membershipConnection);
             shop = new Shop(skylineConnection);
         }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -12,7 +13,7 @@ namespace Skyline.Tests.Upgrade
             using (var form = WizardHost.OpenForm())
             {
                 var wizard = WizardHost.Field<RadWizard>(form, "radWizard1");
-                string message = WizardHost.MessageShownBy(() => WizardHost.Click(form, "btnValidate"));
+                string message = WizardHost.MessagesShownBy(() => WizardHost.Click(form, "btnValidate")).FirstOrDefault();
 
                 Assert.Equal("Please enter a PIN number.", message);
                 Assert.Same(wizard.WelcomePage, wizard.SelectedPage);
@@ -26,7 +27,7 @@ namespace Skyline.Tests.Upgrade
             {
                 var wizard = WizardHost.Field<RadWizard>(form, "radWizard1");
                 WizardHost.Field<RadTextBox>(form, "tbPinNumber").Text = "not-a-pin";
-                string message = WizardHost.MessageShownBy(() => WizardHost.Click(form, "btnValidate"));
+                string message = WizardHost.MessagesShownBy(() => WizardHost.Click(form, "btnValidate")).FirstOrDefault();
 
                 Assert.Equal("Incorrect PIN number. Please enter correct PIN.", message);
                 Assert.Same(wizard.WelcomePage, wizard.SelectedPage);

@@ -53,31 +53,9 @@ namespace Skyline.Tests.Upgrade
             WizardHost.Field<RadTextBox>(form, "tbBackupFolder").Text = site.Backup;
         }
 
-        /// <summary>Runs the action while answering the dialogs it opens: message boxes are read and
-        /// closed, the database backup reminder is confirmed.</summary>
         private void Answering(Action action)
         {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        lock (_messages) _messages.Add((string)text.GetValue(open));
-                        open.BeginInvoke(new Action(open.Close));
-                    }
-                    else if (open is BackupNotSelected)
-                    {
-                        var confirm = open.Controls.OfType<RadButton>().First(b => b.Text == "Continue");
-                        open.BeginInvoke(new Action(() => WizardHost.Click(open, confirm)));
-                    }
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            _messages.AddRange(WizardHost.MessagesShownBy(action));
         }
 
         private object Scalar(string sql, string database = "Skyline")

@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Skyline.Upgrade.Ui;
+using Telerik.WinControls.UI;
 
 namespace Skyline.Tests.Upgrade
 {
@@ -62,27 +64,35 @@ namespace Skyline.Tests.Upgrade
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Runs the action and returns the text of the first message box it shows, closing it.</summary>
-        public static string MessageShownBy(Action action)
+        /// <summary>
+        /// Runs the action while answering the dialogs it opens, on any thread: message boxes are
+        /// read and closed, the database backup reminder is confirmed. Returns the messages shown.
+        /// </summary>
+        public static List<string> MessagesShownBy(Action action)
         {
-            string text = null;
+            var messages = new List<string>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (message == null) continue;
-                    text = (string)message.GetValue(form);
-                    timer.Stop();
-                    form.Close();
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        lock (messages) messages.Add((string)text.GetValue(open));
+                        open.BeginInvoke(new Action(open.Close));
+                    }
+                    else if (open is BackupNotSelected)
+                    {
+                        var confirm = open.Controls.OfType<RadButton>().First(b => b.Text == "Continue");
+                        open.BeginInvoke(new Action(() => Click(open, confirm)));
+                    }
                 }
             };
             timer.Start();
-            action();
-            timer.Stop();
-            timer.Dispose();
-            return text;
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
         }
     }
 }
