@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.IO;
 using Skyline.Tests.Support;
 
 namespace Skyline.Tests.Llblgen
@@ -15,12 +14,6 @@ namespace Skyline.Tests.Llblgen
         public SkylineDatabase()
         {
             Server = new SqlServerFixture();
-            if (Convert.ToInt32(Scalar("SELECT COUNT(*) FROM sys.procedures WHERE name = 'getAllConfigSettingsForPortal'")) == 0)
-            {
-                var root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-                while (!File.Exists(Path.Combine(root.FullName, "Skyline.sln"))) root = root.Parent;
-                Server.Execute(File.ReadAllText(Path.Combine(root.FullName, "schema", "Skyline.procedures.sql")));
-            }
             // Mono keeps the connection strings section writable in memory.
             ConfigurationManager.ConnectionStrings.Remove("Skyline");
             ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", Server.ConnectionString()));
