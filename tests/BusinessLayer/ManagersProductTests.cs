@@ -76,7 +76,7 @@ namespace Skyline.Tests.BusinessLayer
                 Assert.Equal(new[] { "Gate fold", "Z fold" }, options.Select(o => (string)o.Attribute("value")));
                 Assert.Equal(new[] { "Gate fold", "Z fold" }, options.Select(o => (string)o.Element("caption")));
                 var writes = options.Select(o => o.Element("JDF").Elements("write").Single()).ToList();
-                Assert.All(writes, w => Assert.Equal("/JDF/ResourcePool/FoldingIntent/FoldingCatalog/@Preferred", (string)w.Attribute("select")));
+                Assert.All(writes, w => Assert.Equal("/JDF/ResourcePool/BindingIntent[@ID='id_1']/FoldingType/@Preferred", (string)w.Attribute("select")));
                 Assert.Equal(new[] { "Gate", "Z" }, writes.Select(w => (string)w.Attribute("value")));
             }
         }

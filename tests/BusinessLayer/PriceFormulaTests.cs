@@ -24,13 +24,13 @@ namespace Skyline.Tests.BusinessLayer
 
         static string Ret(string value) => "<price><return/><numberconstant constantvalue='" + value + "'/></price>";
 
-        // A basket of one item: 8 pages two-sided at 1 up, 10 copies, express delivery.
+        // A basket of one item: 8 pages two-sided at 1 up, 10 copies, express delivery by courier.
         Guid Basket()
         {
             var basketId = Guid.NewGuid();
             db.Server.Execute("INSERT INTO [dbo].[Basket] ([BasketId],[UserId],[PortalId]) VALUES ('" + basketId + "','" + Guid.NewGuid() + "','" + portalId + "')");
             db.Server.Execute("INSERT INTO [dbo].[BasketItem] ([ItemId],[BasketId],[Price],[Jdf],[ProductXml],[PaperCopies]) VALUES ('" + Guid.NewGuid() + "','" + basketId + "',0,'"
-                              + "<JDF ID=\"j1\"><ResourcePool><Component ReaderPageCount=\"8\"/><DeliveryIntent ServiceLevel=\"Express\" Method=\"Courier\"/></ResourcePool>"
+                              + "<JDF ID=\"j1\"><ResourcePool><Component ReaderPageCount=\"8\"/><DeliveryIntent ID=\"id_2\"><DropIntent><ServiceLevel Preferred=\"Express\"/></DropIntent><Method Preferred=\"Courier\"/></DeliveryIntent></ResourcePool>"
                               + "<ResourceLinkPool><ComponentLink Amount=\"10\"/></ResourceLinkPool>"
                               + "<JDF ID=\"id_100001\"><ResourcePool><LayoutIntent Sides=\"TwoSidedHeadToHead\" NumberUp=\"1 1\"/></ResourcePool></JDF></JDF>','<project/>',0)");
             return basketId;
@@ -62,17 +62,23 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
-        public void DeliveryCostAddsPriorityAndDeliveryTax()
+        public void DeliveryFormulaAndDeliveryOptionsPriceTheSameServiceAndMethod()
         {
-            AddFormula("deliverycost", Ret("4.5"));
+            AddFormula("deliverycost", "<price><if><jdf name='jdfdeliverymethod'/><operator type='='/><stringconstant constantvalue='courier'/><then/>"
+                                       + "<return/><numberconstant constantvalue='4.5'/><else/><return/><numberconstant constantvalue='0'/></if></price>");
             AddFormula("prioritycost", "<price><if><jdf name='jdfservicelevel'/><operator type='='/><stringconstant constantvalue='express'/><then/>"
                                        + "<return/><numberconstant constantvalue='10'/><else/><return/><numberconstant constantvalue='0'/></if></price>");
             AddFormula("deliverytax", "<price><numberconstant constantvalue='20'/></price>");
+            // the same service level and method priced as options, without tax
+            foreach (var option in new[] { "'Priority','Express',10", "'DeliveryMethod','Courier',4.5" })
+                db.Server.Execute("INSERT INTO [dbo].[PricingOption] ([PricingOptionId],[ElementId],[PortalId],[Name],[Value],[Price]) VALUES ('"
+                                  + Guid.NewGuid() + "','" + Guid.NewGuid() + "','" + portalId + "'," + option + ")");
             var basketId = Basket();
 
             using (var context = new SkylineDbContext())
             {
                 Assert.Equal((4.5m + 10) * 1.2m, PricingManager.CalculateOrderDeliveryCost(basketId, portalId, PricingManager.GetAllPricingFormulas(portalId), context));
+                Assert.Equal(4.5m + 10, PricingManager.CalculateOrderDeliveryCostV2(basketId, portalId, context));
                 // an empty basket has no delivery cost
                 Assert.Equal(0, PricingManager.CalculateOrderDeliveryCost(Guid.NewGuid(), portalId, new Hashtable(), context));
             }

@@ -290,8 +290,8 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             // only in partId: 100001, 200000 and 300000. The part's values are filled into the
             // placeholders of one shared path template.
             DocumentBodyPrinterType = GetValue("/configuration/xpath[@name=\"PrinterType\"]/@value", xml.InnerXml, 100001);
-            // DescriptiveName is also read above with partId 0. That value keeps its placeholders
-            // unfilled, while this one has the body part's values filled in.
+            // DescriptiveName is also read above with partId 0, which fills no placeholders; its
+            // entry (the job's name) has none, so both read the same node.
             DocumentBodyDescriptiveName = GetValue("/configuration/xpath[@name=\"DescriptiveName\"]/@value", xml.InnerXml, 100001);
             DocumentBodyMediaId = GetValue("/configuration/xpath[@name=\"MediaId\"]/@value", xml.InnerXml, 100001);
             DocumentBodyMediaName = GetValue("/configuration/xpath[@name=\"MediaName\"]/@value", xml.InnerXml, 100001);
