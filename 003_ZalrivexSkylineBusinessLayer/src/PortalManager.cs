@@ -490,7 +490,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
         private static void CopyPortalTheme(Guid currentPortalId, Guid newPortalId)
         {
-            ThemeManager.Selected(newPortalId, ThemeManager.Selected(currentPortalId));
+            ThemeManager.Select(newPortalId, ThemeManager.Selected(currentPortalId));
         }
 
         private static string CopyPortalLocalisations(Guid currentPortalId, Guid newPortalId)
