@@ -84,9 +84,9 @@ namespace Skyline.Tests.PdfHelper
             Assert.False(File.Exists(Path.Combine(dir, "temp_image1.jpg")));
             using (var thumbnail = Image.FromFile(Path.Combine(dir, "00001.jpg")))
             {
-                // The code makes the height 80 and the width 80 x height/width of the page.
-                Assert.Equal(80, thumbnail.Height);
-                Assert.Equal((int)(80 * (842f / 595f)), thumbnail.Width);
+                // 80 wide, and as high as the A4 portrait page's ratio gives: 80 x 842/595.
+                Assert.Equal(80, thumbnail.Width);
+                Assert.Equal(113, thumbnail.Height);
             }
         }
 

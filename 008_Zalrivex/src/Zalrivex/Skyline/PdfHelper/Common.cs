@@ -220,12 +220,12 @@ namespace Zalrivex.Skyline.PdfHelper
                 image.RotateFlip(RotateFlipType.Rotate180FlipNone);
 
                 // Only images wider than maxWidth are shrunk; smaller ones keep their size. With
-                // maxWidth 80 and a 400x600 image, eRatio is 1.5, so the height becomes 80 and the
-                // width int(80*1.5) = 120.
+                // maxWidth 80 and a 400x600 image, eRatio is 1.5, so the width becomes 80 and the
+                // height int(80*1.5) = 120.
                 if (image.Width > maxWidth)
                 {
-                    newHeight = maxWidth;
-                    newWidth = (int)(newHeight * eRatio);
+                    newWidth = maxWidth;
+                    newHeight = (int)(newWidth * eRatio);
                 }
 
                 else
