@@ -1,5 +1,7 @@
 // Stand-in for the Telerik OpenAccess ORM context: GetAll<T> reads the table named after class T
-// through System.Data.SqlClient and answers with LINQ to objects over the rows; Add, Delete and
+// through System.Data.SqlClient and answers with LINQ to objects over the rows (strings compared
+// ignoring case, as SQL Server's default collation does); each read takes the database's current
+// values, except into objects changed here and not yet saved; Add, Delete and
 // changed objects are written by SaveChanges as INSERT, DELETE and UPDATE with parameters. A new
 // object whose Guid key is still empty gets a new Guid on SaveChanges, as OpenAccess's guid key generator does.
 using System;
@@ -7,6 +9,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using Telerik.OpenAccess.RT;
 
@@ -55,20 +58,30 @@ namespace Telerik.OpenAccess
                     for (int i = 0; i < reader.FieldCount; i++) ordinals[reader.GetName(i)] = i;
                     while (reader.Read())
                     {
+                        // A row with a NULL key has no identity: each such row is an object of its own.
                         object key = reader[ordinals[map.Key.Name]];
-                        string identity = map.Table + "|" + key;
-                        if (byKey.TryGetValue(identity, out object existing)) { rows.Add((T)existing); continue; }
-                        object entity = Activator.CreateInstance(typeof(T), true);
+                        string identity = key is DBNull ? null : map.Table + "|" + key;
+                        object entity = null;
+                        if (identity != null && byKey.TryGetValue(identity, out entity) && !map.Snapshot(entity).SequenceEqual(loaded[entity]))
+                        {
+                            // Changed here and not saved yet: it keeps its in-memory values.
+                            rows.Add((T)entity);
+                            continue;
+                        }
+                        entity = entity ?? Activator.CreateInstance(typeof(T), true);
                         foreach (var column in map.Columns)
                             if (ordinals.TryGetValue(column.Name, out int ordinal))
                                 column.Set(entity, reader.IsDBNull(ordinal) ? null : reader.GetValue(ordinal));
-                        byKey[identity] = entity;
-                        loaded[entity] = map.Snapshot(entity);
+                        if (identity != null)
+                        {
+                            byKey[identity] = entity;
+                            loaded[entity] = map.Snapshot(entity);
+                        }
                         rows.Add((T)entity);
                     }
                 }
             }
-            return rows.AsQueryable();
+            return new Rows<T>(Expression.Constant(rows.AsQueryable(), typeof(IQueryable<T>)));
         }
 
         public T GetObjectByKey<T>(ObjectKey key)
@@ -178,6 +191,38 @@ namespace Telerik.OpenAccess
             public static readonly ReferenceComparer Instance = new ReferenceComparer();
             public new bool Equals(object x, object y) { return ReferenceEquals(x, y); }
             public int GetHashCode(object obj) { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj); }
+        }
+    }
+
+    /// <summary>A query over rows read: LINQ to objects, with string = and &lt;&gt; ignoring case as SQL Server's default collation does.</summary>
+    internal sealed class Rows<T> : IOrderedQueryable<T>, IQueryProvider
+    {
+        public Rows(Expression expression) { Expression = expression; }
+        public Expression Expression { get; }
+        public Type ElementType => typeof(T);
+        public IQueryProvider Provider => this;
+        public IEnumerator<T> GetEnumerator() => Execute<IEnumerable<T>>(Expression).GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new Rows<TElement>(expression);
+        public IQueryable CreateQuery(Expression expression) => throw new NotSupportedException();
+        public object Execute(Expression expression) => throw new NotSupportedException();
+        public TResult Execute<TResult>(Expression expression)
+        {
+            var rewritten = new IgnoreCase().Visit(expression);
+            return ((IQueryProvider)new EnumerableQuery<T>(rewritten)).Execute<TResult>(rewritten);
+        }
+
+        private sealed class IgnoreCase : ExpressionVisitor
+        {
+            private static readonly MethodInfo StringEquals = typeof(string).GetMethod("Equals", new[] { typeof(string), typeof(string), typeof(StringComparison) });
+
+            protected override Expression VisitBinary(BinaryExpression node)
+            {
+                if ((node.NodeType != ExpressionType.Equal && node.NodeType != ExpressionType.NotEqual) || node.Left.Type != typeof(string) || node.Right.Type != typeof(string))
+                    return base.VisitBinary(node);
+                Expression equal = Expression.Call(StringEquals, Visit(node.Left), Visit(node.Right), Expression.Constant(StringComparison.OrdinalIgnoreCase));
+                return node.NodeType == ExpressionType.Equal ? equal : Expression.Not(equal);
+            }
         }
     }
 
