@@ -1,6 +1,6 @@
 // Stand-in for ASP.NET's SQL membership provider (System.Web.Security.SqlMembershipProvider): the
-// users of the configured application in the membership database, found by name or id and created
-// with a salted SHA-256 password hash. Members the product never calls are not supported.
+// users of the application (the configured one, or the request's Session["TempApplicationName"]) in
+// the membership database, found by name or id, created with a salted SHA-256 password hash and deleted. Members the product never calls are not supported.
 using System;
 using System.Collections.Specialized;
 using System.Configuration.Provider;
@@ -15,7 +15,9 @@ namespace AspNetProviders
     {
         Store store;
 
-        public override string ApplicationName { get; set; }
+        string applicationName;
+
+        public override string ApplicationName { get => Store.Application(applicationName); set => applicationName = value; }
 
         public override void Initialize(string name, NameValueCollection config)
         {
@@ -104,6 +106,23 @@ namespace AspNetProviders
             }
         }
 
+        public override bool DeleteUser(string username, bool deleteAllRelatedData)
+        {
+            using (var connection = store.Open())
+            {
+                var applicationId = Store.ApplicationId(connection, ApplicationName, false);
+                var userId = applicationId == null ? null : Store.UserId(connection, applicationId.Value, username);
+                if (userId == null) return false;
+                if (deleteAllRelatedData)
+                    Store.Command(connection, "DELETE FROM [dbo].[aspnet_UsersInRoles] WHERE [UserId] = @id", "@id", userId.Value).ExecuteNonQuery();
+                Store.Command(connection, "DELETE FROM [dbo].[aspnet_Membership] WHERE [UserId] = @id", "@id", userId.Value).ExecuteNonQuery();
+                // As ASP.NET's provider does, the user stays while related data (role memberships) remain.
+                Store.Command(connection, "DELETE FROM [dbo].[aspnet_Users] WHERE [UserId] = @id AND NOT EXISTS (SELECT 1 FROM [dbo].[aspnet_UsersInRoles] WHERE [UserId] = @id)",
+                    "@id", userId.Value).ExecuteNonQuery();
+                return true;
+            }
+        }
+
         static string Hash(string password, byte[] salt)
         {
             var bytes = Encoding.Unicode.GetBytes(password);
@@ -133,7 +152,6 @@ namespace AspNetProviders
         public override bool ValidateUser(string username, string password) => throw NotSupported();
         public override bool UnlockUser(string userName) => throw NotSupported();
         public override string GetUserNameByEmail(string email) => throw NotSupported();
-        public override bool DeleteUser(string username, bool deleteAllRelatedData) => throw NotSupported();
         public override MembershipUserCollection GetAllUsers(int pageIndex, int pageSize, out int totalRecords) => throw NotSupported();
         public override int GetNumberOfUsersOnline() => throw NotSupported();
         public override MembershipUserCollection FindUsersByName(string usernameToMatch, int pageIndex, int pageSize, out int totalRecords) => throw NotSupported();

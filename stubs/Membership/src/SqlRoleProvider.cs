@@ -1,5 +1,6 @@
 // Stand-in for ASP.NET's SQL role provider (System.Web.Security.SqlRoleProvider): the roles of the
-// configured application in the membership database and the users in them.
+// application (the configured one, or the request's Session["TempApplicationName"]) in the
+// membership database and the users in them.
 using System;
 using System.Collections.Specialized;
 using System.Configuration.Provider;
@@ -11,7 +12,9 @@ namespace AspNetProviders
     {
         Store store;
 
-        public override string ApplicationName { get; set; }
+        string applicationName;
+
+        public override string ApplicationName { get => Store.Application(applicationName); set => applicationName = value; }
 
         public override void Initialize(string name, NameValueCollection config)
         {

@@ -7,6 +7,7 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.Configuration.Provider;
 using System.Data.SqlClient;
+using System.Web;
 
 namespace AspNetProviders
 {
@@ -38,6 +39,14 @@ namespace AspNetProviders
             for (int i = 0; i < nameValues.Length; i += 2)
                 command.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
             return command;
+        }
+
+        /// <summary>The application the providers work in: the current request's Session["TempApplicationName"]
+        /// where the site has set one (to reach another portal's users and roles), else the configured one.</summary>
+        public static string Application(string configured)
+        {
+            var temp = HttpContext.Current?.Session?["TempApplicationName"] as string;
+            return string.IsNullOrEmpty(temp) ? configured : temp;
         }
 
         /// <summary>The id of the application, or null; with create, the application is added when missing.</summary>
