@@ -75,7 +75,8 @@ namespace Zalrivex.Skyline.DatabaseLayer
             }
         }
 
-        /// <summary>Adds the row of a new membership user to the User table.</summary>
+        /// <summary>Adds the row of a new membership user to the User table, under the membership
+        /// application of the portal (given by its name or its application name).</summary>
         public static void SetupNewUser(string userName, Guid userId, string applicationName)
         {
             using (var dbContext = new SkylineDbContext())
@@ -83,7 +84,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
                 var user = new User();
                 user.UserId = userId;
                 user.UserName = userName;
-                user.ApplicationName = applicationName;
+                user.ApplicationName = Zalrivex.Skyline.EntityClasses.PortalEntity.ConvertPortalNameToMembershipApplicationName(applicationName);
                 dbContext.Add(user);
                 dbContext.SaveChanges();
             }
