@@ -477,13 +477,9 @@ namespace Skyline.Upgrade.Ui
             if (Abort)
             {
                 _bWorker.CancelAsync();
-                // The worker polls once per second until cancellation is no longer pending, before
-                // exiting.
-                while (_bWorker.CancellationPending)
-                {
-                    Thread.Sleep(1000);
-                }
+                // The program ends here and the worker stops: no later step runs.
                 Application.Exit();
+                return;
 
             }
 
@@ -515,14 +511,11 @@ namespace Skyline.Upgrade.Ui
                         FileHelper.LogErrorMessage(DateTime.Now + "Unable to take Website offline", LogPath);
 
                         _bWorker.CancelAsync();
-                        while (_bWorker.CancellationPending)
-                        {
-                            Thread.Sleep(1000);
-                        }
                         RadMessageBox.Show(@"Unable to take the website offline", @"Fatal Error",
                            MessageBoxButtons.OK, RadMessageIcon.Error);
 
                         Application.Exit();
+                        return;
 
                     }
                 }
@@ -571,11 +564,8 @@ namespace Skyline.Upgrade.Ui
                     FileHelper.LogErrorMessage(DateTime.Now + "Error backing up website files", LogPath);
 
                     _bWorker.CancelAsync();
-                    while (_bWorker.CancellationPending)
-                    {
-                        Thread.Sleep(1000);
-                    }
                     Application.Exit();
+                    return;
                 }
 
             }
@@ -675,11 +665,8 @@ namespace Skyline.Upgrade.Ui
 
                         FileHelper.LogErrorMessage(DateTime.Now + "Error updating Skyline Database Tables and Stored Procedures", LogPath);
                         _bWorker.CancelAsync();
-                        while (_bWorker.CancellationPending)
-                        {
-                            Thread.Sleep(1000);
-                        }
                         Application.Exit();
+                        return;
                     }
                     else
                     {
@@ -763,11 +750,8 @@ namespace Skyline.Upgrade.Ui
                            MessageBoxButtons.OK, RadMessageIcon.Error);
                         FileHelper.LogErrorMessage(DateTime.Now + "Error modifying SkylineMembership Database Tables and Stored Procedures", LogPath);
                         _bWorker.CancelAsync();
-                        while (_bWorker.CancellationPending)
-                        {
-                            Thread.Sleep(1000);
-                        }
                         Application.Exit();
+                        return;
                     }
                     else
                     {
