@@ -69,6 +69,8 @@ namespace Telerik.WinControls.UI
     public class StateChangedEventArgs : EventArgs
     {
     }
+
+    public delegate void StateChangedEventHandler(object sender, StateChangedEventArgs args);
 }
 
 namespace Telerik.WinControls.UI.Data

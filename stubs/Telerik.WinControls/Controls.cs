@@ -123,9 +123,34 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    /// <summary>Check box whose ToggleState is its CheckState under another name, so Checked follows either.</summary>
+    /// <summary>Check box whose ToggleState is its CheckState under another name, so Checked follows either;
+    /// ToggleStateChanged is raised when the check state changes.</summary>
     public class RadCheckBox : CheckBox, ISupportInitialize
     {
+        private ToggleState _toggleStateRaised;
+
+        public event StateChangedEventHandler ToggleStateChanged;
+
+        // Mono raises CheckedChanged alone when Checked is set, so either event may tell of a new toggle state.
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            OnToggleStateChanged();
+        }
+
+        protected override void OnCheckStateChanged(EventArgs e)
+        {
+            base.OnCheckStateChanged(e);
+            OnToggleStateChanged();
+        }
+
+        private void OnToggleStateChanged()
+        {
+            if (ToggleState == _toggleStateRaised) return;
+            _toggleStateRaised = ToggleState;
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs());
+        }
+
         public ToggleState ToggleState
         {
             get

@@ -471,6 +471,7 @@ namespace Skyline.Upgrade.Ui
             this.uxCheckBoxDebug.TabIndex = 26;
             this.uxCheckBoxDebug.Text = "Show database differences";
             this.uxCheckBoxDebug.Visible = false;
+            this.uxCheckBoxDebug.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.uxCheckBoxDebug_ToggleStateChanged);
             // 
             // UxTextBoxRoot
             // 
