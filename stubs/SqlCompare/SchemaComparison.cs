@@ -1,7 +1,9 @@
 // Stand-in for the schema-compare engine behind the upgrade wizard (a commercial SQL compare
-// library that cannot be had here). A snapshot is the target schema as a T-SQL script of
-// CREATE TABLE batches separated by GO lines; the comparison finds the tables and columns the
-// database lacks through INFORMATION_SCHEMA and applies them with CREATE TABLE / ALTER TABLE ADD.
+// library that cannot be had here). A snapshot is the target schema as T-SQL scripts (the snapshot
+// file and the parts beside it named <snapshot>.<part>.snp) of CREATE TABLE and CREATE PROCEDURE
+// batches separated by GO lines; the comparison finds the tables, columns and procedures the
+// database lacks through INFORMATION_SCHEMA and applies them with CREATE TABLE / ALTER TABLE ADD /
+// CREATE PROCEDURE.
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -13,6 +15,7 @@ namespace SqlCompare
 {
     public class SchemaDifference
     {
+        /// <summary>The table, or the stored procedure, the difference is about.</summary>
         public string TableName { get; set; }
         /// <summary>Null where the whole table is missing, else the missing column.</summary>
         public string ColumnName { get; set; }
@@ -21,10 +24,12 @@ namespace SqlCompare
 
     public static class SchemaComparison
     {
-        private static readonly Regex CreateTable = new Regex(@"^\s*CREATE\s+TABLE\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s*\((.*)\)\s*;?\s*$",
+        private static readonly Regex CreateTable = new Regex(@"^(?:\s*--[^\n]*)*\s*CREATE\s+TABLE\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s*\((.*)\)\s*;?\s*$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex CreateProcedure = new Regex(@"^(?:\s*--[^\n]*)*\s*CREATE\s+PROC(?:EDURE)?\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?",
+            RegexOptions.IgnoreCase);
 
-        /// <summary>The differences between the snapshot's tables and the database's.</summary>
+        /// <summary>The differences between the snapshot's tables and procedures and the database's.</summary>
         public static List<SchemaDifference> Compare(string snapshotPath, SqlConnection connection)
         {
             var existing = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
@@ -40,9 +45,18 @@ namespace SqlCompare
                 }
             }
 
+            var procedures = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using (var command = new SqlCommand("SELECT ROUTINE_NAME FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_TYPE = 'PROCEDURE'", connection))
+            using (var reader = command.ExecuteReader())
+                while (reader.Read()) procedures.Add(reader.GetString(0));
+
             var differences = new List<SchemaDifference>();
-            foreach (string batch in Batches(File.ReadAllText(snapshotPath)))
+            var parts = Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(snapshotPath)), Path.GetFileNameWithoutExtension(snapshotPath) + ".*" + Path.GetExtension(snapshotPath));
+            foreach (string batch in new[] { snapshotPath }.Concat(parts.OrderBy(p => p)).SelectMany(f => Batches(File.ReadAllText(f))))
             {
+                Match procedure = CreateProcedure.Match(batch);
+                if (procedure.Success && !procedures.Contains(procedure.Groups[1].Value))
+                    differences.Add(new SchemaDifference { TableName = procedure.Groups[1].Value, Sql = batch });
                 Match match = CreateTable.Match(batch);
                 if (!match.Success) continue;
                 string table = match.Groups[1].Value;
