@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
@@ -31,6 +32,8 @@ namespace Skyline.Tests.Upgrade
 
         public void Dispose()
         {
+            FormMain.Abort = false;
+            Global.ShowDifferences = false;
             _sql.Dispose();
         }
 
@@ -56,6 +59,18 @@ namespace Skyline.Tests.Upgrade
         private void Answering(Action action)
         {
             _messages.AddRange(WizardHost.MessagesShownBy(action));
+        }
+
+        /// <summary>Clicks Next (Upgrade) and waits until the upgrade's worker has ended.</summary>
+        private static void Upgrade(FormMain form)
+        {
+            WizardHost.Field<RadWizard>(form, "radWizard1").NextButton.PerformClick();
+            var clock = Stopwatch.StartNew();
+            while (WizardHost.Field<BackgroundWorker>(form, "_bWorker").IsBusy && clock.Elapsed < TimeSpan.FromMinutes(2))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
         }
 
         private object Scalar(string sql, string database = "Skyline")
@@ -117,16 +132,7 @@ namespace Skyline.Tests.Upgrade
                 Assert.True(wizard.NextButton.Enabled);
                 WizardHost.Field<RadCheckBox>(form, "radCheckBoxDuplicates").Checked = true;
 
-                Answering(() =>
-                {
-                    wizard.NextButton.PerformClick();
-                    var clock = Stopwatch.StartNew();
-                    while (wizard.SelectedPage != wizard.CompletionPage && clock.Elapsed < TimeSpan.FromMinutes(2))
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(20);
-                    }
-                });
+                Answering(() => Upgrade(form));
 
                 Assert.True(wizard.SelectedPage == wizard.CompletionPage, string.Join(" | ", _messages.Distinct()));
                 Assert.DoesNotContain(_messages, m => m.Contains("Error") || m.Contains("Unable"));
@@ -150,6 +156,70 @@ namespace Skyline.Tests.Upgrade
                 Assert.Contains("name=\"SkylineEntities\"", config);
                 // the SQL commands after the update added the upgrade date setting, and the date was recorded
                 Assert.Equal(DateTime.Now.ToString("yyyy MMMM dd"), Scalar("SELECT [Value] FROM [dbo].[Configuration] WHERE [Key] = 'LastUpgradeDate'"));
+            }
+        }
+
+        [Fact]
+        public void CancelAtTheBackupReminderEndsTheProgramWithNothingChanged()
+        {
+            _sql.Execute("DROP TABLE [dbo].[Watermark]");
+            using (var site = new SkylineSite(_sql, _sql.Password))
+            using (var form = OpenBehindPin())
+            {
+                form.Show(); // shown as Program runs it, so that Application.Exit closes it
+                PickSite(form, site);
+                Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var reminder = Application.OpenForms.OfType<BackupNotSelected>().FirstOrDefault();
+                    if (reminder == null) return;
+                    timer.Stop();
+                    reminder.BeginInvoke(new Action(() => WizardHost.Click(reminder, reminder.Controls.OfType<RadButton>().First(b => b.Text == "Cancel"))));
+                };
+                timer.Start();
+                Upgrade(form);
+                timer.Dispose();
+
+                Assert.True(form.IsDisposed, "the program did not end");
+                Assert.Equal("old page", File.ReadAllText(Path.Combine(site.Root, "Default.aspx")));
+                Assert.False(File.Exists(Path.Combine(site.Root, "app_offline.htm")));
+                Assert.Empty(Directory.GetDirectories(site.Backup));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Watermark'")));
+            }
+        }
+
+        [Fact]
+        public void TheDifferencesBoxListsAMissingTableAndProcedureThatUpgradeAdds()
+        {
+            _sql.Execute("DROP TABLE [dbo].[Watermark]");
+            _sql.Execute("DROP PROCEDURE [dbo].[getAllConfigSettingsForPortal]");
+            using (var site = new SkylineSite(_sql, _sql.Password))
+            using (var form = OpenBehindPin())
+            {
+                PickSite(form, site);
+                Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+                WizardHost.Click(form, "uxCheckBoxDebug");
+                List<string> listed = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<Differences>().FirstOrDefault();
+                    if (dialog == null) return;
+                    timer.Stop();
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        listed = WizardHost.Field<RadListView>(dialog, "radListView1").Items.Select(i => i.Text).ToList();
+                        WizardHost.Click(dialog, "radButtonUpgrade");
+                    }));
+                };
+                timer.Start();
+                Answering(() => Upgrade(form));
+                timer.Dispose();
+
+                Assert.Equal(new[] { "Watermark", "getAllConfigSettingsForPortal" }, listed);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Watermark'")));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_NAME = 'getAllConfigSettingsForPortal'")));
             }
         }
     }
