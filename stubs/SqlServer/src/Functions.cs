@@ -45,6 +45,21 @@ namespace SqlServer
         [SqliteFunction(Name = "NEWSEQUENTIALID", Arguments = 0, FuncType = FunctionType.Scalar)]
         public sealed class NewSequentialId : SqliteFunction { public override object Invoke(object[] a) => Guid.NewGuid().ToString("D").ToUpperInvariant(); }
 
+        /// <summary>The xml type's exist(): 1 where the XML has a node the XPath selects, 0 where not, NULL for NULL.</summary>
+        [SqliteFunction(Name = "XML_EXIST", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class XmlExist : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (IsNull(a[0])) return DBNull.Value;
+                var xml = new System.Xml.XmlDocument();
+                try { xml.LoadXml(Str(a[0])); }
+                catch (System.Xml.XmlException e) { throw new SqlError(9400, 16, "XML parsing: " + e.Message); }
+                try { return xml.SelectSingleNode(Str(a[1])) != null ? 1L : 0L; }
+                catch (System.Xml.XPath.XPathException e) { throw new SqlError(2389, 16, "XQuery [exist()]: " + e.Message); }
+            }
+        }
+
         [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
         public sealed class Len : SqliteFunction { public override object Invoke(object[] a) => IsNull(a[0]) ? (object)DBNull.Value : (long)Str(a[0]).TrimEnd(' ').Length; }
 

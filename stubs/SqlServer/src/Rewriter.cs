@@ -174,6 +174,14 @@ namespace SqlServer
                     {
                         int j = i;
                         var parts = ReadName(t, ref j);
+                        if (parts.Count > 1 && parts[parts.Count - 1].Equals("exist", StringComparison.OrdinalIgnoreCase) && j < t.Count && t[j].IsSym("("))
+                        {
+                            // The xml type's column.exist('xpath'), evaluated by XML_EXIST (System.Xml).
+                            int close = Match(t, j);
+                            var fn = Call("XML_EXIST", t.Skip(i).Take(j - 2 - i).Concat(new[] { S(",") }).Concat(t.Skip(j + 1).Take(close - j - 1)).ToList());
+                            fn[0].Space = x.Space;
+                            o.AddRange(fn); i = close; continue;
+                        }
                         var name = Name(parts);
                         if (name != null)
                         {
@@ -443,6 +451,7 @@ namespace SqlServer
             }
             if (e.Count == 3 && e[0].IsName && e[1].IsSym(".") && e[2].IsName) return session.ColumnType(e[2].Text);
             if (first.IsSym("(") && Match(e, 0) == e.Count - 1) return TypeOf(e.Skip(1).Take(e.Count - 2).ToList());
+            if (e.Count >= 6 && e[e.Count - 5].IsSym(".") && e[e.Count - 4].Is("exist") && e[e.Count - 3].IsSym("(") && e[e.Count - 1].IsSym(")")) return SqlType.Of(Kind.Bit, 1, "bit");
             if (first.Kind == TokenKind.Word && e.Count > 2 && e[1].IsSym("(") && Match(e, 1) == e.Count - 1)
             {
                 var args = e.Skip(2).Take(e.Count - 3).ToList();
