@@ -22,7 +22,7 @@ GO
 CREATE TABLE [dbo].[Basket] (
     [BasketId] uniqueidentifier NOT NULL,
     [UserId] uniqueidentifier NOT NULL,
-    [PortalId] uniqueidentifier NOT NULL,
+    [PortalId] uniqueidentifier NOT NULL DEFAULT '00000000-0000-0000-0000-000000000000',
     CONSTRAINT [PK_Basket] PRIMARY KEY CLUSTERED ([BasketId] ASC)
 )
 GO
@@ -57,8 +57,8 @@ CREATE TABLE [dbo].[Configuration] (
     [PortalId] uniqueidentifier NULL,
     [DataType] nvarchar(50) NOT NULL,
     [AvailableValues] nvarchar(1000) NULL,
-    [HostCanView] bit NOT NULL,
-    [PortalCanView] bit NOT NULL,
+    [HostCanView] bit NOT NULL DEFAULT 1,
+    [PortalCanView] bit NOT NULL DEFAULT 1,
     CONSTRAINT [PK_Configuration] PRIMARY KEY CLUSTERED ([ConfigurationId] ASC)
 )
 GO
@@ -311,7 +311,7 @@ CREATE TABLE [dbo].[Library] (
     [Name] nvarchar(30) NOT NULL,
     [OwnerId] uniqueidentifier NOT NULL,
     [OrderColumn] int IDENTITY(1,1) NOT NULL,
-    [AllUsersHaveFullControl] bit NOT NULL,
+    [AllUsersHaveFullControl] bit NOT NULL DEFAULT 0,
     [ParentId] uniqueidentifier NULL,
     CONSTRAINT [PK_Library] PRIMARY KEY CLUSTERED ([LibraryId] ASC)
 )
@@ -414,7 +414,7 @@ GO
 
 CREATE TABLE [dbo].[OrderAdditionalPriceTracking] (
     [OrderPriceId] uniqueidentifier NOT NULL,
-    [AdditionalTrackingId] uniqueidentifier NOT NULL,
+    [AdditionalTrackingId] uniqueidentifier NOT NULL DEFAULT NEWID(),
     [AdditionalPriceId] nvarchar(50) NOT NULL,
     [AdditionalDescription] nvarchar(200) NOT NULL,
     [AdditionalPrice] money NOT NULL,
@@ -501,7 +501,7 @@ CREATE TABLE [dbo].[OrderDetailStatus] (
 GO
 
 CREATE TABLE [dbo].[OrderItemPriceTracking] (
-    [OrderDetailPriceTrackingId] uniqueidentifier NOT NULL,
+    [OrderDetailPriceTrackingId] uniqueidentifier NOT NULL DEFAULT NEWID(),
     [OrderPriceId] uniqueidentifier NOT NULL,
     [OrderDetailId] uniqueidentifier NOT NULL,
     [TotalBodyCost] money NOT NULL,
@@ -525,8 +525,8 @@ CREATE TABLE [dbo].[OrderItemPriceTracking] (
     [AdditionalFrontCoverCost] money NOT NULL,
     [AdditionalBackCoverCost] money NOT NULL,
     [AdditionalBodyCost] money NOT NULL,
-    [AdditionalFullDocCost] money NOT NULL,
-    [AdditionalProductCost] money NOT NULL,
+    [AdditionalFullDocCost] money NOT NULL DEFAULT 0,
+    [AdditionalProductCost] money NOT NULL DEFAULT 0,
     [Scaling] money NOT NULL,
     [ProductTax] money NOT NULL,
     [TotalItemCost] money NOT NULL,
@@ -548,7 +548,7 @@ CREATE TABLE [dbo].[OrderPriceTracking] (
     [Priority] money NOT NULL,
     [DeliveryTax] decimal(18,4) NOT NULL,
     [FullOrderCost] money NOT NULL,
-    [DateChanged] datetime NOT NULL,
+    [DateChanged] datetime NOT NULL DEFAULT GETDATE(),
     [UserId] uniqueidentifier NULL,
     CONSTRAINT [PK_OrderPriceTracking] PRIMARY KEY CLUSTERED ([OrderPriceId] ASC)
 )
@@ -610,7 +610,7 @@ GO
 CREATE TABLE [dbo].[PortalMenu] (
     [PortalId] uniqueidentifier NOT NULL,
     [MenuId] uniqueidentifier NOT NULL,
-    [Order] int NOT NULL,
+    [Order] int NOT NULL DEFAULT 0,
     CONSTRAINT [PK_PortalMenu] PRIMARY KEY CLUSTERED ([PortalId] ASC, [MenuId] ASC)
 )
 GO
@@ -658,7 +658,7 @@ CREATE TABLE [dbo].[PortalWatermark] (
 GO
 
 CREATE TABLE [dbo].[PricePart] (
-    [PricePartId] uniqueidentifier NOT NULL,
+    [PricePartId] uniqueidentifier NOT NULL DEFAULT NEWID(),
     [Name] nvarchar(50) NOT NULL,
     [PricePartQuery] nvarchar(max) NOT NULL,
     [PortalId] uniqueidentifier NULL,
@@ -930,7 +930,7 @@ CREATE TABLE [dbo].[ProductElementControlElement] (
 GO
 
 CREATE TABLE [dbo].[ReportQuery] (
-    [ReportQueryId] uniqueidentifier NOT NULL,
+    [ReportQueryId] uniqueidentifier NOT NULL DEFAULT NEWID(),
     [Query] nvarchar(4000) NOT NULL,
     [QueryName] nvarchar(100) NOT NULL,
     [QueryDescription] nvarchar(500) NOT NULL,
@@ -943,7 +943,7 @@ CREATE TABLE [dbo].[RoleLibrary] (
     [RoleId] nvarchar(50) NOT NULL,
     [LibraryId] uniqueidentifier NOT NULL,
     [ApplicationName] nvarchar(50) NOT NULL,
-    [RoleLibraryId] uniqueidentifier NULL,
+    [RoleLibraryId] uniqueidentifier NULL DEFAULT NEWID(),
     CONSTRAINT [PK_RoleLibrary] PRIMARY KEY CLUSTERED ([RoleId] ASC, [LibraryId] ASC)
 )
 GO
@@ -1037,7 +1037,7 @@ GO
 CREATE TABLE [dbo].[UserLibrary] (
     [UserId] uniqueidentifier NOT NULL,
     [LibraryId] uniqueidentifier NOT NULL,
-    [UserLibraryId] uniqueidentifier NULL,
+    [UserLibraryId] uniqueidentifier NULL DEFAULT NEWID(),
     CONSTRAINT [PK_UserLibrary] PRIMARY KEY CLUSTERED ([UserId] ASC, [LibraryId] ASC)
 )
 GO

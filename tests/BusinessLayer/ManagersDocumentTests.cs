@@ -77,7 +77,7 @@ namespace Skyline.Tests.BusinessLayer
             db.Server.Execute("INSERT INTO [dbo].[Library] ([LibraryId],[Name],[OwnerId],[AllUsersHaveFullControl]) VALUES ('" + libraryId + "','dora','" + userId + "',0)");
             AddSetting("Document.Directory", documents, null);
             AddSetting("Portal.Timezone", "Europe/London", portalId);
-            AddSetting("Library.ColourAnalysis", "true", null);
+            AddSetting("Library.ColourAnalysis", "true", portalId);
 
             var documentId = site.Request<DocumentRequest>(db.Server.ConnectionString()).AddToLibraryAndAnalyse(pdf, userId, libraryId, portalId);
 

@@ -115,10 +115,6 @@ namespace Skyline.Tests.BusinessLayer
             Setting("email.smtpusername", "shop");
             Setting("email.smtppassword", "mail-secret");
             Setting("email.fromaddress", "shop@print.example");
-            // The host defaults an installed site has for the settings ConfigManager converts.
-            foreach (var key in HostBooleans.Split(' ')) Setting(key, "False");
-            foreach (var key in HostNumbers.Split(' ')) Setting(key, "0");
-            foreach (var key in HostDates.Split(' ')) Setting(key, "2000-01-01");
 
             Execute("INSERT INTO [dbo].[Portal] ([PortalId],[PortalName],[AwaitingUpdate]) VALUES ('" + PortalId + "','Shop',0)");
             // The zone the portal's local times are in; on Linux the zone ids are the IANA ones.
@@ -131,16 +127,6 @@ namespace Skyline.Tests.BusinessLayer
             using (var context = new SkylineDbContext())
                 DocumentId = DocumentManager.AddNewDocument(UserId, "Leaflet.pdf", Guid.NewGuid(), PortalId, context);
         }
-
-        const string HostBooleans = "accounts.accountcodemandatory accounts.showaccountsscreen accounts.showfilter accounts.textboxmodevalidate authentication.remembermechecked "
-            + "authentication.remembermevisible authentication.requireemail businessstationery.alltemplatesavailabletoall businessstationery.showtab checkout.paymentrequired "
-            + "checkout.savedeliveryaddress checkout.showdeliverytypepage document.mustpreview download.showdriver driver.proxyserverused email.copyerrorlogfilestoePrintSupport "
-            + "forgottenpassword.showlink formscreator.usedefault global.catcherrors global.portalautodeletecompulsary global.portalexpirydatecompulsary library.allowcustomlibraries "
-            + "library.allowlibraries library.allowpdfdownload lookandfeel.usemenutabs ordering.showprice printstation.allpsseeeachother printstation.automaticallyassigntoportal "
-            + "printstation.savefilenamesasorderid printstation.showallportalsbydefault registration.mustacceptterms registration.showregisternewuserlink security.watermarkingenabled "
-            + "upload.allowpaperoriginals upload.allowupload upload.displaygrid upload.redirecttolibrary upload.showpaperoriginalstab upload.supported_formats_link upload.usedefaultlibraryonly";
-        const string HostNumbers = "driver.usessl library.numdaysbeforeprivatedocsdeleted library.numdaysbeforeshareddocsdeleted upload.conversiontimeoutmins upload.initialuploadcount upload.maxuploadcount";
-        const string HostDates = "global.portalautodeletecheck library.documentslastcleared";
 
         public global::Smtp.SmtpServer Mail { get; }
         public Guid PortalId { get; } = Guid.NewGuid();

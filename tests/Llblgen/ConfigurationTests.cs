@@ -39,24 +39,12 @@ namespace Skyline.Tests.Llblgen
             Assert.Equal("host-only", rows["retrieval.hostonly"]);
         }
 
-        const string HostBooleans = "accounts.accountcodemandatory accounts.showaccountsscreen accounts.showfilter accounts.textboxmodevalidate authentication.remembermechecked "
-            + "authentication.remembermevisible authentication.requireemail businessstationery.alltemplatesavailabletoall businessstationery.showtab checkout.paymentrequired "
-            + "checkout.savedeliveryaddress checkout.showdeliverytypepage document.mustpreview download.showdriver driver.proxyserverused email.copyerrorlogfilestoePrintSupport "
-            + "forgottenpassword.showlink formscreator.usedefault global.catcherrors global.portalautodeletecompulsary global.portalexpirydatecompulsary library.allowcustomlibraries "
-            + "library.allowlibraries library.allowpdfdownload lookandfeel.usemenutabs ordering.showprice printstation.allpsseeeachother printstation.automaticallyassigntoportal "
-            + "printstation.savefilenamesasorderid printstation.showallportalsbydefault registration.mustacceptterms registration.showregisternewuserlink security.watermarkingenabled "
-            + "upload.allowpaperoriginals upload.allowupload upload.displaygrid upload.redirecttolibrary upload.showpaperoriginalstab upload.supported_formats_link upload.usedefaultlibraryonly";
-        const string HostNumbers = "driver.usessl library.numdaysbeforeprivatedocsdeleted library.numdaysbeforeshareddocsdeleted upload.conversiontimeoutmins upload.initialuploadcount upload.maxuploadcount";
-        const string HostDates = "global.portalautodeletecheck library.documentslastcleared";
-
         [Fact]
         public void ConfigManager_ReadsThePortalSettingAndFallsBackToTheHostDefault()
         {
             var portalId = Guid.NewGuid();
-            // The host defaults an installed site has for the settings ConfigManager converts.
-            foreach (var key in HostBooleans.Split(' ')) Seed(key, key == "ordering.showprice" ? "True" : "False", null, true);
-            foreach (var key in HostNumbers.Split(' ')) Seed(key, "0", null, true);
-            foreach (var key in HostDates.Split(' ')) Seed(key, "2000-01-01", null, true);
+            // The schema gives a fresh site the host defaults of the settings ConfigManager converts.
+            db.Server.Execute("UPDATE [dbo].[Configuration] SET [Value] = 'True' WHERE [Key] = 'ordering.showprice' AND [PortalId] IS NULL");
             Seed("ordering.ordernumbermask", "SKY-#####", portalId, true);
 
             // ConfigManager keeps its settings in the ASP.NET cache of a request; the request runs in

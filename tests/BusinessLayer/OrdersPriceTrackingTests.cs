@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using Xunit;
+using Zalrivex.Skyline.BusinessLayer;
+using Zalrivex.Skyline.DatabaseLayer;
+using Zalrivex.Skyline.EntityClasses;
+
+namespace Skyline.Tests.BusinessLayer
+{
+    [Collection("Orders")]
+    public class OrdersPriceTrackingTests : IClassFixture<OrdersFixture>
+    {
+        readonly OrdersFixture site;
+
+        public OrdersPriceTrackingTests(OrdersFixture site)
+        {
+            this.site = site;
+        }
+
+        [Fact]
+        public void OrderPricedByPriceManagerOrCostManagerKeepsItsPriceTracking() => site.Run(GetType(), nameof(PriceOrders));
+
+        static void PriceOrders(Shop shop)
+        {
+            // 2.00 a copy: the portal's formula (PriceManager) and the product's fixed price (CostManager)
+            shop.Execute("INSERT INTO [dbo].[PricingProduct] ([PricingProductId],[ProductId],[CalculatedPrice],[FixedPrice],[Quote],[PriceEach],[Markup],[TaxRate]) VALUES ('"
+                         + Guid.NewGuid() + "','" + shop.ProductId + "',0,1,0,2.00,0,0)");
+            PricingManager.AddNewPricePart("productprice", "<price><return/><numberconstant constantvalue='2'/></price>", null, shop.PortalId);
+            foreach (var pricing in new[] { "PriceManager", "CostManager" })
+                using (var context = new SkylineDbContext())
+                {
+                    BasketManager.AddItem(context, shop.UserId, shop.DocumentId, shop.ProductId, Shop.Jdf(4, 10), Shop.ProductXml, false, shop.PortalId, null, 4, false);
+                    BasketManager.CreateOrder(shop.UserId, shop.PortalId, null, "[####]", pricing, 20m, out var orderId, "", shop.PortalId, "Users", "Shop users", false, context, false);
+                    foreach (var item in BasketManager.GetBasketItems(UserManager.UserBasketId(shop.UserId, shop.PortalId), context).ToList())
+                        BasketManager.Delete(item.ItemId);
+
+                    var lineId = context.OrderDetails.Single(od => od.OrderId == orderId).OrderDetailId;
+                    var tracking = TrackingManager.GetLatestOrderPriceTrackingFromOrderDetailId(lineId).Cast<OrderPriceTrackingEntity>().Single();
+                    Assert.Equal(20m, tracking.OrderItemPriceTracking.Single().ProductPrice);
+                }
+        }
+    }
+}
