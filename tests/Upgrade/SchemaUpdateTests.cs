@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Skyline.Tests.Support;
 using Skyline.Upgrade.Classes;
 using Skyline.Upgrade.Ui;
@@ -47,18 +46,13 @@ namespace Skyline.Tests.Upgrade
         {
             Global.ShowDifferences = true;
             List<string> listed = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            int result, compareError;
+            using (WizardHost.WhenShown<Differences>(dialog =>
             {
-                var dialog = Application.OpenForms.OfType<Differences>().FirstOrDefault();
-                if (dialog == null) return;
-                timer.Stop();
                 listed = WizardHost.Field<RadListView>(dialog, "radListView1").Items.Select(i => i.Text).ToList();
                 WizardHost.Click(dialog, "radButtonQuit");
-            };
-            timer.Start();
-            int result = RedgateHelper.UpdateDbFromSnapShot(_snapshot, _sql.Server, "Skyline", _sql.Login, _sql.Password, _log, out int compareError);
-            timer.Dispose();
+            }))
+                result = RedgateHelper.UpdateDbFromSnapShot(_snapshot, _sql.Server, "Skyline", _sql.Login, _sql.Password, _log, out compareError);
 
             Assert.Equal(new[] { "Watermark" }, listed);
             Assert.Equal(0, result);

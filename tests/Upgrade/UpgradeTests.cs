@@ -169,17 +169,8 @@ namespace Skyline.Tests.Upgrade
                 form.Show(); // shown as Program runs it, so that Application.Exit closes it
                 PickSite(form, site);
                 Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    var reminder = Application.OpenForms.OfType<BackupNotSelected>().FirstOrDefault();
-                    if (reminder == null) return;
-                    timer.Stop();
-                    reminder.BeginInvoke(new Action(() => WizardHost.Click(reminder, reminder.Controls.OfType<RadButton>().First(b => b.Text == "Cancel"))));
-                };
-                timer.Start();
-                Upgrade(form);
-                timer.Dispose();
+                using (WizardHost.WhenShown<BackupNotSelected>(reminder => WizardHost.Click(reminder, reminder.Controls.OfType<RadButton>().First(b => b.Text == "Cancel"))))
+                    Upgrade(form);
 
                 Assert.True(form.IsDisposed, "the program did not end");
                 Assert.Equal("old page", File.ReadAllText(Path.Combine(site.Root, "Default.aspx")));
@@ -201,21 +192,12 @@ namespace Skyline.Tests.Upgrade
                 Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
                 WizardHost.Click(form, "uxCheckBoxDebug");
                 List<string> listed = null;
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                using (WizardHost.WhenShown<Differences>(dialog =>
                 {
-                    var dialog = Application.OpenForms.OfType<Differences>().FirstOrDefault();
-                    if (dialog == null) return;
-                    timer.Stop();
-                    dialog.BeginInvoke(new Action(() =>
-                    {
-                        listed = WizardHost.Field<RadListView>(dialog, "radListView1").Items.Select(i => i.Text).ToList();
-                        WizardHost.Click(dialog, "radButtonUpgrade");
-                    }));
-                };
-                timer.Start();
-                Answering(() => Upgrade(form));
-                timer.Dispose();
+                    listed = WizardHost.Field<RadListView>(dialog, "radListView1").Items.Select(i => i.Text).ToList();
+                    WizardHost.Click(dialog, "radButtonUpgrade");
+                }))
+                    Answering(() => Upgrade(form));
 
                 Assert.Equal(new[] { "Watermark", "getAllConfigSettingsForPortal" }, listed);
                 Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Watermark'")));

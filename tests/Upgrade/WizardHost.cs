@@ -65,6 +65,24 @@ namespace Skyline.Tests.Upgrade
         }
 
         /// <summary>
+        /// Watches for a dialog of type T; once it is open, stops watching and runs act on the
+        /// dialog's thread. Dispose the returned timer when done.
+        /// </summary>
+        public static Timer WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.BeginInvoke(new Action(() => act(dialog)));
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
         /// Runs the action while answering the dialogs it opens, on any thread: message boxes are
         /// read and closed, the database backup reminder is confirmed. Returns the messages shown.
         /// </summary>
