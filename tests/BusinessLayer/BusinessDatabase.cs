@@ -19,6 +19,14 @@ namespace Skyline.Tests.BusinessLayer
 
         public SqlServerFixture Server { get; }
 
+        /// <summary>The global security groups a new portal's roles are made from, each role named after its group with an "s".</summary>
+        public void AddGlobalSecurityGroups()
+        {
+            foreach (var group in new[] { "Host", "Administrator", "Manager", "Staff", "Approver", "Editor", "User" })
+                Server.Execute("INSERT INTO [dbo].[SecurityGroup] ([SecurityGroupId],[SecurityGroupName],[RoleName],[IsGlobal],[PortalId]) VALUES ('"
+                               + Guid.NewGuid() + "','" + group + "','" + group + "s',1,NULL)");
+        }
+
         /// <summary>
         /// Names the database in the configuration of this application domain under the names the
         /// business layer opens it by: "Skyline" (LLBLGen adapter), "SkylineConnection"

@@ -59,9 +59,7 @@ namespace Skyline.Tests.BusinessLayer
         [Fact]
         public void PortalIsAddedClonedAndDeleted()
         {
-            foreach (var group in new[] { "Host", "Administrator", "Manager", "Staff", "Approver", "Editor", "User" })
-                db.Server.Execute("INSERT INTO [dbo].[SecurityGroup] ([SecurityGroupId],[SecurityGroupName],[RoleName],[IsGlobal],[PortalId]) VALUES ('"
-                                  + Guid.NewGuid() + "','" + group + "','" + group + "s',1,NULL)");
+            db.AddGlobalSecurityGroups();
             // Mono's SqlClient cannot commit a TransactionScope, so the connections stay out of the portal's.
             var request = site.Request<PortalRequest>(db.Server.ConnectionString() + ";Enlist=false", db.Server.ConnectionString("SkylineMembership") + ";Enlist=false");
 

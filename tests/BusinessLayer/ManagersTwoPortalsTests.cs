@@ -21,13 +21,12 @@ namespace Skyline.Tests.BusinessLayer
 
         /// <summary>Runs the portal jobs inside a request of the web application, naming the portal's
         /// membership application first as the site does.</summary>
-        public class PortalsRequest : ManagersWebRequest
+        public class PortalsRequest : ManagersPortalTests.PortalRequest
         {
-            public Guid Add(string name, string url, string admin)
+            public new Guid Add(string name, string url, string admin)
             {
                 ApplicationManager.SetTempApplicationName(name);
-                using (var context = new SkylineDbContext())
-                    return PortalManager.Add(name, url, admin, "secret", admin + "@example.org", Membership.Provider, context, null, null);
+                return base.Add(name, url, admin);
             }
 
             public string[] Users(Guid portalId)
@@ -36,28 +35,18 @@ namespace Skyline.Tests.BusinessLayer
                     return LibraryManager.GetAllPortalUsers(portalId, context).Select(u => u.UserName).ToArray();
             }
 
-            public string Clone(Guid from, Guid to) => PortalManager.ClonePortal(from, to);
-
-            public void Delete(Guid portalId)
-            {
-                using (var context = new SkylineDbContext())
-                    PortalManager.Delete(context, portalId, Membership.Provider, System.Configuration.ConfigurationManager.ConnectionStrings["SkylineMembership"].ConnectionString);
-            }
-
             /// <summary>The roles of the portal's membership application, and whether its admin is a member.</summary>
             public string Members(string portalName, string admin)
             {
                 ApplicationManager.SetTempApplicationName(portalName);
-                return Roles.GetAllRoles().Length + " " + (Membership.GetUser(admin, false) != null);
+                return System.Web.Security.Roles.GetAllRoles().Length + " " + (Membership.GetUser(admin, false) != null);
             }
         }
 
         [Fact]
         public void TwoPortalsAreAddedOneClonedAndOneDeleted()
         {
-            foreach (var group in new[] { "Host", "Administrator", "Manager", "Staff", "Approver", "Editor", "User" })
-                db.Server.Execute("INSERT INTO [dbo].[SecurityGroup] ([SecurityGroupId],[SecurityGroupName],[RoleName],[IsGlobal],[PortalId]) VALUES ('"
-                                  + Guid.NewGuid() + "','" + group + "','" + group + " role',1,NULL)");
+            db.AddGlobalSecurityGroups();
             db.Server.Execute("INSERT INTO [dbo].[Configuration] ([Key],[Value],[PortalId],[DataType],[HostCanView],[PortalCanView]) VALUES ('Portal.Timezone','UTC',NULL,'text',1,1)");
             // Mono's SqlClient cannot commit a TransactionScope, so the connections stay out of the portals'.
             var request = site.Request<PortalsRequest>(db.Server.ConnectionString() + ";Enlist=false", db.Server.ConnectionString("SkylineMembership") + ";Enlist=false");
