@@ -45,6 +45,19 @@ namespace Skyline.Tests.Llblgen
         }
 
         [Fact]
+        public void JdfHelper_UpdateCreatesAMissingPartWithItsId()
+        {
+            const string twoParts = "<JDF ID='j1'><JDF ID='id_100001' DescriptiveName='Body' /><JDF ID='id_200000' DescriptiveName='Front cover' /></JDF>";
+            var updated = JdfHelper.UpdateJdf("Back cover", twoParts, "/JDF/JDF[@ID='id_300000']/@DescriptiveName");
+
+            Assert.Equal("Back cover", JdfHelper.GetJdfValue("/JDF/JDF[@ID='id_300000']/@DescriptiveName", updated));
+            Assert.Equal("Body", JdfHelper.GetJdfValue("/JDF/JDF[@ID='id_100001']/@DescriptiveName", updated));
+            Assert.Equal("Front cover", JdfHelper.GetJdfValue("/JDF/JDF[@ID='id_200000']/@DescriptiveName", updated));
+            Assert.Contains("<JDF ID=\"id_300000\" DescriptiveName=\"Back cover\">", updated);
+            Assert.Equal(4, updated.Split(new[] { "<JDF" }, StringSplitOptions.None).Length - 1);
+        }
+
+        [Fact]
         public void OrderDetail_JdfPropertiesGoThroughTheShippedXpaths()
         {
             var detail = new OrderDetailEntity { Jdf = Ticket };

@@ -159,7 +159,7 @@ namespace Zalrivex.Skyline.EntityLayer
                             xPathNavigator.AppendChildElement("", creratedName, "", "");
                             // The navigator moves into the new element so that later segments are
                             // created beneath it.
-                            xPathNavigator.MoveToChild(creratedName, "");
+                            xPathNavigator.MoveTo(xPathNavigator.SelectSingleNode(creratedName + "[last()]"));
 
                             if (xPathNavigator.MoveToAttribute(attribute, ""))
                             {
