@@ -517,7 +517,7 @@ namespace Zalrivex.Skyline.EntityClasses
 			var entitySchemaNamespace = "http://Zalrivex.Skyline/xml/serialization";
 			// The schema allows any child element zero or more times at the single position, so
 			// XML validation checks only the element name and namespace.
-			System.Xml.Schema.XmlSchema schema = System.Xml.Schema.XmlSchema.Read(new System.IO.StringReader(string.Format("<xs:schema id='PaymentProviderEntitySchema' targetNamespace='{0}' elementFormDefault='qualified' xmlns='{0}' xmlns:mstns='{0}' xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:complexType name='PaymentProviderEntity'><xs:sequence><xs:any minOccurs='0'/></xs:sequence></xs:complexType></xs:schema>", entitySchemaNamespace)), null);
+			System.Xml.Schema.XmlSchema schema = System.Xml.Schema.XmlSchema.Read(new System.IO.StringReader(string.Format("<xs:schema id='PaymentProviderEntitySchema' targetNamespace='{0}' elementFormDefault='qualified' xmlns='{0}' xmlns:mstns='{0}' xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:complexType name='PaymentProviderEntity'><xs:sequence><xs:any minOccurs='0' maxOccurs='unbounded'/></xs:sequence></xs:complexType></xs:schema>", entitySchemaNamespace)), null);
 			// Set on the caller's schema set, which replaces any resolver it already had.
 			schemaSet.XmlResolver = new System.Xml.XmlUrlResolver();
 			schemaSet.Add(schema);
