@@ -747,9 +747,9 @@ namespace Zalrivex.Skyline.EntityClasses
 		/// <summary>Creates a new PrefetchPathElement2 object which contains the information to prefetch the related entity of type 'Portal' for this entity.</summary>
 		public static IPrefetchPathElement2 PrefetchPathPortal
 		{
-			// The portal path uses a non-generic collection and OneToOne, because it fetches a
-			// single related entity, not a list.
-			get	{ return new PrefetchPathElement2(new Zalrivex.Skyline.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(Zalrivex.Skyline.FactoryClasses.PortalEntityFactory))), (IEntityRelation)GetRelationsForField("Portal")[0], (int)Zalrivex.Skyline.EntityType.TemplateLibraryEntity, (int)Zalrivex.Skyline.EntityType.PortalEntity, 0, null, null, null, null, "Portal", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne));	}
+			// The portal path uses a non-generic collection and ManyToOne, because it fetches a
+			// single related entity, which many libraries may share.
+			get	{ return new PrefetchPathElement2(new Zalrivex.Skyline.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(Zalrivex.Skyline.FactoryClasses.PortalEntityFactory))), (IEntityRelation)GetRelationsForField("Portal")[0], (int)Zalrivex.Skyline.EntityType.TemplateLibraryEntity, (int)Zalrivex.Skyline.EntityType.PortalEntity, 0, null, null, null, null, "Portal", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne));	}
 		}
 					
 		#endregion
