@@ -89,6 +89,9 @@ namespace Zalrivex.Skyline.EntityClasses
 			}
 		}
 
+		/// <summary>Serializes setting the role application name and the role check that follows it.</summary>
+		private static readonly object _roleCheckLock = new object();
+
 		/// <summary>Checks if the user is a member of a role</summary>
 		public static bool IsMemberOf(string userName, string role, string applicationName)
 		{
@@ -96,8 +99,11 @@ namespace Zalrivex.Skyline.EntityClasses
 			// against whatever application the role store was last set to. A non-empty value is
 			// written to a static setting and stays in force for every later role check in the
 			// process, not just this call.
-			if (applicationName != string.Empty) System.Web.Security.Roles.ApplicationName = applicationName;
-			return System.Web.Security.Roles.IsUserInRole(userName, role);
+			lock (_roleCheckLock)
+			{
+				if (applicationName != string.Empty) System.Web.Security.Roles.ApplicationName = applicationName;
+				return System.Web.Security.Roles.IsUserInRole(userName, role);
+			}
 		}
 
 		/// <summary> Static CTor for setting up custom property hashtables. Is executed before the first instance of this entity class or derived classes is constructed. </summary>
