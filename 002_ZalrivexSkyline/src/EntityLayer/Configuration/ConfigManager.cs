@@ -809,8 +809,8 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                     memoryreturnobject = memoryblock.get("upload.mimetypes");
                     if (memoryreturnobject != null)
                     {
-                        // Same comma split as the language list. An array cached by commitchanges
-                        // comes out as the single element "System.String[]".
+                        // Same comma split as the language list. commitchanges caches the
+                        // comma-joined text, so the list splits back to its elements.
                         _upload.MimeTypes = memoryreturnobject.ToString().Split(',');
                     }
                     else
@@ -1660,8 +1660,8 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             memoryblock.update("lookandfeel.language", LookAndFeel.Language);
           
             
-            // The cache holds the language list as a string array once commitchanges has run, and
-            // updateproperties turns it back into text with ToString before splitting it. That
+            // If a cache entry holds the language list as a string array, updateproperties
+            // turns it back into text with ToString before splitting it. That
             // text is the type name "System.String[]", so the split gives one element with that
             // value. This test spots that state and writes the fixed list below in its place. It
             // then sets refreshfromdatabase so the cache and properties are reloaded from stored
@@ -1683,9 +1683,8 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             // Joined with commas and no spaces, which is the form updateproperties splits on.
             string AvailableLang = string.Join(",", LookAndFeel.AvailableLanguages);
             UpdateConfigValue("lookandfeel.availablelanguages", AvailableLang, DataType.text.ToString(), string.Empty, true, true, portalId);
-            // The array itself is cached here, not the joined text. That cached array is the value
-            // the "System.String[]" test above detects on the next rebuild.
-            memoryblock.update("lookandfeel.availablelanguages", LookAndFeel.AvailableLanguages);
+            // The joined text is cached, the same form that is stored in the database.
+            memoryblock.update("lookandfeel.availablelanguages", AvailableLang);
             }
             
             UpdateConfigValue("lookandfeel.usemenutabs", LookAndFeel.UseMenuTabs.ToString(), DataType.boolean.ToString(), string.Empty, true, true, portalId);
@@ -1710,12 +1709,11 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
             memoryblock.update("upload.redirecttolibrary", Upload.RedirectToLibrary);
             UpdateConfigValue("upload.directory", Upload.Directory.ToString(), DataType.directory.ToString(), string.Empty, true, true, portalId);
             memoryblock.update("upload.directory", Upload.Directory);
-            // Same rule as the languages: the database gets the comma-joined text, the cache gets
-            // the array. A later rebuild from this cache entry yields a single "System.String[]"
-            // element.
+            // Same rule as the languages: the database and the cache both get the comma-joined
+            // text, which a later rebuild splits back into the list.
             string mimetypes = string.Join(",", Upload.MimeTypes);
             UpdateConfigValue("upload.mimetypes", mimetypes, DataType.text.ToString(), string.Empty, true, true, portalId);
-            memoryblock.update("upload.mimetypes", Upload.MimeTypes);
+            memoryblock.update("upload.mimetypes", mimetypes);
             UpdateConfigValue("upload.initialuploadcount", Upload.InitialUploadCount.ToString(), DataType.number.ToString(), string.Empty, true, true, portalId);
             memoryblock.update("upload.initialuploadcount", Upload.InitialUploadCount);
             UpdateConfigValue("upload.maxuploadcount", Upload.MaxUploadCount.ToString(), DataType.number.ToString(), string.Empty, true, true, portalId);
