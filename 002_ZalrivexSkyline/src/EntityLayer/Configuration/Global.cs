@@ -27,6 +27,11 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
 
             foreach (var p in t.GetProperties())
             {
+                if (p.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+
                 // For example, property Width on class Banner gives the key "Banner.Width".
                 var key = t.Name + "." + p.Name;
                 var value = string.Empty;
@@ -52,7 +57,8 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                     // Property Value Is Scalar
                 else
                 {
-                    value = p.GetValue(obj, null).ToString();
+                    var scalar = p.GetValue(obj, null);
+                    value = scalar == null ? string.Empty : scalar.ToString();
                 }
 
                 // This uses the site overload, so the type and visibility come from the default
@@ -159,9 +165,8 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
                     "HostCanView = " + HostCanView + ", " +
                     "PortalCanView = " + PortalCanView);
 
-            // The check looks at default rows only, the same as the overloads without a portal,
-            // even though this row is saved with PortalId set.
-            if (!ConfigSettingExists(key, null))
+            // The check looks at this site's rows only, matching the PortalId the row is saved with.
+            if (!ConfigSettingExists(key, portalid))
             {
                 ConfigurationEntity config = new ConfigurationEntity();
                 config.Key = key;
