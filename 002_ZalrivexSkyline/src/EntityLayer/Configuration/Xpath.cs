@@ -405,7 +405,7 @@ namespace Zalrivex.Skyline.EntityLayer.Configuration
 
             HolePunch = GetValue("/configuration/xpath[@name=\"HolePunch\"]/@value", xml.InnerXml, 0);
 
-            TimeStamp = GetValue("/configuration/xpath[@name=\"FrontCoverMediaName\"]/@value", xml.InnerXml, 0);
+            TimeStamp = GetValue("/configuration/xpath[@name=\"TimeStamp\"]/@value", xml.InnerXml, 0);
 
         }
 
