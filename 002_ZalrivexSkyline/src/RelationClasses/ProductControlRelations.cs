@@ -30,7 +30,7 @@ namespace Zalrivex.Skyline.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.OneToMany, "ProductControlControlItem", true);
 				// ProductControl.ControlId is the primary key side. The item's ControlId holds the
 				// foreign key.
-				relation.AddEntityFieldPair<EntityField2>(HelperClasses.ProductControlFields.ControlId, HelperClasses.ProductControlControlItemFields.ControlId);
+				relation.AddEntityFieldPair(HelperClasses.ProductControlFields.ControlId, HelperClasses.ProductControlControlItemFields.ControlId);
 				// Here the primary key side gets true and the foreign key side gets false, which
 				// flips the m:1 pattern. This pairing must match the true passed to the
 				// constructor.
