@@ -24,7 +24,7 @@ namespace Zalrivex.Skyline.RelationClasses
 			return new System.Collections.Generic.List<IEntityRelation>() { ProductElementControlElementEntityUsingElementControlId };
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between ProductElementControlEntity and ProductElementControlElementEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between ProductElementControlEntity and ProductElementControlElementEntity over the 1:n relation they have, using the relation between the fields:
 		/// ProductElementControl.ElementControlId - ProductElementControlElement.ElementControlId
 		/// </summary>
 		public virtual IEntityRelation ProductElementControlElementEntityUsingElementControlId
@@ -33,7 +33,7 @@ namespace Zalrivex.Skyline.RelationClasses
 			{
 				// The true flag puts ProductElementControl on the primary key side, so
 				// ProductElementControlElement.ElementControlId refers to it.
-				var e = new EntityRelation(RelationType.OneToOne, "ProductElementControlElement", true);
+				var e = new EntityRelation(RelationType.OneToMany, "ProductElementControlElement", true);
 				// The PK field comes first and the FK field second; swapping them would reverse
 				// the direction of the join.
 				e.AddEntityFieldPair(HelperClasses.ProductElementControlFields.ElementControlId, HelperClasses.ProductElementControlElementFields.ElementControlId);
