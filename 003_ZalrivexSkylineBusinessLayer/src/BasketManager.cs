@@ -994,9 +994,9 @@ namespace Zalrivex.Skyline.BusinessLayer
                                                          orderDetail.JdfEquitracPaperSize, dbContext);
 
                 DateTime currentDate = DocumentManager.LocalDateTime(portalId, dbContext);
-                // Every line's first status row uses initialStatus, including lines that started
-                // awaiting originals.
-                OrderStatusTrackingManager.AddOrderStatusTracking(orderDetail.OrderDetailId, initialStatus, default(Guid?), default(Guid?), currentDate);
+                // Every line's first status row uses the line's own starting status, so lines that
+                // started awaiting originals are tracked as such.
+                OrderStatusTrackingManager.AddOrderStatusTracking(orderDetail.OrderDetailId, (Guid)orderDetail.OrderDetailStatusId, default(Guid?), default(Guid?), currentDate);
             }
         }
 
