@@ -557,15 +557,16 @@ namespace Zalrivex.Skyline.BusinessLayer
         public static EntityCollection GetPaymentSettingCollection()
         {
             // This fetches host rows for the two checkout payment keys, sorted by key. The key
-            // conditions are combined with AddWithOr on the same expression that holds the host
-            // filters.
+            // conditions are combined with AddWithOr in their own expression, which is ANDed with
+            // the host filters.
             EntityCollection defaultSettings;
             defaultSettings = new EntityCollection(new ConfigurationEntityFactory());
             IRelationPredicateBucket C_relpredbucket = new RelationPredicateBucket();
             C_relpredbucket.PredicateExpression.Add(new PredicateExpression(ConfigurationFields.PortalId == DBNull.Value)); //host portal settings
             C_relpredbucket.PredicateExpression.Add(new PredicateExpression(ConfigurationFields.HostCanView == true)); //host portal settings
-            C_relpredbucket.PredicateExpression.Add(new PredicateExpression(ConfigurationFields.Key == "checkout.payment"));
-            C_relpredbucket.PredicateExpression.AddWithOr(new PredicateExpression(ConfigurationFields.Key == "checkout.paymentrequired"));
+            IPredicateExpression keyFilter = new PredicateExpression(ConfigurationFields.Key == "checkout.payment");
+            keyFilter.AddWithOr(ConfigurationFields.Key == "checkout.paymentrequired");
+            C_relpredbucket.PredicateExpression.Add(keyFilter);
             SortExpression sorter = new SortExpression();
             sorter.Add(new SortClause(ConfigurationFields.Key, null, SortOperator.Ascending));
 
@@ -685,8 +686,8 @@ namespace Zalrivex.Skyline.BusinessLayer
         /// <returns>String containing available values for the specified setting</returns>
         public static string GetAvailableValues(string key, Guid portalId)
         {
-            // Despite returning AvailableValues for a portal row, this falls back to the host
-            // default's Value, not its AvailableValues, when the portal has no row.
+            // This returns AvailableValues for a portal row, and falls back to the host
+            // default's AvailableValues when the portal has no row.
             EntityCollection check;
             check = new EntityCollection(new ConfigurationEntityFactory());
 
@@ -711,7 +712,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             else if (check.Count == 0)
             {
                 // see if there is a default
-                return GetDefaultValue(key);
+                return GetAvailableDefaultValues(key);
             }
 
             return returnvalue;
