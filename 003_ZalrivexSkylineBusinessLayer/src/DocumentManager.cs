@@ -721,7 +721,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             {
                 adapter.FetchEntity(doc, path);
             }
-            if (doc.Product.TemplateProduct)
+            if (doc.Product != null && doc.Product.TemplateProduct)
                 return true;
 
             return false;
