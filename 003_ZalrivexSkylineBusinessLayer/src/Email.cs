@@ -39,11 +39,14 @@ namespace Zalrivex.Skyline.BusinessLayer
             toEmail = toEmail.Replace("@client.mil.example", "@client.example");
             toEmail = toEmail.Replace("@client-secure.example", "@client.example");
 
-            // With no server passed in, the credentials, port, SSL flag and sender are read from
-            // the global rows (PortalId null), overwriting whatever the caller passed. smtpServer
-            // itself keeps the caller's value.
+            // With no server passed in, the server, credentials, port, SSL flag and sender are read
+            // from the global rows (PortalId null), overwriting whatever the caller passed.
             if (string.IsNullOrEmpty(smtpServer))
             {
+                smtpServer = dbContext.Configurations
+                    .Where(c => c.PortalId == null && c.Key == "email.smtpserver")
+                    .Select(c => c.Value)
+                    .FirstOrDefault();
                 smtpUserName = dbContext.Configurations
                     .Where(c => c.PortalId == null && c.Key == "Email.SMTPUserName")
                     .Select(c => c.Value)
@@ -106,7 +109,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                     // An empty port falls back to 25. A non-numeric value makes Convert.ToInt32
                     // throw FormatException, which ends in the catch.
-                    if (smtpPort == string.Empty)
+                    if (string.IsNullOrEmpty(smtpPort))
                     {
                         smtpPort = "25";
                     }
