@@ -74,9 +74,9 @@ namespace Zalrivex.Skyline.BusinessLayer.Expressions
                 case XQueryExpression.QueryMethods.Exist:
                     t = "exist";
                     break;
-                // Node maps to "value", the same as Value.
+                // Node maps to "nodes".
                 case XQueryExpression.QueryMethods.Node:
-                    t = "value";
+                    t = "nodes";
                     break;
                 default:
                     t = "query";
