@@ -132,7 +132,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             // The first role is added plainly and the rest with OR, so the role group is a single
             // disjunction. With an empty roles array the group is empty and the role filter
-            // carries no role condition.
+            // carries no role condition, so the role grants are not fetched.
             int roleno = 0;
             foreach (string s in roles)
             {
@@ -167,7 +167,10 @@ namespace Zalrivex.Skyline.BusinessLayer
             {
                 // The prefetch paths load each grant's Library in the same adapter session, so the
                 // .Library navigations below are filled without further queries.
-                da.FetchEntityCollection(roleLibraries, filter, 0, null, prefetchPathRoles);
+                if (roles.Length > 0)
+                {
+                    da.FetchEntityCollection(roleLibraries, filter, 0, null, prefetchPathRoles);
+                }
                 da.FetchEntityCollection(userLibraries, filterBucket, 0, null, prefetchPathUser);
             }
 
@@ -305,7 +308,10 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             using (var da = new SqlServerDataLayer.DataAccessAdapter())
             {
-                da.FetchEntityCollection(roleLibraries, filter, 0, null, prefetchPathRoles);
+                if (roles.Length > 0)
+                {
+                    da.FetchEntityCollection(roleLibraries, filter, 0, null, prefetchPathRoles);
+                }
                 da.FetchEntityCollection(userLibraries, filterBucket, 0, null, prefetchPathUser);
             }
 
