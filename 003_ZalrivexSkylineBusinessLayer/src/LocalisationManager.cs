@@ -147,7 +147,8 @@ namespace Zalrivex.Skyline.BusinessLayer
           
             // This is an exact match on portal, language, namespace and key, with no shared or
             // default fallback.
-            portalExpression.Add(LocalisationFields.PortalId==portalId);
+            if (portalId == Guid.Empty) portalExpression.Add(LocalisationFields.PortalId == DBNull.Value);
+            else portalExpression.Add(LocalisationFields.PortalId==portalId);
 
             localeExpression.Add(LocalisationFields.LanguageId==languageId);
 
@@ -471,6 +472,11 @@ namespace Zalrivex.Skyline.BusinessLayer
             {
                 // Editor override capability
                 EntityCollection localisationCollection = GetLocalisedStrings(portalId, page, key, localeId);
+                if (localisationCollection.Count == 0)
+                {
+                    CreateLocalisedValue(portalId, localeId, page, key, value, type);
+                    return;
+                }
                 LocalisationEntity localised = (LocalisationEntity)localisationCollection[0];
                 // Only the value changes. The namespace, key, type and language of the existing
                 // row stay as they are.
