@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Zalrivex.Skyline.EntityClasses;
 using Zalrivex.Skyline.SqlServerDataLayer;
 using Zalrivex.Skyline.HelperClasses;
@@ -45,7 +46,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                     }
                     else
                     {
-                        foreach (OrderDetailStatusEntity status in portal.OrderDetailStatus)
+                        foreach (OrderDetailStatusEntity status in globalStatusesCollection)
                         {
                             // Only statuses with no PortalId are copied; statuses already owned by
                             // this storefront are left as they are.
@@ -61,10 +62,11 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                     //Plug order detail statuses up that dont have a portal status id
                     EntityCollection orderDetails = OrderManager.GetAllOrderDetailsWithStatusesByPortalForUpdate(portal.PortalId);
+                    var remappedStatusIds = new HashSet<Guid>();
 
                     foreach (OrderDetailEntity orderDetail in orderDetails)
                     {
-                        if (!orderDetail.OrderDetailStatus.PortalId.HasValue)
+                        if (!orderDetail.OrderDetailStatus.PortalId.HasValue && remappedStatusIds.Add(orderDetail.OrderDetailStatus.OrderDetailStatusId))
                         {
                             Guid portalStatusId = CopyStatusToPortal(orderDetail.OrderDetailStatus, portal.PortalId);
 
