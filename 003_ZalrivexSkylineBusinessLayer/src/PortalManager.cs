@@ -238,6 +238,9 @@ namespace Zalrivex.Skyline.BusinessLayer
                     // Set before the provider deletes users for this portal and cleared after the
                     // try block, so it is left set if any step throws.
                     HttpContext.Current.Session["TempApplicationName"] = portalApplicationName;
+                    // The users are deleted under the portal's application; the finally block
+                    // restores the provider's original name.
+                    provider.ApplicationName = portalApplicationName;
 
                     foreach (UserSettings user in userList)
                     {
@@ -249,14 +252,12 @@ namespace Zalrivex.Skyline.BusinessLayer
                         }
                     }
 
+                    // Roles are listed and deleted under the portal's application. The finally
+                    // block restores the original name whatever happens.
+                    Roles.ApplicationName = portalApplicationName;
+
                     // delete its roles
                     string[] roles = Roles.GetAllRoles();
-
-                    // Roles.GetAllRoles above runs under the application name in force before this
-                    // line, so the role list comes from that application while the deletes run
-                    // under the portal's application. The finally block restores the original name
-                    // whatever happens.
-                    Roles.ApplicationName = portalApplicationName;
 
                     foreach (string role in roles)
                     {
@@ -273,10 +274,8 @@ namespace Zalrivex.Skyline.BusinessLayer
                     using (DataAccessAdapter adapter = new DataAccessAdapter())
                     {
                         adapter.DeleteEntity(portal);
-                        // Uses provider.ApplicationName, which this method never sets to the
-                        // portal's name, so it names whatever application the provider was
-                        // configured with on entry.
-                        MembershipManager.DeleteApplicationFromMembershipTables(provider.ApplicationName, membershipConnection);
+                        // Uses the portal's own application name read above.
+                        MembershipManager.DeleteApplicationFromMembershipTables(portalApplicationName, membershipConnection);
                     }
 
                     scope.Complete();
