@@ -268,7 +268,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             var id =
                 dbContext.Orders.Join(dbContext.OrderDetails, o => o.OrderId, od => od.OrderId, (o, od) => new { o, od })
                     .Where(h => h.o.OrderId == orderId && h.o.AwaitingQuote == false && h.od.ApprovalRequired == false)
-                    .Select(h => h.od.PriceQuotes).Any();
+                    .SelectMany(h => h.od.PriceQuotes).Any();
             return id;
         }
 
@@ -410,9 +410,9 @@ namespace Zalrivex.Skyline.BusinessLayer
             }
             // If several parts share the name and portal, only the first one fetched is updated.
             var pricePart = pricePartCollection[0] as PricePartEntity;
-            // Unlike the add and update paths, this stores the query exactly as given, without
-            // lower-casing it; the name, section and portal of the existing part stay as they are.
-            pricePart.PricePartQuery = xmlQuery;
+            // Like the add and update paths, this stores the query lower-cased; the name, section
+            // and portal of the existing part stay as they are.
+            pricePart.PricePartQuery = xmlQuery.ToLower();
             using (var adapter = new DataAccessAdapter())
             {
                 adapter.SaveEntity(pricePart);
