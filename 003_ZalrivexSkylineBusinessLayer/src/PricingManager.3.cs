@@ -29,8 +29,9 @@ namespace Zalrivex.Skyline.BusinessLayer
             // out; they are read through GetPortalPartsContainingPrices.
             EntityCollection priceSectionCollection = new EntityCollection(new PriceSectionEntityFactory());
             IRelationPredicateBucket parameters = new RelationPredicateBucket();
-            parameters.PredicateExpression.Add(PriceSectionFields.PortalId == portalId);
-            parameters.PredicateExpression.AddWithOr(PriceSectionFields.PortalId == System.DBNull.Value);
+            IPredicateExpression portalFilter = new PredicateExpression(PriceSectionFields.PortalId == portalId);
+            portalFilter.AddWithOr(PriceSectionFields.PortalId == System.DBNull.Value);
+            parameters.PredicateExpression.Add(portalFilter);
             parameters.PredicateExpression.AddWithAnd(PriceSectionFields.ContainsPrices == false);
 
             using (DataAccessAdapter adapter = new DataAccessAdapter())
