@@ -242,6 +242,9 @@ namespace Zalrivex.Skyline.BusinessLayer
         /// </summary>
         public static void MovePricePartOrderUp(Guid pricePartId, int currentOrder, Guid portalId)
         {
+            if (currentOrder <= 1)
+                return;
+
             var adapter = new DataAccessAdapter();
 
             adapter.StartTransaction(System.Data.IsolationLevel.ReadCommitted, "ChangePriceOrder");
@@ -281,9 +284,18 @@ namespace Zalrivex.Skyline.BusinessLayer
             adapter.StartTransaction(System.Data.IsolationLevel.ReadCommitted, "ChangePricepartOrder");
             try
             {
+                IRelationPredicateBucket nextPart = new RelationPredicateBucket();
+                nextPart.PredicateExpression.Add(PortalPricePartFields.PortalId == portalId);
+                nextPart.PredicateExpression.AddWithAnd(PortalPricePartFields.Order == currentOrder + 1);
+                PortalPricePartEntity nextEntity = (PortalPricePartEntity)adapter.FetchNewEntity(new PortalPricePartEntityFactory(), nextPart);
+                if (nextEntity.IsNew)
+                {
+                    adapter.Commit();
+                    return;
+                }
+
                 UpdatePortalPriceOrderByPriceIdAndPortal(adapter, portalId, 0, pricePartId);
-                // The neighbour is the row at currentOrder + 1. For the last part there is no such
-                // row, and the fetched entity is new and unfilled.
+                // The neighbour is the row at currentOrder + 1; the last part has none and stays.
                 UpdatePortalPriceOrderByOrderNumAndPortal(adapter, portalId, currentOrder, currentOrder + 1);
                 UpdatePortalPriceOrderByPriceIdAndPortal(adapter, portalId, currentOrder + 1, pricePartId);
 
