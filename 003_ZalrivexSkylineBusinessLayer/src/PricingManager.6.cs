@@ -55,12 +55,12 @@ namespace Zalrivex.Skyline.BusinessLayer
 
 
             list.Add(StaticPriceItem.documentbodysheets + " " + documentbodysheets);
-            list.Add(StaticPriceItem.totaldocumentbodysheets + " " + bcost);
+            list.Add(StaticPriceItem.totaldocumentbodysheets + " " + dcost);
             list.Add(StaticPriceItem.frontcoversheets + " " + frontcoversheets);
             list.Add(StaticPriceItem.totalfrontcovercost + " " + fcost);
             list.Add(StaticPriceItem.totalproductprice + " " + pcost);
             list.Add(StaticPriceItem.backcoversheets + " " + backcoversheets);
-            list.Add(StaticPriceItem.totalbackcoversheets + " " + dcost);
+            list.Add(StaticPriceItem.totalbackcoversheets + " " + bcost);
             list.Add(StaticPriceItem.totaldeliverycost + " " + delcost);
             list.Add(StaticPriceItem.backcoverclicks + " " + backcoverclicks);
             list.Add(StaticPriceItem.frontcoverclicks + " " + frontcoverclicks);
@@ -327,7 +327,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                 {
                     try
                     {
-                        var decValue = decimal.Parse(value);
+                        var decValue = decimal.Parse(value, cultureFormat);
                         number =
                             decValue.ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat);
                     }
@@ -353,12 +353,12 @@ namespace Zalrivex.Skyline.BusinessLayer
             else if (node.Name.ToLower() == "control")
             {
                 var controlReturn = ReturnControlValue(node);
-                if (controlReturn.GetType() == typeof(string))
+                if (controlReturn is string)
                 {
                     var returnValue = controlReturn.ToString();
                     arrayList.Add("\"" + returnValue + "\"");
                 }
-                else if (controlReturn.GetType() == typeof(decimal))
+                else if (controlReturn is decimal)
                 {
                     var returnValue = (decimal)controlReturn;
                     arrayList.Add(returnValue.ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat));
@@ -371,7 +371,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             }
             else if (node.Name.ToLower() == "numberconstant")
             {
-                var value = decimal.Parse(node.Attributes["constantvalue"].Value.ToString()).ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat);
+                var value = decimal.Parse(node.Attributes["constantvalue"].Value.ToString(), cultureFormat).ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat);
                 arrayList.Add(value);
             }
             else if (node.Name.ToLower() == "stringconstant")
