@@ -6,6 +6,7 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Xml;
 using Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.EntityClasses;
@@ -320,9 +321,10 @@ namespace Zalrivex.Skyline.BusinessLayer
                             subFunctions.ToLower() + Environment.NewLine + ReturnPredefinedFunctions() +
                             "End Class";
 
-            string script2 = script.ToLower().Replace("!=", "<>").ToLower().Replace("roundup", "System.Math.Ceiling")
-                .ToLower()
-                .Replace("rounddown", "System.Math.Floor").ToLower().Replace("round", "System.Round");
+            string script2 = Regex.Replace(script.ToLower().Replace("!=", "<>").ToLower(), @"(?<![\w.])roundup(?!\w)", "System.Math.Ceiling")
+                .ToLower();
+            script2 = Regex.Replace(script2, @"(?<![\w.])rounddown(?!\w)", "System.Math.Floor").ToLower();
+            script2 = Regex.Replace(script2, @"(?<![\w.])round(?!\w)", "System.Math.Round");
             return script2;
         }
 
@@ -351,13 +353,20 @@ namespace Zalrivex.Skyline.BusinessLayer
                 object testClassInstance = (Zalrivex.Skyline.Library.Scripting.IScript)Zalrivex.Skyline.Library.Scripting.FindInterface(
                     results.CompiledAssembly,
                     "IScript");
+                // The script turns its numbers into text, which is read back in en-GB form.
+                CultureInfo threadCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
                 try
                 {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = (CultureInfo)cultureFormat;
                     resultvalue = ((Zalrivex.Skyline.Library.Scripting.IScript)testClassInstance).Price();
                 }
                 catch
                 {
                     return 0;
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = threadCulture;
                 }
             }
             else
