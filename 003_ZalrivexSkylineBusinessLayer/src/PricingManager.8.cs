@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Globalization;
+using System.Runtime.CompilerServices;
 using Zalrivex.Skyline.HelperClasses;
 using Zalrivex.Skyline.FactoryClasses;
 using Zalrivex.Skyline.EntityClasses;
@@ -131,15 +132,15 @@ namespace Zalrivex.Skyline.BusinessLayer
 			IRelationPredicateBucket pLChildBucket = new RelationPredicateBucket();
 			pLChildBucket.PredicateExpression.Add(PriceSectionFields.PortalId == portalId);
 			adapter.FetchEntityCollection(priceSecCol, pLChildBucket);
-			// Before a section is deleted, every price part still in it has PortalId set to null
-			// in one direct update, whatever portal those parts belong to.
+			// Before a section is deleted, every price part still in it has PriceSectionId set to
+			// null in one direct update, whatever portal those parts belong to.
 			foreach (PriceSectionEntity entitybase2 in priceSecCol)
 			{
 				PriceSectionEntity priceSecEntity = entitybase2;
-				// Only PortalId is set on this entity, so UpdateEntitiesDirectly writes just that
-				// field.
+				// Only PriceSectionId is set on this entity, so UpdateEntitiesDirectly writes just
+				// that field.
 				PricePartEntity tempPricePartEntity = new PricePartEntity();
-				tempPricePartEntity.PortalId = null;
+				tempPricePartEntity.PriceSectionId = null;
 				IRelationPredicateBucket pLUserSessionChildBucket = new RelationPredicateBucket();
 				pLUserSessionChildBucket.PredicateExpression.Add(PricePartFields.PriceSectionId == priceSecEntity.PriceSectionId);
 				adapter.UpdateEntitiesDirectly(tempPricePartEntity, pLUserSessionChildBucket);
@@ -158,8 +159,10 @@ namespace Zalrivex.Skyline.BusinessLayer
 
 		/// <summary>
 		/// Prices every detail line of the order from its JDF and the portal's formulas, then saves
-		/// one order-level tracking row and one row per item under a new OrderPriceId.
+		/// one order-level tracking row and one row per item under a new OrderPriceId. Uses shared
+		/// static fields, so calls are run one at a time.
 		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void AddPricesToTrackingFromEntities(Guid orderId, Guid? pricingPortalGuid, SkylineDbContext context)
 		{
 			EntityCollection orderDetailItems = OrderManager.GetOrderDetailsWithoutXml(orderId);
