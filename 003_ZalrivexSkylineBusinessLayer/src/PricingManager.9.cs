@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Xml.Serialization;
 using Zalrivex.Skyline.BusinessLayer;
@@ -23,9 +24,10 @@ namespace Zalrivex.Skyline.BusinessLayer
 	{
         /// <summary>
         /// Prices every line item of an order from its job ticket and saves one order cost record
-        /// plus one breakdown record per item. Uses shared static fields, so concurrent calls can
-        /// mix up each other's values.
+        /// plus one breakdown record per item. Uses shared static fields, so calls are run one
+        /// at a time.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void AddPricesToTrackingFromCostManager(Guid orderId, Guid? pricingPortalGuid, SkylineDbContext dbContext, bool global)
         {
 
@@ -91,24 +93,24 @@ namespace Zalrivex.Skyline.BusinessLayer
                 bindingcost = costs.BindingCost.ToString();
 
 
-                backcoverprintingcost = costs.BackCoverPrintingCost.ToString();
-                frontcoverprintingcost = costs.FrontCoverPrintingCost.ToString();
-                documentbodyprintingcost = costs.DocumentBodyPrintingCost.ToString();
+                backcoverprintingcost = costs.BackCoverPrintingCost.ToString(cultureFormat);
+                frontcoverprintingcost = costs.FrontCoverPrintingCost.ToString(cultureFormat);
+                documentbodyprintingcost = costs.DocumentBodyPrintingCost.ToString(cultureFormat);
 
-                documentBodyColourCost = costs.DocumentBodyColourCost.ToString();
-                documentBodyMonoCost = costs.DocumentBodyMonoCost.ToString();
+                documentBodyColourCost = costs.DocumentBodyColourCost.ToString(cultureFormat);
+                documentBodyMonoCost = costs.DocumentBodyMonoCost.ToString(cultureFormat);
 
-                backcoverlaminatingcost = costs.BackCoverLaminatingCost.ToString();
-                frontcoverlaminatingcost = costs.FrontCoverLaminatingCost.ToString();
-                documentbodylaminatingcost = costs.DocumentBodyLaminatingCost.ToString();
+                backcoverlaminatingcost = costs.BackCoverLaminatingCost.ToString(cultureFormat);
+                frontcoverlaminatingcost = costs.FrontCoverLaminatingCost.ToString(cultureFormat);
+                documentbodylaminatingcost = costs.DocumentBodyLaminatingCost.ToString(cultureFormat);
 
-                productprice = costs.ProductPrice.ToString();
+                productprice = costs.ProductPrice.ToString(cultureFormat);
 
-                backcovermediacost = costs.BackCoverMediaCost.ToString();
-                frontcovermediacost = costs.FrontCoverMediaCost.ToString();
-                documentbodymediacost = costs.DocumentBodyMediaCost.ToString();
+                backcovermediacost = costs.BackCoverMediaCost.ToString(cultureFormat);
+                frontcovermediacost = costs.FrontCoverMediaCost.ToString(cultureFormat);
+                documentbodymediacost = costs.DocumentBodyMediaCost.ToString(cultureFormat);
 
-                scalingcost = costs.ScalingCost.ToString();
+                scalingcost = costs.ScalingCost.ToString(cultureFormat);
 
                 try
                 {
