@@ -812,14 +812,14 @@ namespace Zalrivex.Skyline.BusinessLayer
                         var additionalFieldAssignment = context.AdditionalFieldAssignments.Where(ada => ada.ProductId == productId && ada.AdditionalFieldId == additionalFieldId).FirstOrDefault();
                         if(additionalFieldAssignment == null)
                         {
-                            Logging.DebugLog("The addtional field is no longer assinged to this product! Deleting it from the Document Additional Fields");
+                            Logging.DebugLog("The addtional field is no longer assinged to this product! Deleting it from the Basket Item Additional Fields");
 
                             // The removal is committed only by the SaveChanges call after the
                             // loop.
-                            var df = context.DocumentAdditionalFields.Where(daf=>daf.AdditionalFieldId == additionalFieldId).FirstOrDefault();
+                            var df = assignedFields;
                             if (df != null)
                             {
-                                context.DocumentAdditionalFields.Remove(df);
+                                context.BasketItemAdditionalFields.Remove(df);
                             }
 
                             continue;
