@@ -587,11 +587,9 @@ namespace Zalrivex.Skyline.BusinessLayer.PrintStation
             resultset1.DefineField(OrderDetailStatusFields.OrderDetailStatusId, 2, "Level1Count", AggregateFunction.Count);
 
             IRelationPredicateBucket filter1 = new RelationPredicateBucket();
-            // The Status-to-Detail and Detail-to-Status relations both cover the same link between
-            // items and statuses.
+            // The Status-to-Detail relation links items and statuses once.
             filter1.Relations.Add(OrderDetailStatusEntity.Relations.OrderDetailEntityUsingOrderDetailStatusId);
             filter1.Relations.Add(OrderDetailEntity.Relations.OrderEntityUsingOrderId);
-            filter1.Relations.Add(OrderDetailEntity.Relations.OrderDetailStatusEntityUsingOrderDetailStatusId);
             filter1.Relations.Add(OrderDetailEntity.Relations.PriceQuoteEntityUsingOrderDetailId, JoinHint.Left);
 
             // Filter1 using printstationId
