@@ -205,14 +205,18 @@ namespace Zalrivex.Skyline.BusinessLayer
             var productElements = new EntityCollection(new ProductElementEntityFactory());
             var bucket = new RelationPredicateBucket();
             // With global set, the only predicate is PortalId IS NULL and the portal rows are
-            // ignored. Without it, each row adds an OR term, so an empty table leaves the bucket
-            // with no predicate and every element is fetched.
+            // ignored. Without it, each row adds an OR term, and an empty table returns an empty
+            // collection without a fetch.
             if(global)
             {
                 bucket.PredicateExpression.AddWithOr(ProductElementFields.PortalId == DBNull.Value);
             }
             else
             {
+                if (portals.Tables[0].Rows.Count == 0)
+                {
+                    return productElements;
+                }
                 foreach(DataRow dr in portals.Tables[0].Rows)
                 {
                     // The first column of each row must hold a non-null Guid; the cast throws for
@@ -326,22 +330,22 @@ namespace Zalrivex.Skyline.BusinessLayer
                 prefetch.Add(ProductControlEntity.PrefetchPathProductControlItemCollectionViaProductControlControlItem)
                     .SubPath.Add(ProductControlItemEntity.PrefetchPathProductElementCollectionViaProductControlItemElement);
                 selectBucket.PredicateExpression.Add(ProductControlFields.GroupType == "Media");
-                // Only the first row's portal is ANDed with the Media filter; each later AddWithOr
-                // adds an OR term without parentheses, so rows after the first match whatever
-                // their GroupType.
-                selectBucket.PredicateExpression.AddWithAnd(ProductControlFields.PortalId == (Guid)portals.Tables[0].Rows[0][0]);
+                // The portal terms are grouped in their own expression, which is ANDed with the
+                // Media filter as a whole.
+                var portalFilter = new PredicateExpression(ProductControlFields.PortalId == (Guid)portals.Tables[0].Rows[0][0]);
 
                 if (global)
                 {
-                    selectBucket.PredicateExpression.AddWithOr(ProductControlFields.PortalId == DBNull.Value);
+                    portalFilter.AddWithOr(ProductControlFields.PortalId == DBNull.Value);
                 }
                 else
                 {
                     foreach (DataRow dr in portals.Tables[0].Rows)
                     {
-                        selectBucket.PredicateExpression.AddWithOr(ProductControlFields.PortalId == (Guid)dr[0]);
+                        portalFilter.AddWithOr(ProductControlFields.PortalId == (Guid)dr[0]);
                     }
                 }
+                selectBucket.PredicateExpression.AddWithAnd(portalFilter);
                 using (var adapter = new DataAccessAdapter())
                 {
                     adapter.FetchEntityCollection(controlsCollection, selectBucket, prefetch);
