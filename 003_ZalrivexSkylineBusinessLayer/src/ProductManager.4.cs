@@ -154,6 +154,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 
