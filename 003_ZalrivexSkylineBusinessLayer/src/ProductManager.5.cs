@@ -292,13 +292,16 @@ namespace Zalrivex.Skyline.BusinessLayer
 								{
                                     //get the control items from the id
                                     ProductControlEntity productControl = GetControlWithItems(new Guid(controlGroup.Attribute("id").Value));
-									XElement controlXml = XElement.Parse(productControl.ControlXml);
-									AddControlItemsAndWritesToControlXml(controlXml,productControl,partID);
-									nodesToDelete.Add(controlGroup);
-									// The expanded XML is appended after the existing children of
-									// control, so the placeholders can still be dropped
-									// afterwards.
-									control.Add(controlXml);
+									if (!productControl.IsNew)
+									{
+										XElement controlXml = XElement.Parse(productControl.ControlXml);
+										AddControlItemsAndWritesToControlXml(controlXml,productControl,partID);
+										nodesToDelete.Add(controlGroup);
+										// The expanded XML is appended after the existing children of
+										// control, so the placeholders can still be dropped
+										// afterwards.
+										control.Add(controlXml);
+									}
 								}
 								else if (controlGroup.Name == "elementControl")
 								{
@@ -335,7 +338,7 @@ namespace Zalrivex.Skyline.BusinessLayer
 		}
 
 		/// <summary>
-		/// Works like the overload above, but a productControl id with no stored row is skipped,
+		/// Works like the overload above: a productControl id with no stored row is skipped,
 		/// and its placeholder is kept.
 		/// </summary>
 		public static string GenerateProductXmlForPartsControl(string productOutline)
@@ -413,8 +416,9 @@ namespace Zalrivex.Skyline.BusinessLayer
                 groupType = (ProductManagerEnums.ControlGroupType)Enum.Parse(typeof(ProductManagerEnums.ControlGroupType), productControl.GroupType, true);
 			Guid controlId = productControl.ControlId;
 			//first get all the control items
-			var ControlItemElements = from pcie in dbContext.ProductControlItemElements
-			                          where pcie.ControlItemId == controlId
+			var ControlItemElements = from pcci in dbContext.ProductControlControlItems
+			                          where pcci.ControlId == controlId
+			                          join pcie in dbContext.ProductControlItemElements on pcci.ControlItemId equals pcie.ControlItemId
 			                          join pe in dbContext.ProductElements on pcie.ElementId equals pe.ElementId
 			                          select pe;
 			// The control XML must contain an options element. Element returns null otherwise, and
