@@ -481,6 +481,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
 
@@ -532,6 +533,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
 
@@ -559,7 +561,7 @@ namespace Zalrivex.Skyline.BusinessLayer
         }
 
         /// <summary>
-        /// Unlike AddControl, errors from the save reach the caller.
+        /// Like AddControl, errors from the save reach the caller.
         /// </summary>
         public static Guid AddElement(string name, string type, string value, string customXPath, Guid? portalId, string locXml, int order)
         {
