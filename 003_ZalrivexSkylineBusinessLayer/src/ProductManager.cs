@@ -134,9 +134,9 @@ namespace Zalrivex.Skyline.BusinessLayer
                     }
                 }
 
-                // This clause joins with AND onto the OR chain of portal ids. The result therefore
-                // depends on how the predicate expression groups mixed AND and OR terms.
-                portalPredicates.AddWithAnd(new PredicateExpression(ProductFields.Deleted == false));
+                // This clause is added to the bucket's expression, so it applies to every portal id
+                // in the OR chain.
+                filterBucket.PredicateExpression.AddWithAnd(new PredicateExpression(ProductFields.Deleted == false));
 
 
                 filterBucket.Relations.Add(PortalProductEntity.Relations.ProductEntityUsingProductId);
@@ -228,10 +228,9 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             RelationPredicateBucket filterBucket = new RelationPredicateBucket();
 
-            // The filter uses a ProductElement field while no relation to ProductElement is added
-            // to the bucket.
+            // The filter matches products owned by the given portal.
             filterBucket.PredicateExpression.Add(new PredicateExpression(
-            ProductElementFields.PortalId == portalId));
+            ProductFields.PortalId == portalId));
 
             filterBucket.PredicateExpression.AddWithAnd(new PredicateExpression(
             ProductFields.Deleted == false));
