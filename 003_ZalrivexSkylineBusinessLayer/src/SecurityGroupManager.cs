@@ -86,8 +86,10 @@ namespace Zalrivex.Skyline.BusinessLayer
             // groupName), so both the portal's own group and a global group of that name can
             // match.
             IPredicateExpression chain1 = new PredicateExpression();
-            chain1.AddWithAnd(SecurityGroupFields.PortalId == portalId);
-            chain1.AddWithOr(SecurityGroupFields.IsGlobal == true);
+            IPredicateExpression scope = new PredicateExpression();
+            scope.Add(SecurityGroupFields.PortalId == portalId);
+            scope.AddWithOr(SecurityGroupFields.IsGlobal == true);
+            chain1.Add(scope);
             chain1.AddWithAnd(SecurityGroupFields.SecurityGroupName == groupName);
 
             bucket.PredicateExpression.Add(chain1);
