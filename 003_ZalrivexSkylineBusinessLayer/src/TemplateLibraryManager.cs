@@ -386,11 +386,22 @@ namespace Zalrivex.Skyline.BusinessLayer
             // the first set is never duplicated.
             foreach (TemplateLibraryEntity library in templateLibraries2)
             {
-                // The second set keeps the ParentId values stored in the database. Only the first
-                // set had unassigned parents cleared to null.
+                // The second set keeps the ParentId values stored in the database. Parents missing
+                // from the merged list are cleared to null below.
                 if (!allLibraries.Contains(library))
                 {
                     allLibraries.Add(library);
+                }
+            }
+
+            foreach (TemplateLibraryEntity tLibrary in allLibraries)
+            {
+                if (tLibrary.ParentId != null)
+                {
+                    if (allLibraries.FindMatches(HelperClasses.TemplateLibraryFields.TemplateLibraryId == tLibrary.ParentId).Count == 0)
+                    {
+                        tLibrary.ParentId = null;
+                    }
                 }
             }
 
