@@ -580,6 +580,12 @@ namespace Zalrivex.Skyline.BusinessLayer
             if (statusId != null)
                 bucket.PredicateExpression.Add(JobTicketTrackingFields.OrderDetailStatusId == statusId);
 
+            // A null date leaves that end of the period open.
+            if (startDate != null)
+                bucket.PredicateExpression.Add(JobTicketTrackingFields.DateChanged >= startDate.Value);
+            if (endDate != null)
+                bucket.PredicateExpression.Add(JobTicketTrackingFields.DateChanged <= endDate.Value);
+
             var sortBy = new SortExpression(JobTicketTrackingFields.DateChanged | SortOperator.Descending);
             using (var adapter = new DataAccessAdapter())
             {
