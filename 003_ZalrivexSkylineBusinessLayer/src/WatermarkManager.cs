@@ -84,17 +84,25 @@ namespace Zalrivex.Skyline.BusinessLayer
         }
 
         /// <summary>
-        /// Setting PortalId does not make it the primary key, so FetchEntity has no key to fetch by
-        /// and the entity is returned as the caller built it.
+        /// Setting PortalId does not make it the primary key, so the watermark is looked up with a
+        /// PortalId filter; when none is stored a new entity with only PortalId set is returned.
         /// </summary>
         public static WatermarkEntity GetWaterMarkEntityByPortal(Guid portalId)
         {
             WatermarkEntity watermark = new WatermarkEntity();
+            EntityCollection watermarks = new EntityCollection(new WatermarkEntityFactory());
+            IRelationPredicateBucket bucket = new RelationPredicateBucket();
+            bucket.PredicateExpression.Add(WatermarkFields.PortalId == portalId);
 
             using (DataAccessAdapter adapter = new DataAccessAdapter())
             {
                 watermark.PortalId = portalId;
-                adapter.FetchEntity(watermark);
+                adapter.FetchEntityCollection(watermarks, bucket);
+            }
+
+            if (watermarks.Count > 0)
+            {
+                watermark = (WatermarkEntity)watermarks[0];
             }
 
             return watermark;
