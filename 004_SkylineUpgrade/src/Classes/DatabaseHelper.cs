@@ -155,8 +155,11 @@ namespace Skyline.Upgrade.Classes
                     // whitespace.
                     if (line.ToUpperInvariant().Trim() == "GO")
                     {
-                        cmd.CommandText = sqlbatch;
-                        cmd.ExecuteNonQuery();
+                        if (!string.IsNullOrWhiteSpace(sqlbatch))
+                        {
+                            cmd.CommandText = sqlbatch;
+                            cmd.ExecuteNonQuery();
+                        }
                         sqlbatch = string.Empty;
                     }
                     else
