@@ -425,7 +425,7 @@ namespace Skyline.Upgrade.Classes
 
                 }
 
-                removeNode.ReplaceChild(conNode, removeNode);
+                removeNode.ParentNode.ReplaceChild(xmlDoc.ImportNode(conNode, true), removeNode);
 
                 xmlDoc.Save(Path.Combine(webSite.Path, "web.config"));
                 return true;
