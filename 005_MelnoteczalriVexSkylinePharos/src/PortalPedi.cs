@@ -10,7 +10,7 @@ namespace Melnotec.zalriVex.Skyline.Pharos
     public class PortalPedi
     {
         /// <summary>
-        /// One cached session per portal id, shared by every caller. Access is not synchronised.
+        /// One cached session per portal id, shared by every caller. Access is synchronised in GetPortalPedi.
         /// </summary>
         static IDictionary<string, PortalPedi> PharosPortalPedi = new Dictionary<string, PortalPedi>();
         private const string SkylineTransactionType = "Skyline Print Job";
@@ -37,14 +37,15 @@ namespace Melnotec.zalriVex.Skyline.Pharos
             // The cached session is checked with Ping. A SoapException, such as an expired
             // session, drops the cache entry and opens a new session. If the new session also
             // fails, that exception reaches the caller.
+            lock (PharosPortalPedi)
             if (PharosPortalPedi.ContainsKey(pharosSettings.PortalId.ToString()))
             {
                 try
                 {
-                    PharosPortalPedi[pharosSettings.PortalId.ToString()].EdiService.Ping();
                     // The header extension keeps the session id per thread, so it is set again on
                     // every lookup, even when the cached entry is reused.
                     PediHeaderExtension.SessionId = PharosPortalPedi[pharosSettings.PortalId.ToString()].SessionId;
+                    PharosPortalPedi[pharosSettings.PortalId.ToString()].EdiService.Ping();
                     return PharosPortalPedi[pharosSettings.PortalId.ToString()];
                 }
                 catch (SoapException) // Invalid session key other issues
@@ -303,7 +304,7 @@ namespace Melnotec.zalriVex.Skyline.Pharos
                     (double)cost,  // charge_amount
 
                     //cost centre if used
-                    "",    // cost_centre (required when charge_from_main_account == 0, represented as a Null object to the method)
+                    costCentreList,    // cost_centre (required when charge_from_main_account == 0, represented as a Null object to the method)
 
                     //transactionDate
                     transactionDate.Value,
