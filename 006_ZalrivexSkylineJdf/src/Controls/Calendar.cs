@@ -89,7 +89,11 @@ namespace Zalrivex.Skyline.Jdf.Controls
 			// Strips a "-00-00-00" time suffix, e.g. "2020-05-01-00-00-00" becomes "2020-05-01",
 			// so TryParse can read it.
 			dateString = dateString.Replace("-00-00-00", "");
-			DateTime.TryParse(dateString, out this.date);
+			DateTime parsed;
+			// A field that does not parse is skipped, so the picker's other fields keep the date;
+			// an empty value clears it.
+			if (DateTime.TryParse(dateString, out parsed) || dateString.Length == 0)
+				this.date = parsed;
 		}
         #endregion
 
@@ -227,8 +231,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 			sb.Append("<control ");
 			sb.Append(" type=\"calendar\"");
-			sb.Append(" name=\"" + this.Name + "\"");
-			sb.Append(" caption=\"" + this.Caption + "\"");
+			sb.Append(" name=\"" + System.Security.SecurityElement.Escape(this.Name) + "\"");
+			sb.Append(" caption=\"" + System.Security.SecurityElement.Escape(this.Caption) + "\"");
 			// Writes a trailing space inside the value, e.g. optional="1 ".
 			sb.Append(" optional=\"" + ((ShowInDisplay == true) ? "1" : "0") + " \"");
 			// DateTime.MinValue is written as "0001-01-01" when no date was set.
