@@ -175,8 +175,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 			sb.Append("<control ");
 			sb.Append(" type=\"checkbox\"");
-			sb.Append(" name=\"" + this.Name + "\"");
-			sb.Append(" caption=\"" + this.Caption + "\"");
+			sb.Append(" name=\"" + System.Security.SecurityElement.Escape(this.Name) + "\"");
+			sb.Append(" caption=\"" + System.Security.SecurityElement.Escape(this.Caption) + "\"");
 			// Writes optional with a trailing space, e.g. "0 ".
 			sb.Append(" optional=\"" + ((ShowInDisplay == true) ? "1" : "0") + " \"");
 			// bool.ToString writes "True"/"False", which the XML constructors parse back through
