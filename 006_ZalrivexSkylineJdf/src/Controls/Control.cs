@@ -248,11 +248,11 @@ namespace Zalrivex.Skyline.Jdf.Controls
             // Unlike ToXml, there is no space after "<control", and optional is written with a
             // trailing space such as "1 ".
             xmlBuilder.Append("type=\"" + (this._type != ControlType.unknown ? this.TypeToString() : "") + "\"");
-            xmlBuilder.Append(" name=\"" + this._name + "\"");
-            xmlBuilder.Append(" caption=\"" + this._caption + "\"");
+            xmlBuilder.Append(" name=\"" + System.Security.SecurityElement.Escape(this._name) + "\"");
+            xmlBuilder.Append(" caption=\"" + System.Security.SecurityElement.Escape(this._caption) + "\"");
             xmlBuilder.Append(" optional=\"" + (this._useInOutput ? "1" : "0") + " \"");
-            xmlBuilder.Append(" value=\"" + this._value + "\"");
-            xmlBuilder.Append(" icon=\"" + this._icon + "\"");
+            xmlBuilder.Append(" value=\"" + System.Security.SecurityElement.Escape(this._value) + "\"");
+            xmlBuilder.Append(" icon=\"" + System.Security.SecurityElement.Escape(this._icon) + "\"");
             xmlBuilder.Append(" mandatory=\"" + (this._mandatory ? "1" : "0") + "\"");
             xmlBuilder.Append(" visible=\"" + (this._visible ? "1" : "0") + "\"");
             xmlBuilder.Append(">");
@@ -471,8 +471,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
         }
 
 		/// <summary>
-		/// Unlike FromXml(node), this overload does not read allowemptyvalue or vertical, and
-		/// tmpOptionalValue carries over between the edit and mandatory reads.
+		/// Unlike FromXml(node), this overload does not read allowemptyvalue or vertical.
 		/// </summary>
 		public void FromXml(XmlNode node, bool readOnly)
 		{
@@ -541,6 +540,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
                 this._useInOutput = true;
             }
 
+            tmpOptionalValue = "0";
             try { tmpOptionalValue = XmlHelper.GetAttributeValue(node, "edit"); }
             catch { }
 
@@ -554,6 +554,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
             }
 
 
+            tmpOptionalValue = "0";
             try { tmpOptionalValue = XmlHelper.GetAttributeValue(node, "mandatory"); }
             catch { }
 
