@@ -149,13 +149,13 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 			returnValue.Append("<control ");
 			returnValue.Append(" type=\"dropdown\"");
-			returnValue.Append(" name=\"" + Name + "\"");
-			returnValue.Append(" caption=\"" + Caption + "\"");
+			returnValue.Append(" name=\"" + System.Security.SecurityElement.Escape(Name) + "\"");
+			returnValue.Append(" caption=\"" + System.Security.SecurityElement.Escape(Caption) + "\"");
 			returnValue.Append(" optional=\"" + (ShowInDisplay ? "1" : "0") + "\"");
 			// This writes the selected option names joined by ';', not their values, so reading
 			// the value back matches options through Name only when Name equals Value.
-			returnValue.Append(" value=\"" + _options.SelectedKeys + "\"");
-			returnValue.Append(" icon=\"" + Icon + "\"");
+			returnValue.Append(" value=\"" + System.Security.SecurityElement.Escape(_options.SelectedKeys) + "\"");
+			returnValue.Append(" icon=\"" + System.Security.SecurityElement.Escape(Icon) + "\"");
 			returnValue.Append(" mandatory=\"" + (Mandatory ? "1" : "0") + "\"");
 			returnValue.Append(" visible=\"" + (isVisible ? "1" : "0") + "\"");
 			returnValue.Append(">");
