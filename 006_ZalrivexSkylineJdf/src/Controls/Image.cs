@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using System.Runtime.Serialization;
+using System.Security;
 
 namespace Zalrivex.Skyline.Jdf.Controls
 {
@@ -147,14 +148,12 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
             sb.Append("<control ");
             sb.Append("type=\"image\"");
-            sb.Append(" name=\"" + this.Name + "\" ");
-            sb.Append("caption=\"" + this.Caption + "\" ");
+            sb.Append(" name=\"" + SecurityElement.Escape(this.Name) + "\" ");
+            sb.Append("caption=\"" + SecurityElement.Escape(this.Caption) + "\" ");
             // The trailing space inside the quotes is written into the optional attribute value,
             // for example "1 ".
             sb.Append("optional=\"" + ((this.ShowInDisplay) ? "1" : "0") + " \" ");
-            // The URL, name and caption are concatenated unescaped. A quote or ampersand in any of
-            // them gives malformed XML.
-            sb.Append("url=\"" + this._url + "\" ");
+            sb.Append("url=\"" + SecurityElement.Escape(this._url) + "\" ");
             sb.Append("icon=\"" + this.Icon + "\" ");
             sb.Append(" mandatory=\"" + ((this.Mandatory) ? "1" : "0") + "\"");
             sb.Append(">");
