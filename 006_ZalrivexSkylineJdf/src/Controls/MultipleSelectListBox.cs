@@ -26,6 +26,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
         public MultipleSelectListBox()
         {
             Type = ControlType.jdf_multipleselectlistbox;
+            _options = new Zalrivex.Skyline.Jdf.Controls.Options();
         }
         public MultipleSelectListBox(System.Xml.XmlNode node) : base(node)
         {
@@ -111,8 +112,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
             sb.Append("<control ");
             sb.Append(" type=\"multipleselectlistbox\"");
-            sb.Append(" name=\"" + this.Name + "\"");
-            sb.Append(" caption=\"" + this.Caption + "\"");
+            sb.Append(" name=\"" + System.Security.SecurityElement.Escape(this.Name) + "\"");
+            sb.Append(" caption=\"" + System.Security.SecurityElement.Escape(this.Caption) + "\"");
             sb.Append(" optional=\"" + ((this.ShowInDisplay) ? "1" : "0") + "\"");
             // Selections are written through the options XML, not this attribute, which is always
             // empty.
@@ -358,21 +359,23 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
         bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
+            string selected = null;
             foreach (string postKey in postCollection.AllKeys)
             {
-                if (postKey.StartsWith(postDataKey))
+                if (postKey.StartsWith(postDataKey + "$"))
                 {
                     string remainder = postKey.Remove(0, postDataKey.Length + 1);
                     if (remainder.Length > 0)
                     {
                         string[] subKeys = remainder.Split(ControlNameSeperator);
-                        // Each matching key selects by its posted value. A multi-select post
-                        // arrives as comma-joined values in one entry. Earlier selections are not
-                        // cleared here.
-                        _options.SelectByValue(postCollection[postKey]);
+                        // Each checked box posts its own key, and a multi-select post arrives as
+                        // comma-joined values in one entry; all are selected together below.
+                        selected = (selected == null ? "" : selected + ",") + postCollection[postKey];
                     }
                 }
             }
+            if (selected != null)
+                _options.SelectByValue(selected);
             return false;
         }
 
