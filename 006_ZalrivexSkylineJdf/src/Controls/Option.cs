@@ -106,10 +106,10 @@ namespace Zalrivex.Skyline.Jdf.Controls
 			StringBuilder returnValue = new StringBuilder();
 
 			returnValue.Append("<option ");
-			returnValue.Append(" name=\"" + _name + "\"");
-			returnValue.Append(" value=\"" + _value + "\"");
+			returnValue.Append(" name=\"" + System.Security.SecurityElement.Escape(_name) + "\"");
+			returnValue.Append(" value=\"" + System.Security.SecurityElement.Escape(_value) + "\"");
 			returnValue.Append(" selected=\"" + _selected.ToString() + "\"");
-			returnValue.Append(" imageurl=\"" + _url +"\"");
+			returnValue.Append(" imageurl=\"" + System.Security.SecurityElement.Escape(_url) +"\"");
 			returnValue.Append(">");
 
 			// JDF Commands
