@@ -177,6 +177,10 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 			selectedOptions.Clear();
 			_selectItemKeys = string.Empty;
+			foreach (Option o in this.List)
+			{
+				o.Selected = false;
+			}
 			//iterate through the input array of new items to set
 			//for each input value compare to all known options for matches
 			foreach (string v in valueArray)
