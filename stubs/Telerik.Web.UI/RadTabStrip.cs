@@ -15,6 +15,7 @@ namespace Telerik.Web.UI
         public List<RadTab> Tabs { get { return tabs; } }
         public string MultiPageID { get; set; }
         public bool ClickSelectedTab { get; set; }
+        public int SelectedIndex { get; set; }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
@@ -32,6 +33,9 @@ namespace Telerik.Web.UI
     /// <summary>Stands in for Telerik.Web.UI.RadTab: one tab of a RadTabStrip.</summary>
     public class RadTab
     {
+        public RadTab() { }
+        public RadTab(string text) { Text = text; }
+
         public string Text { get; set; } = string.Empty;
     }
 }
