@@ -117,8 +117,18 @@ namespace Zalrivex.Skyline.Jdf.Controls
                 tabStrip.MultiPageID = multiPage.ID;
                 tabStrip.ID = String.Format("tabstrip{0}", this.Name);
 
-                // No tabs are added to the strip here, so the count is always 0 and the strip is
-                // always hidden.
+                foreach (Control child in this.ChildControls)
+                {
+                    RadTab tab = new RadTab(child.Localisation.GetPhrase(this.Culture, child.Caption));
+                    tabStrip.Tabs.Add(tab);
+                    RadPageView pageView = new RadPageView();
+                    pageView.Controls.Add(child);
+                    multiPage.PageViews.Add(pageView);
+                }
+                tabStrip.SelectedIndex = _selectedTab;
+                multiPage.SelectedIndex = _selectedTab;
+
+                // A single tab needs no strip, so the strip is hidden when there is at most one tab.
                 if (tabStrip.Tabs.Count <= 1)
                 {
                     tabStrip.Visible = false;
