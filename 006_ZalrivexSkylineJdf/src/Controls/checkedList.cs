@@ -131,8 +131,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 			xmlBuilder.Append("<control ");
 			xmlBuilder.Append(" type=\"checkedlist\"");
-			xmlBuilder.Append(" name=\"" + this.Name + "\"");
-			xmlBuilder.Append(" caption=\"" + this.Caption + "\"");
+			xmlBuilder.Append(" name=\"" + System.Security.SecurityElement.Escape(this.Name) + "\"");
+			xmlBuilder.Append(" caption=\"" + System.Security.SecurityElement.Escape(this.Caption) + "\"");
 			xmlBuilder.Append(" optional=\"" + (this.ShowInDisplay ? "1" : "0") + "\"");
 			// The value attribute is always written empty here; selections are carried inside the
 			// options XML instead.
@@ -311,7 +311,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
 			{
 				// Each checked box posts its own key ending in "$" plus its index; for example a
 				// key ending "$2" maps to optionsPositions[2].
-				if (key.StartsWith(postDataKey))
+				if (key.StartsWith(postDataKey + "$"))
 				{
 					string valuepos = key.Substring(key.LastIndexOf("$") + 1);
 
