@@ -140,8 +140,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
 
 			xmlBuilder.Append("<control ");
 			xmlBuilder.Append(" type=\"radiobutton\"");
-			xmlBuilder.Append(" name=\"" + this.Name + "\"");
-			xmlBuilder.Append(" caption=\"" + this.Caption + "\"");
+			xmlBuilder.Append(" name=\"" + System.Security.SecurityElement.Escape(this.Name) + "\"");
+			xmlBuilder.Append(" caption=\"" + System.Security.SecurityElement.Escape(this.Caption) + "\"");
 			xmlBuilder.Append(" optional=\"" + (this.ShowInDisplay ? "1" : "0") + "\"");
 			// Unlike checkedList, the current selection is written into the value attribute so it
 			// comes back as the default next time.
@@ -258,6 +258,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
 						{
 							li = new System.Web.UI.WebControls.ListItem();
 							li.Text = item.Loc.GetPhrase(this.Culture, item.Value);
+							li.Value = item.Value;
 							li.Selected = item.Selected;
 
 							rbl.Items.Add(li);
