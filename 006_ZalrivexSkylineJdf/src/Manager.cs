@@ -122,8 +122,6 @@ namespace Zalrivex.Skyline.Jdf
             {
                 XmlDocumentFragment jdfNodeFragment = jdfDoc.CreateDocumentFragment();
 
-                AddResourceLinkPool(jdfNodeFragment);
-
                 // Controls with empty values are skipped as they would break the JDF
                 var controls = part.SelectNodes(".//control[@value!='']");
 
@@ -132,6 +130,10 @@ namespace Zalrivex.Skyline.Jdf
                     XmlNode[] jdfs = GetJdfNodes(control);
 
                     ProcessJdfNodes(jdfDoc, jdfs, jdfNodeFragment);
+                    if (jdfNodeFragment.SelectSingleNode("//ComponentLink[@Usage='Output']") == null)
+                    {
+                        AddResourceLinkPool(jdfNodeFragment);
+                    }
                     // These run once per control, so each control that passes their checks adds
                     // its own input link and component.
                     AddPartToResourceLinkPool(linkPool, jdfNodeFragment);
@@ -189,7 +191,7 @@ namespace Zalrivex.Skyline.Jdf
                     jdfchoiceControl = control.SelectNodes(".//option[@selected='True']")[0].SelectNodes(".//JDF");
                     break;
                 case ControlType.jdf_checklist:
-                    jdfchoiceControl = control.SelectNodes(".//option[@value='" + control.Value + "']")[0].SelectNodes(".//JDF");
+                    jdfchoiceControl = control.SelectNodes(".//option[@value='" + XmlHelper.GetAttributeValue(control, "value") + "']")[0].SelectNodes(".//JDF");
                     break;
                 default:
                     // Clean the value of characters that would break the JDF
