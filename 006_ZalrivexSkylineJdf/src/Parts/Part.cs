@@ -145,9 +145,8 @@ namespace Zalrivex.Skyline.Jdf.Parts
 		public virtual string GetJobTicketXml()
 		{
 			StringBuilder sb = new StringBuilder();
-            // Caption is concatenated unescaped, so a quote or ampersand in it produces malformed
-            // XML.
-            sb.Append("<part caption=\"" + caption + "\" type=\"" + type.ToString().ToLower() + "\">");
+            // Caption is escaped before being concatenated into the attribute.
+            sb.Append("<part caption=\"" + System.Security.SecurityElement.Escape(caption) + "\" type=\"" + type.ToString().ToLower() + "\">");
             sb.Append(ChildControls.GetJobTicketXml());
 			sb.Append("</part>");
 			return sb.ToString();
@@ -158,7 +157,7 @@ namespace Zalrivex.Skyline.Jdf.Parts
 		public virtual string ToXml()
 		{
 			StringBuilder sb = new StringBuilder();
-            sb.Append("<part caption=\"" + caption + "\" type=\"" + type.ToString().ToLower() + "\">");
+            sb.Append("<part caption=\"" + System.Security.SecurityElement.Escape(caption) + "\" type=\"" + type.ToString().ToLower() + "\">");
             sb.Append(ChildControls.ToXml());
 			sb.Append("</part>");
 			return sb.ToString();
