@@ -103,7 +103,7 @@ namespace Zalrivex.Skyline.PdfHelper
         {
             Bitmap grayscale = new Bitmap(image.Width, image.Height, PixelFormat.Format32bppArgb);
             var imageData = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-            var grayscaleData = grayscale.LockBits(new Rectangle(0, 0, grayscale.Width, grayscale.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            var grayscaleData = grayscale.LockBits(new Rectangle(0, 0, grayscale.Width, grayscale.Height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
             int grayScale = 0;
             unsafe
