@@ -118,6 +118,10 @@ namespace Zalrivex.Skyline.PdfHelper
             dll.UnlockKey(Common.UnlockKey);
 
             int instanceShared = dll.LoadFromFile(inputPath, "");
+            if (instanceShared == 0)
+            {
+                return false;
+            }
             if (!imageDpi.HasValue)
             {
                 imageDpi = 72;
@@ -140,7 +144,10 @@ namespace Zalrivex.Skyline.PdfHelper
                 // Pages are 1-based, so the loop runs from 1 to PageCount inclusive.
                 for (int page = 1; page < pages + 1; page++)
                 {
-                    dll.RenderDocumentToFile(imageDpi.Value, page, page, 1, Path.Combine(outputPath, @".jpg"));
+                    if (dll.RenderDocumentToFile(imageDpi.Value, page, page, 1, Path.Combine(outputPath, @".jpg")) == 0)
+                    {
+                        return false;
+                    }
                 }
 
             }
@@ -183,6 +190,10 @@ namespace Zalrivex.Skyline.PdfHelper
             List<PageInfo> monoList   = new List<PageInfo>();
             SplitLists retObj         = new SplitLists();
             int instanceShared        = dll.LoadFromFile(inputPath, "");
+            if (instanceShared == 0)
+            {
+                return retObj;
+            }
             if (!imageDpi.HasValue)
             {
                 imageDpi = 72;
@@ -370,12 +381,10 @@ namespace Zalrivex.Skyline.PdfHelper
             PDFLibrary dll = new PDFLibrary("DebenuPDFLibraryDLL1115.dll");
             double rotate = 30;
 
-            // The font is added before the unlock and load, so it belongs to whichever document
-            // was selected at that point.
-            int idNormalFont = dll.AddStandardFont(4);
-
             dll.UnlockKey(Common.UnlockKey);
             int iPDF = dll.LoadFromFile(pdfPath, "");
+            // The font is added after the unlock and load, so it belongs to the loaded document.
+            int idNormalFont = dll.AddStandardFont(4);
             // PageCount is re-read on every pass; the loop only adds text and never adds pages.
             for (int i = 1; i <= dll.PageCount(); i++)
             {
@@ -428,7 +437,7 @@ namespace Zalrivex.Skyline.PdfHelper
         /// <summary>
         /// Maps the page-1 size in points to a "width height" string in hundredths of a millimetre,
         /// e.g. 595x842 maps to "21000 29700". Other sizes return "Custom", and a load failure
-        /// returns null. Sizes are truncated before the match, so a value like 595.28 still matches
+        /// returns null. Sizes are rounded before the match, so a value like 595.28 still matches
         /// 595.
         /// </summary>
         public static string GetPaperSize(string pdfPath)
@@ -441,8 +450,8 @@ namespace Zalrivex.Skyline.PdfHelper
                 int instance = dll.LoadFromFile(pdfPath, "");
                 dll.SetOrigin(1);
                 dll.SelectPage(1);
-                int width = (int)dll.PageWidth();
-                int height = (int)dll.PageHeight();
+                int width = (int)Math.Round(dll.PageWidth());
+                int height = (int)Math.Round(dll.PageHeight());
                 dll.RemoveDocument(instance);
                 switch (width + " " + height)
                 {
