@@ -8,8 +8,8 @@ namespace Zalrivex.Skyline.PdfHelper
     public class Render
     {
         /// <summary>
-        /// Renders pages 1 to numberOfPages in one call. Returns false if the folder cannot be
-        /// created or rendering throws.
+        /// Renders pages 1 to numberOfPages in one call. Returns false if the PDF cannot be
+        /// loaded, the folder cannot be created or rendering fails.
         /// </summary>
         public bool RenderPdfToImages(string inputPath, string outputPath, int numberOfPages, int imageDpi = 72)
         {
@@ -20,6 +20,10 @@ namespace Zalrivex.Skyline.PdfHelper
                 dll.UnlockKey(Common.UnlockKey);
             }
                 int instanceShared = dll.LoadFromFile(inputPath, "");
+                if (instanceShared == 0)
+                {
+                    return false;
+                }
                 try
                 {
                     if (!Directory.Exists(outputPath))
@@ -33,7 +37,10 @@ namespace Zalrivex.Skyline.PdfHelper
                             return false;
                         }
                     }
-                    dll.RenderDocumentToFile(imageDpi, 1, numberOfPages, 1, Path.Combine(outputPath, @".jpg"));
+                    if (dll.RenderDocumentToFile(imageDpi, 1, numberOfPages, 1, Path.Combine(outputPath, @".jpg")) == 0)
+                    {
+                        return false;
+                    }
 
                 }
                 catch (Exception ex)
@@ -58,6 +65,10 @@ namespace Zalrivex.Skyline.PdfHelper
                 dll.UnlockKey(Common.UnlockKey);
             }
             int instanceShared = dll.LoadFromFile(inputPath, "");
+            if (instanceShared == 0)
+            {
+                return false;
+            }
             try
             {
                 if (!Directory.Exists(outputPath))
@@ -71,7 +82,10 @@ namespace Zalrivex.Skyline.PdfHelper
                         return false;
                     }
                 }
-                dll.RenderDocumentToFile(imageDpi, startPage, numberOfPages, 1, Path.Combine(outputPath, @".jpg"));
+                if (dll.RenderDocumentToFile(imageDpi, startPage, numberOfPages, 1, Path.Combine(outputPath, @".jpg")) == 0)
+                {
+                    return false;
+                }
 
             }
             catch (Exception ex)
@@ -123,7 +137,7 @@ namespace Zalrivex.Skyline.PdfHelper
                     {
                         // The padded name already exists here, so the trimmed path is deleted
                         // instead.
-                        var temp = Path.Combine(imagePath, file.TrimStart('0'));
+                        var temp = Path.Combine(imagePath, Path.GetFileName(file).TrimStart('0'));
                         if (File.Exists(temp))
                         {
                             File.Delete(temp);
