@@ -1347,33 +1347,33 @@ namespace Zalrivex.Skyline.EntityClasses
 		/// <summary>Represents the navigator which is mapped onto the association between the DocumentEntity and the DocumentStatusEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentStatus
 		{
-			// The m:1 navigators are prefetched with RelationType.OneToOne and an untyped
+			// The m:1 navigators are prefetched with RelationType.ManyToOne and an untyped
 			// EntityCollection.
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStatusEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStatus")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.DocumentStatusEntity, 0, null, null, null, null, "DocumentStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStatusEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStatus")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.DocumentStatusEntity, 0, null, null, null, null, "DocumentStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Represents the navigator which is mapped onto the association between the DocumentEntity and the FileTypeEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathFileType
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(FileTypeEntityFactory))), (IEntityRelation)GetRelationsForField("FileType")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.FileTypeEntity, 0, null, null, null, null, "FileType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(FileTypeEntityFactory))), (IEntityRelation)GetRelationsForField("FileType")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.FileTypeEntity, 0, null, null, null, null, "FileType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Represents the navigator which is mapped onto the association between the DocumentEntity and the LibraryEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathLibrary
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), (IEntityRelation)GetRelationsForField("Library")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.LibraryEntity, 0, null, null, null, null, "Library", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), (IEntityRelation)GetRelationsForField("Library")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.LibraryEntity, 0, null, null, null, null, "Library", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Represents the navigator which is mapped onto the association between the DocumentEntity and the ProductEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathProduct
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ProductEntityFactory))), (IEntityRelation)GetRelationsForField("Product")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.ProductEntity, 0, null, null, null, null, "Product", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ProductEntityFactory))), (IEntityRelation)GetRelationsForField("Product")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.ProductEntity, 0, null, null, null, null, "Product", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Represents the navigator which is mapped onto the association between the DocumentEntity and the UserEntity</summary>
 		public static IPrefetchPathElement2 PrefetchPathUser
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UserEntityFactory))), (IEntityRelation)GetRelationsForField("User")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.UserEntity, 0, null, null, null, null, "User", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UserEntityFactory))), (IEntityRelation)GetRelationsForField("User")[0], (int)Zalrivex.Skyline.EntityType.DocumentEntity, (int)Zalrivex.Skyline.EntityType.UserEntity, 0, null, null, null, null, "User", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 
