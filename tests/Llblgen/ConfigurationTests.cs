@@ -70,6 +70,35 @@ namespace Skyline.Tests.Llblgen
                 AppDomain.Unload(domain);
             }
         }
+
+        [Fact]
+        public void ConfigManager_CommitFromTheCachedBlockKeepsTheLanguageAndMimeTypeLists()
+        {
+            var portalId = Guid.NewGuid();
+            Seed("upload.mimetypes", "application/pdf,image/png", portalId, true);
+
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            var domain = AppDomain.CreateDomain("web-" + portalId, null, setup);
+            try
+            {
+                domain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+                domain.SetData(".appVPath", "/");
+                domain.SetData(".appId", "skyline-" + portalId);
+                domain.SetData(".hostingVirtualPath", "/");
+                domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+                var request = (WebRequestSettings)domain.CreateInstanceAndUnwrap(typeof(WebRequestSettings).Assembly.FullName, typeof(WebRequestSettings).FullName);
+
+                request.CommitTwice(db.Server.ConnectionString(), portalId, new[] { "en-gb", "fr-fr" });
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+
+            string Stored(string key) => (string)db.Scalar("SELECT [Value] FROM [dbo].[Configuration] WHERE [Key] = '" + key + "' AND [PortalId] = '" + portalId + "'");
+            Assert.Equal("en-gb,fr-fr", Stored("lookandfeel.availablelanguages"));
+            Assert.Equal("application/pdf,image/png", Stored("upload.mimetypes"));
+        }
     }
 
     /// <summary>Reads a portal's settings through ConfigManager inside a web request.</summary>
@@ -82,6 +111,18 @@ namespace Skyline.Tests.Llblgen
             ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", connectionString));
             var config = new ConfigManager(portalId);
             return new[] { config.Ordering.OrderNumberMask, config.Ordering.ShowPrice.ToString() };
+        }
+
+        /// <summary>Commits the settings with these languages, then commits again from a manager built from the cached block.</summary>
+        public void CommitTwice(string connectionString, Guid portalId, string[] languages)
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("default.aspx", "http://localhost/default.aspx", ""), new HttpResponse(TextWriter.Null));
+            ConfigurationManager.ConnectionStrings.Remove("Skyline");
+            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", connectionString));
+            var config = new ConfigManager(portalId);
+            config.LookAndFeel.AvailableLanguages = languages;
+            config.commitchanges();
+            new ConfigManager(portalId).commitchanges();
         }
     }
 }
