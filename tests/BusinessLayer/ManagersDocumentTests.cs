@@ -90,6 +90,8 @@ namespace Skyline.Tests.BusinessLayer
                 Assert.Equal(3, document.NumberOfPages);
                 Assert.Equal(new FileInfo(pdf).Length, document.FileSize);
             }
+            // A document uploaded to a library has no product.
+            Assert.False(DocumentManager.DocumentAttachedToTemplateProduct(new Guid(documentId)));
             var coverage = File.ReadAllText(Path.Combine(documents, documentId, "InkCoverage.xml"));
             using (var context = new Zalrivex.Skyline.EntityFramework.SkylineEntities())
             {

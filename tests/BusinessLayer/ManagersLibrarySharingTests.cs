@@ -54,6 +54,9 @@ namespace Skyline.Tests.BusinessLayer
                 Assert.Equal(both, LibraryManager.GetAllUserRoleLibraries(cleo, portalId, context).Select(l => l.LibraryId));
                 Assert.Equal(both, LibraryManager.GetFullAccessRoleLibraries(cleo, "skyline:Campus", new[] { "Staff" }, context).Select(l => l.LibraryId));
             }
+            // Without a role, Cleo is offered none of the libraries shared with Staff.
+            Assert.Empty(LibraryManager.GetLibraries(cleo, new string[0], "skyline:Campus"));
+            Assert.Empty(LibraryManager.GetSharedLibrariesOnly(cleo, new string[0], "skyline:Campus"));
         }
     }
 }
