@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Xunit;
 using Zalrivex.Skyline.BusinessLayer;
 using Zalrivex.Skyline.DatabaseLayer;
@@ -38,6 +40,39 @@ namespace Skyline.Tests.BusinessLayer
                     var tracking = TrackingManager.GetLatestOrderPriceTrackingFromOrderDetailId(lineId).Cast<OrderPriceTrackingEntity>().Single();
                     Assert.Equal(20m, tracking.OrderItemPriceTracking.Single().ProductPrice);
                 }
+        }
+
+        [Fact]
+        public void CostManagerTrackingKeepsPricesOnAServerWithCommaDecimals() => site.Run(GetType(), nameof(PriceOrderInGerman));
+
+        static void PriceOrderInGerman(Shop shop)
+        {
+            // 2.50 a copy, on a product of its own
+            var productId = Guid.NewGuid();
+            shop.Execute("INSERT INTO [dbo].[Product] ([ProductId],[PortalId],[Image],[Name],[Description],[ProductXml],[Deleted],[TemplateProduct],[EquitracProduct]) VALUES ('"
+                         + productId + "','" + shop.PortalId + "','','Poster','A2 poster','<product/>',0,0,0)");
+            shop.Execute("INSERT INTO [dbo].[PricingProduct] ([PricingProductId],[ProductId],[CalculatedPrice],[FixedPrice],[Quote],[PriceEach],[Markup],[TaxRate]) VALUES ('"
+                         + Guid.NewGuid() + "','" + productId + "',0,1,0,2.50,0,0)");
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var context = new SkylineDbContext())
+                {
+                    BasketManager.AddItem(context, shop.UserId, shop.DocumentId, productId, Shop.Jdf(4, 10), Shop.ProductXml, false, shop.PortalId, null, 4, false);
+                    BasketManager.CreateOrder(shop.UserId, shop.PortalId, null, "[####]", "CostManager", 25m, out var orderId, "", shop.PortalId, "Users", "Shop users", false, context, false);
+                    foreach (var item in BasketManager.GetBasketItems(UserManager.UserBasketId(shop.UserId, shop.PortalId), context).ToList())
+                        BasketManager.Delete(item.ItemId);
+
+                    var lineId = context.OrderDetails.Single(od => od.OrderId == orderId).OrderDetailId;
+                    var tracking = TrackingManager.GetLatestOrderPriceTrackingFromOrderDetailId(lineId).Cast<OrderPriceTrackingEntity>().Single();
+                    Assert.Equal(25m, tracking.OrderItemPriceTracking.Single().ProductPrice);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Xunit;
 using Zalrivex.Skyline.BusinessLayer;
 using Zalrivex.Skyline.DatabaseLayer;
@@ -62,6 +64,46 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void FormulaRoundsUpDownAndToTheNearest()
+        {
+            AddFormula("productprice", Ret("-1"));
+            // round(1.4) + roundup(0.2) + rounddown(0.9) = 2 a copy
+            AddFormula("bindingcost", "<price><return/><operator type='round'/><operator type='('><numberconstant constantvalue='1.4'/></operator><operator type='+'/>"
+                                      + "<operator type='roundup'/><operator type='('><numberconstant constantvalue='0.2'/></operator><operator type='+'/>"
+                                      + "<operator type='rounddown'/><operator type='('><numberconstant constantvalue='0.9'/></operator></price>");
+            var basketId = Basket();
+
+            using (var context = new SkylineDbContext())
+            {
+                decimal total = PricingManager.ReturnStaticTotalBasketPrice(basketId, portalId, PricingManager.GetAllPricingFormulas(portalId), context, out bool error);
+                Assert.False(error);
+                Assert.Equal(2m * 10, total);
+            }
+        }
+
+        [Fact]
+        public void FormulaPricesTheSameOnAServerWithCommaDecimals()
+        {
+            AddFormula("productprice", Ret("-1"));
+            AddFormula("documentbodymediacost", Ret("0.03"));
+            AddFormula("bindingcost", Ret("1.5"));
+            var basketId = Basket();
+
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var context = new SkylineDbContext())
+                    // (4 sheets * 0.03 + binding 1.50) * 10 copies
+                    Assert.Equal((4 * 0.03m + 1.5m) * 10, PricingManager.ReturnStaticTotalBasketPrice(basketId, portalId, PricingManager.GetAllPricingFormulas(portalId), context, out bool error));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void DeliveryFormulaAndDeliveryOptionsPriceTheSameServiceAndMethod()
         {
             AddFormula("deliverycost", "<price><if><jdf name='jdfdeliverymethod'/><operator type='='/><stringconstant constantvalue='courier'/><then/>"
@@ -108,6 +150,36 @@ namespace Skyline.Tests.BusinessLayer
             PricingManager.DeletePriceSection(section);
             Assert.False(PricingManager.DoesPricePartAlreadyExist("laminationcost", portalId));
             Assert.False(PricingManager.DoesSectionAlreadyExist("Finishing", portalId));
+        }
+
+        [Fact]
+        public void FirstPartStaysFirstAndLastPartStaysLast()
+        {
+            Guid first = PricingManager.AddNewPricePart("cuttingcost", Ret("0.1"), null, portalId);
+            Guid last = PricingManager.AddNewPricePart("drillingcost", Ret("0.2"), null, portalId);
+            PricingManager.AssignPricePartToPortal(first, portalId, 1);
+            PricingManager.AssignPricePartToPortal(last, portalId, 2);
+
+            PricingManager.MovePricePartOrderUp(first, 1, portalId);
+            PricingManager.MovePricePartOrderDown(last, 2, portalId);
+            var applied = PricingManager.GetAppliedPortalPriceParts(portalId, out int count).Cast<PortalPricePartEntity>().OrderBy(p => p.Order);
+            Assert.Equal(new[] { first, last }, applied.Select(p => p.PricePartId));
+            Assert.Equal(new[] { 1, 2 }, applied.Select(p => p.Order));
+        }
+
+        [Fact]
+        public void DeletingAPortalsPricingKeepsAnotherPortalsPartInItsSection()
+        {
+            Guid otherPortalId = Guid.NewGuid();
+            Guid section = PricingManager.AddNewSection("Extras", false, portalId);
+            Guid glue = PricingManager.AddNewPricePart("gluecost", Ret("0.3"), section, otherPortalId);
+
+            PricingManager.DeletePortalPricing(portalId);
+            var part = new PricePartEntity(glue);
+            using (var adapter = new DataAccessAdapter())
+                adapter.FetchEntity(part);
+            Assert.Equal(otherPortalId, part.PortalId);
+            Assert.Null(part.PriceSectionId);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 using Zalrivex.Skyline.BusinessLayer;
 using Zalrivex.Skyline.DatabaseLayer;
@@ -106,6 +107,29 @@ namespace Skyline.Tests.BusinessLayer
             var price = Price(Jdf(8, 10, "Unpriced card"));
             Assert.Equal(0, price.DocumentBodyTotalCost);
             Assert.Equal(2.25, price.FinalPriceEach, 6);
+        }
+
+        [Fact]
+        public void FieldNoLongerOnTheProductIsDroppedFromTheBasketItemOnly()
+        {
+            Seed(false);
+            db.Server.Execute("INSERT INTO [dbo].[Configuration] ([Key],[Value],[PortalId],[DataType],[HostCanView],[PortalCanView]) VALUES ('AdditionalFields.Pricing','true','" + portalId + "','bool',1,1)");
+            Guid fieldId = Guid.NewGuid(), itemId = Guid.NewGuid();
+            db.Server.Execute("INSERT INTO [dbo].[BasketItem] ([ItemId],[BasketId],[ProductId],[Price],[Jdf],[ProductXml],[PaperCopies]) VALUES ('"
+                              + itemId + "','" + Guid.NewGuid() + "','" + productId + "',0,'<JDF/>','<project/>',0)");
+            db.Server.Execute("INSERT INTO [dbo].[BasketItemAdditionalField] ([BasketItemAdditionalFieldId],[AdditionalFieldId],[BasketId],[AdditionalFieldValue]) VALUES ('"
+                              + Guid.NewGuid() + "','" + fieldId + "','" + itemId + "','Blue')");
+            // another customer's document keeps its value of the same field
+            db.Server.Execute("INSERT INTO [dbo].[DocumentAdditionalField] ([DocumentAdditionalFieldId],[AdditionalFieldId],[DocumentId],[AdditionalFieldValue]) VALUES ('"
+                              + Guid.NewGuid() + "','" + fieldId + "','" + Guid.NewGuid() + "','Red')");
+
+            using (var context = new SkylineDbContext())
+                PricingManager.GetSimplePrice(documentId, Jdf(8, 10), productId, context, portalId, false, itemId);
+            using (var entities = new Zalrivex.Skyline.EntityFramework.SkylineEntities())
+            {
+                Assert.Empty(entities.BasketItemAdditionalFields.Where(f => f.BasketId == itemId));
+                Assert.Single(entities.DocumentAdditionalFields.Where(f => f.AdditionalFieldId == fieldId));
+            }
         }
 
         [Fact]
