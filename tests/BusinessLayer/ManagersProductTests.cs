@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Xml.Linq;
 using Xunit;
@@ -78,6 +79,36 @@ namespace Skyline.Tests.BusinessLayer
                 var writes = options.Select(o => o.Element("JDF").Elements("write").Single()).ToList();
                 Assert.All(writes, w => Assert.Equal("/JDF/ResourcePool/BindingIntent[@ID='id_1']/FoldingType/@Preferred", (string)w.Attribute("select")));
                 Assert.Equal(new[] { "Gate", "Z" }, writes.Select(w => (string)w.Attribute("value")));
+            }
+        }
+
+        [Fact]
+        public void ProductsOfSeveralPortalsLeaveOutDeletedOnes()
+        {
+            var portals = new DataSet();
+            portals.Tables.Add().Columns.Add("PortalId", typeof(Guid));
+            using (var context = new SkylineDbContext())
+                foreach (var name in new[] { "Poster", "Banner" })
+                {
+                    var portalId = Guid.NewGuid();
+                    portals.Tables[0].Rows.Add(portalId);
+                    ProductManager.AddToPortal(ProductManager.Add(name, name, name + ".png", "<product/>", portalId, false), portalId, context);
+                }
+            db.Server.Execute("UPDATE [dbo].[Product] SET [Deleted]=1 WHERE [Name]='Poster'");
+
+            Assert.Equal(new[] { "Banner" }, ProductManager.GetAllProductsByPortalCollection(portals, false)
+                .Cast<Zalrivex.Skyline.EntityClasses.ProductEntity>().Select(p => p.Name));
+        }
+
+        [Fact]
+        public void ProductXmlKeepsThePlaceholderOfAControlWithNoStoredRow()
+        {
+            var missingId = Guid.NewGuid();
+            using (var context = new SkylineDbContext())
+            {
+                var outline = "<product><part type='Body'><control><productControl id='" + missingId + "'/></control></part></product>";
+                var control = XElement.Parse(ProductManager.GenerateProductXmlForPartsControl(outline, context)).Element("part").Element("control");
+                Assert.Equal(missingId, (Guid)control.Element("productControl").Attribute("id"));
             }
         }
     }

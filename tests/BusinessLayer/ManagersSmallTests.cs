@@ -143,6 +143,15 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void PortalWatermarkIsFetchedByPortalId()
+        {
+            var portalId = AddPortal("Proofs");
+            db.Server.Execute("INSERT INTO [dbo].[Watermark] ([WatermarkId],[PortalId],[Text],[Size],[Alpha],[Red],[Green],[Blue],[Use]) VALUES ('"
+                              + Guid.NewGuid() + "','" + portalId + "','DRAFT',40,128,255,0,0,1)");
+            Assert.Equal("DRAFT", WatermarkManager.GetWaterMarkEntityByPortal(portalId).Text);
+        }
+
+        [Fact]
         public void TemplateLibrariesAndMediaTemplatesAreAddedReadAndDeleted()
         {
             var portalId = AddPortal("Templates");
@@ -171,6 +180,17 @@ namespace Skyline.Tests.BusinessLayer
             Assert.Equal("Hosts", SecurityGroupManager.GetHostName(portalId));
             SecurityGroupManager.DeletePortalSecurityGroups(portalId);
             Assert.Single(SecurityGroupManager.Get());
+        }
+
+        [Fact]
+        public void SecurityGroupRoleNameIsThatOfTheRequestedGroup()
+        {
+            var portalId = AddPortal("Own groups");
+            db.Server.Execute("INSERT INTO [dbo].[SecurityGroup] ([SecurityGroupId],[SecurityGroupName],[RoleName],[IsGlobal],[PortalId]) VALUES ('"
+                              + Guid.NewGuid() + "','Administrator','Own Admins',0,'" + portalId + "'),('"
+                              + Guid.NewGuid() + "','Editor','Own Editors',0,'" + portalId + "')");
+            Assert.Equal("Own Editors", SecurityGroupManager.GetEditorName(portalId));
+            SecurityGroupManager.DeletePortalSecurityGroups(portalId);
         }
 
         [Fact]
