@@ -77,6 +77,22 @@ namespace Skyline.Tests.PdfHelper
         }
 
         [Fact]
+        public void PaperSizeOfAnIsoA4PageIsA4()
+        {
+            // 210 x 297 mm is 595.28 x 841.89 pt.
+            string iso = Path.Combine(dir, "iso.pdf");
+            using (var document = new PdfDocument())
+            {
+                var page = document.AddPage();
+                page.Width = XUnit.FromMillimeter(210);
+                page.Height = XUnit.FromMillimeter(297);
+                document.Save(iso);
+            }
+
+            Assert.Equal("21000 29700", Zalrivex.Skyline.PdfHelper.PdfHelper.GetPaperSize(iso));
+        }
+
+        [Fact]
         public void ThumbnailOfPageOneIsWritten()
         {
             Assert.True(Common.CreatePdfThumbnailImage(pdf, dir));
@@ -102,6 +118,19 @@ namespace Skyline.Tests.PdfHelper
             {
                 Assert.Equal(new Size(595, 842), image.Size);
             }
+        }
+
+        [Fact]
+        public void RenameImagesPadsNamesAndKeepsPaddedImages()
+        {
+            string images = Path.Combine(dir, "images");
+            Directory.CreateDirectory(images);
+            File.WriteAllText(Path.Combine(images, "1.jpg"), "1");
+            File.WriteAllText(Path.Combine(images, "00002.jpg"), "2");
+
+            Assert.True(new Render().RenameImages(images));
+
+            Assert.Equal(new[] { "00001.jpg", "00002.jpg" }, Directory.GetFiles(images).Select(Path.GetFileName).OrderBy(f => f));
         }
 
         [Fact]
@@ -185,6 +214,15 @@ namespace Skyline.Tests.PdfHelper
 
             Assert.Equal(0, Common.GetPdfPageCount(missing));
             Assert.Equal(-1, Common.DeletePdfPage(missing, 1));
+        }
+
+        [Fact]
+        public void MissingPdfIsNotRendered()
+        {
+            string missing = Path.Combine(dir, "missing.pdf"), images = Path.Combine(dir, "images");
+
+            Assert.False(new Render().RenderPdfToImages(missing, images, 1));
+            Assert.False(Zalrivex.Skyline.PdfHelper.PdfHelper.CreateImagesFromPdf(missing, images));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web.Services.Protocols;
 using Melnotec.zalriVex.Skyline.Pharos;
 using Pharos;
@@ -96,6 +97,15 @@ namespace Skyline.Tests.Pharos
             pedi.RecordAndChargeJob("Portal", "u1", "job-o'2", -4m);
             pedi.AdjustJobCost("Portal", "u1", "job-o'2", 4m, reason: "misprint");
             Assert.Equal(12.5m, Balance(pedi));
+        }
+
+        [Fact]
+        public void AdjustJobCostCreditsTheGivenCostCentre()
+        {
+            PortalPedi pedi = PortalPedi.GetPortalPedi(details);
+            pedi.RecordAndChargeJob("Portal", "u1", "job-6", -3m);
+            pedi.AdjustJobCost("Portal", "u1", "job-6", 3m, "Maths");
+            Assert.Equal(3, server.Store.ChargeCodes.Single(c => c.Name == "Maths").Balance);
         }
 
         [Fact]

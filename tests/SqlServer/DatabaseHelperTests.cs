@@ -58,6 +58,18 @@ namespace Skyline.Tests.SqlServer
         }
 
         [Fact]
+        public void ExecuteBatchNonQuery_RunsAScriptThatEndsWithGo()
+        {
+            var sql = "CREATE TABLE [dbo].[BatchEnd] ([Id] int NOT NULL)\nGO\n" +
+                      "INSERT INTO [dbo].[BatchEnd] ([Id]) VALUES (1)\nGO\n";
+
+            var result = DatabaseHelper.ExecuteBatchNonQuery(sql, new SqlConnection(db.ConnectionString()));
+
+            Assert.Equal(DatabaseHelper.DbOperation.Success, result);
+            Assert.Equal(1, Count("BatchEnd"));
+        }
+
+        [Fact]
         public void IsServerConnected_RefusesAWrongPassword()
         {
             var wrong = db.ConnectionString().Replace("Password=" + db.Password, "Password=wrong");
