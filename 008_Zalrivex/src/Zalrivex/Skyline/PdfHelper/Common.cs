@@ -185,11 +185,17 @@ namespace Zalrivex.Skyline.PdfHelper
             }
 
             int instance = dll.LoadFromFile(filename, "");
+            if (instance == 0)
+            {
+                return false;
+            }
             try
             {
                 string fname = Path.Combine(pdfPath, @"temp_image.jpg");
-                dll.RenderDocumentToFile(72.0, 1, 1, 1, fname);
-                ResizeTempImage(Path.Combine(pdfPath, @"temp_image1.jpg"), pdfPath, 80);
+                if (dll.RenderDocumentToFile(72.0, 1, 1, 1, fname) == 0 || !ResizeTempImage(Path.Combine(pdfPath, @"temp_image1.jpg"), pdfPath, 80))
+                {
+                    return false;
+                }
             }
             catch (Exception ex)
             {
