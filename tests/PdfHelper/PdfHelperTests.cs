@@ -223,6 +223,7 @@ namespace Skyline.Tests.PdfHelper
 
             Assert.False(new Render().RenderPdfToImages(missing, images, 1));
             Assert.False(Zalrivex.Skyline.PdfHelper.PdfHelper.CreateImagesFromPdf(missing, images));
+            Assert.False(Common.CreatePdfThumbnailImage(missing, images));
         }
     }
 }
