@@ -177,8 +177,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
             {
                 returnValue.Append("<control ");
                 returnValue.Append(" type=\"textbox\"");
-                returnValue.Append(" name=\"" + this.Name + "\"");
-                returnValue.Append(" caption=\"" + this.Caption + "\"");
+                returnValue.Append(" name=\"" + System.Security.SecurityElement.Escape(this.Name) + "\"");
+                returnValue.Append(" caption=\"" + System.Security.SecurityElement.Escape(this.Caption) + "\"");
                 // There is a trailing space inside the value, so optional is written as "1 " or "0
                 // ".
                 returnValue.Append(" optional=\"" + (this.ShowInDisplay ? "1" : "0") + " \"");
