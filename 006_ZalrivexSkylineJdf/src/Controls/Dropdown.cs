@@ -345,8 +345,7 @@ namespace Zalrivex.Skyline.Jdf.Controls
                         string[] parts = nameValue.Split(this.ControlNameSeperator);
                         if (parts[0].ToLower() == "dropdownlist")
                         {
-                            // The old selection is cleared first because SelectByValue adds flags
-                            // without resetting Selected on options that no longer match.
+                            // The old selection is cleared before the posted value is applied.
                             this._options.ClearSelected();
                             this._options.SelectByValue(postCollection[key]);
                         }
