@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Web;
+using System.Web.UI;
 using System.Xml;
 using Xunit;
 
@@ -74,6 +76,28 @@ namespace Skyline.Tests.Jdf
             foreach (XmlNode option in order.SelectNodes("//control[@name='" + control + "']/options/option/@selected"))
                 flags.Add(option.Value);
             return flags.ToArray();
+        }
+
+        [Fact]
+        public void UncheckedOptionIsNoLongerSelected()
+        {
+            var choices = Choices();
+            string page = site.Post(site.Get(), choices);
+            choices.Remove("parts$body$Finishing$multipleSelectListBox¦Finishing$2");
+
+            Assert.Equal(new[] { "True", "False", "False" }, Selected(Order(site.Post(page, choices)), "Finishing"));
+        }
+
+        [Fact]
+        public void TabSetShowsTheControlsOfItsTabs()
+        {
+            var product = new XmlDocument();
+            product.LoadXml("<control type=\"tabset\" name=\"Sets\"><control type=\"tab\" name=\"Cover\" caption=\"Cover\">" +
+                "<control type=\"checkbox\" name=\"Laminate\" caption=\"Laminate\" value=\"True\"/></control></control>");
+            var html = new StringWriter();
+            Zalrivex.Skyline.Jdf.Controls.ControlBuilder.GetControl(product.DocumentElement, false).RenderControl(new HtmlTextWriter(html));
+
+            Assert.Contains("name=\"Sets$Cover$Laminate$checkbox¦Laminate\" checked=\"checked\"", html.ToString());
         }
 
         [Fact]
