@@ -124,7 +124,7 @@ namespace Zalrivex.Skyline.Jdf.WebControls
 
         protected XmlDocument XML(string xmlStr)
         {
-            xmlStr = xmlStr.Replace("&","&amp;");
+            xmlStr = System.Text.RegularExpressions.Regex.Replace(xmlStr, "&(?!(amp|lt|gt|quot|apos);)", "&amp;");
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(xmlStr);
             return xmlDoc;
