@@ -46,6 +46,26 @@ namespace Skyline.Tests.Jdf
         }
 
         [Fact]
+        public void ProductXmlKeepsQuotesAndAmpersandsOfCaptionsAndValues()
+        {
+            var product = new System.Xml.XmlDocument();
+            product.LoadXml("<product><part type=\"body\" caption=\"Body &amp; cover\"><control type=\"dropdown\" name=\"Paper\" caption=\"Size &quot;A&quot; &amp; weight\">" +
+                "<options><option name=\"A4\" value=\"A4 &amp; more\" selected=\"True\"/></options></control></part></product>");
+            var page = new System.Web.UI.Page();
+            var form = new System.Web.UI.HtmlControls.HtmlForm();
+            page.Controls.Add(form);
+            typeof(System.Web.UI.Page).GetMethod("RegisterForm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.Invoke(page, new object[] { form });
+            var parts = new Zalrivex.Skyline.Jdf.WebControls.Parts();
+            form.Controls.Add(parts);
+            parts.LoadXML(product);
+
+            System.Xml.XmlDocument xml = parts.Product;
+            Assert.Equal("Body & cover", xml.SelectSingleNode("//part/@caption").Value);
+            Assert.Equal("Size \"A\" & weight", xml.SelectSingleNode("//control[@name='Paper']/@caption").Value);
+            Assert.Equal("A4 & more", xml.SelectSingleNode("//option/@value").Value);
+        }
+
+        [Fact]
         public void PaperSizeConvertsBetweenPointsMillimetresAndInches()
         {
             var a4 = new PaperSize(210, 297, true);
