@@ -75,14 +75,14 @@ namespace Zalrivex.Skyline.RelationClasses
 				return relation;
 			}
 		}
-		/// <summary>Returns a new IEntityRelation object, between DocumentEntity and LibraryEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between DocumentEntity and LibraryEntity over the m:1 relation they have, using the relation between the fields:
 		/// Library.LibraryId - Document.LibraryId
 		/// </summary>
 		public virtual IEntityRelation LibraryEntityUsingLibraryId
 		{
 			get
 			{
-				IEntityRelation relation = new EntityRelation(RelationType.OneToOne, "Library", false);
+				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Library", false);
 				relation.AddEntityFieldPair(LibraryFields.LibraryId, DocumentFields.LibraryId);
 				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LibraryEntity", false);
 				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", true);

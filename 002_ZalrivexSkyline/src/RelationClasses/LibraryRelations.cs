@@ -24,23 +24,23 @@ namespace Zalrivex.Skyline.RelationClasses
 			return new System.Collections.Generic.List<IEntityRelation>() { DocumentEntityUsingLibraryId, RoleLibraryEntityUsingLibraryId, UserDefaultLibraryEntityUsingLibraryId, UserLibraryEntityUsingLibraryId, UserEntityUsingOwnerId };
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and DocumentEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and DocumentEntity over the 1:n relation they have, using the relation between the fields:
 		/// Library.LibraryId - Document.LibraryId
 		/// </summary>
 		public virtual IEntityRelation DocumentEntityUsingLibraryId
 		{
 			get
 			{
-				// This is 1:1 on LibraryId, so a Document row refers to its library by key, with
+				// This is 1:n on LibraryId: each Document row refers to its library by key, with
 				// Library as the PK side.
-				var e = new EntityRelation(RelationType.OneToOne, "Document", true);
+				var e = new EntityRelation(RelationType.OneToMany, "Document", true);
 				e.AddEntityFieldPair(HelperClasses.LibraryFields.LibraryId, HelperClasses.DocumentFields.LibraryId);
 				e.InheritanceInfoPkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LibraryEntity", true);
 				e.InheritanceInfoFkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", false);
 				return e;
 			}
 		}
-		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and RoleLibraryEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and RoleLibraryEntity over the 1:n relation they have, using the relation between the fields:
 		/// Library.LibraryId - RoleLibrary.LibraryId
 		/// </summary>
 		public virtual IEntityRelation RoleLibraryEntityUsingLibraryId
@@ -49,39 +49,39 @@ namespace Zalrivex.Skyline.RelationClasses
 			{
 				// RoleLibrary.LibraryId refers to Library.LibraryId; the true flag makes Library
 				// the PK side.
-				var e = new EntityRelation(RelationType.OneToOne, "RoleLibrary", true);
+				var e = new EntityRelation(RelationType.OneToMany, "RoleLibrary", true);
 				e.AddEntityFieldPair(HelperClasses.LibraryFields.LibraryId, HelperClasses.RoleLibraryFields.LibraryId);
 				e.InheritanceInfoPkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LibraryEntity", true);
 				e.InheritanceInfoFkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RoleLibraryEntity", false);
 				return e;
 			}
 		}
-		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and UserDefaultLibraryEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and UserDefaultLibraryEntity over the 1:n relation they have, using the relation between the fields:
 		/// Library.LibraryId - UserDefaultLibrary.LibraryId
 		/// </summary>
 		public virtual IEntityRelation UserDefaultLibraryEntityUsingLibraryId
 		{
 			get
 			{
-				// UserDefaultLibrary.LibraryId refers to Library.LibraryId in a 1:1 link started
+				// UserDefaultLibrary.LibraryId refers to Library.LibraryId in a 1:n link started
 				// from Library.
-				var e = new EntityRelation(RelationType.OneToOne, "UserDefaultLibrary", true);
+				var e = new EntityRelation(RelationType.OneToMany, "UserDefaultLibrary", true);
 				e.AddEntityFieldPair(HelperClasses.LibraryFields.LibraryId, HelperClasses.UserDefaultLibraryFields.LibraryId);
 				e.InheritanceInfoPkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LibraryEntity", true);
 				e.InheritanceInfoFkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("UserDefaultLibraryEntity", false);
 				return e;
 			}
 		}
-		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and UserLibraryEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between LibraryEntity and UserLibraryEntity over the 1:n relation they have, using the relation between the fields:
 		/// Library.LibraryId - UserLibrary.LibraryId
 		/// </summary>
 		public virtual IEntityRelation UserLibraryEntityUsingLibraryId
 		{
 			get
 			{
-				// UserLibrary.LibraryId refers to Library.LibraryId in the same 1:1 pattern as
+				// UserLibrary.LibraryId refers to Library.LibraryId in the same 1:n pattern as
 				// RoleLibrary.
-				var e = new EntityRelation(RelationType.OneToOne, "UserLibrary", true);
+				var e = new EntityRelation(RelationType.OneToMany, "UserLibrary", true);
 				e.AddEntityFieldPair(HelperClasses.LibraryFields.LibraryId, HelperClasses.UserLibraryFields.LibraryId);
 				e.InheritanceInfoPkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LibraryEntity", true);
 				e.InheritanceInfoFkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("UserLibraryEntity", false);

@@ -24,7 +24,7 @@ namespace Zalrivex.Skyline.RelationClasses
 			return new System.Collections.Generic.List<IEntityRelation>() { ProductControlControlItemEntityUsingControlItemId, ProductControlItemElementEntityUsingControlItemId, PortalEntityUsingPortalId };
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between ProductControlItemEntity and ProductControlControlItemEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between ProductControlItemEntity and ProductControlControlItemEntity over the 1:n relation they have, using the relation between the fields:
 		/// ProductControlItem.ControlItemId - ProductControlControlItem.ControlItemId
 		/// </summary>
 		public virtual IEntityRelation ProductControlControlItemEntityUsingControlItemId
@@ -34,7 +34,7 @@ namespace Zalrivex.Skyline.RelationClasses
 				// The third argument marks this side as starting the relation: ProductControlItem
 				// holds the primary key and ProductControlControlItem holds the matching
 				// ControlItemId.
-				var e = new EntityRelation(RelationType.OneToOne, "ProductControlControlItem", true);
+				var e = new EntityRelation(RelationType.OneToMany, "ProductControlControlItem", true);
 				// The primary key field is added first and the foreign key field second, and this
 				// order must match the PK side set below.
 				e.AddEntityFieldPair(HelperClasses.ProductControlItemFields.ControlItemId, HelperClasses.ProductControlControlItemFields.ControlItemId);
@@ -45,16 +45,16 @@ namespace Zalrivex.Skyline.RelationClasses
 				return e;
 			}
 		}
-		/// <summary>Returns a new IEntityRelation object, between ProductControlItemEntity and ProductControlItemElementEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between ProductControlItemEntity and ProductControlItemElementEntity over the 1:n relation they have, using the relation between the fields:
 		/// ProductControlItem.ControlItemId - ProductControlItemElement.ControlItemId
 		/// </summary>
 		public virtual IEntityRelation ProductControlItemElementEntityUsingControlItemId
 		{
 			get
 			{
-				// This is 1:1 rather than 1:n, so the element row shares the ControlItemId of
-				// exactly one item, and the item is the PK side.
-				var e = new EntityRelation(RelationType.OneToOne, "ProductControlItemElement", true);
+				// This is 1:n: many element rows share the ControlItemId of one item, and
+				// the item is the PK side.
+				var e = new EntityRelation(RelationType.OneToMany, "ProductControlItemElement", true);
 				// ProductControlItem supplies the key, and ProductControlItemElement.ControlItemId
 				// refers to it.
 				e.AddEntityFieldPair(HelperClasses.ProductControlItemFields.ControlItemId, HelperClasses.ProductControlItemElementFields.ControlItemId);
