@@ -722,7 +722,7 @@ namespace Zalrivex.Skyline.EntityClasses
 
 		/// <summary>Gets the prefetch path to prefetch the related entity of type 'UserEntity' using the relation 'FK_Basket_User', and optionally returns it as a collection with the name specified.</summary>
 		/// <returns>prefetch path which could be used to add related entities to prefetch or to get a name for the part of the path which will be prefetched</returns>
-		public static IPrefetchPathElement2 PrefetchPathUser { get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UserEntityFactory)))), ((EntityRelation)GetRelationsForField("User")[0]), (int)Zalrivex.Skyline.EntityType.BasketEntity, (int)Zalrivex.Skyline.EntityType.UserEntity, 0, null, null, null, null, "User", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathUser { get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UserEntityFactory)))), ((EntityRelation)GetRelationsForField("User")[0]), (int)Zalrivex.Skyline.EntityType.BasketEntity, (int)Zalrivex.Skyline.EntityType.UserEntity, 0, null, null, null, null, "User", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 
 		/// <summary>Gets the custom properties for this entity type</summary>
 		[System.ComponentModel.Browsable(false), XmlIgnore]

@@ -283,7 +283,7 @@ namespace Zalrivex.Skyline.EntityClasses
 			return new ReportQueryRelations().GetAllRelations();
 		}
 
-		/// <summary>Retrieves all related entities of type 'PortalEntity' using a relation of type '1:1'</summary>
+		/// <summary>Retrieves all related entities of type 'PortalEntity' using a relation of type 'm:1'</summary>
 		/// <returns>A new IRelationPredicateBucket instance which can be used to retrieve the related entity or entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoPortal()
 		{
@@ -476,7 +476,7 @@ namespace Zalrivex.Skyline.EntityClasses
 		/// <returns>Prefetch path element, which can be used in the PrefetchPath system</returns>
 		public static IPrefetchPathElement2 PrefetchPathPortal
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PortalEntityFactory)))), (IEntityRelation)GetRelationsForField("Portal")[0], (int)Zalrivex.Skyline.EntityType.ReportQueryEntity, (int)Zalrivex.Skyline.EntityType.PortalEntity, 0, null, null, null, null, "Portal", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PortalEntityFactory)))), (IEntityRelation)GetRelationsForField("Portal")[0], (int)Zalrivex.Skyline.EntityType.ReportQueryEntity, (int)Zalrivex.Skyline.EntityType.PortalEntity, 0, null, null, null, null, "Portal", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>The custom properties for this entity type.</summary>
