@@ -50,6 +50,9 @@ namespace Zalrivex.Skyline.BusinessLayer
         /// </summary>
         public static void MoveProductOrderUp(Guid productId, int currentOrder, Guid portalId)
         {
+            if (currentOrder <= 1)
+                return;
+
             DataAccessAdapter adapter = new DataAccessAdapter();
             adapter.StartTransaction(System.Data.IsolationLevel.ReadCommitted, "ChangeProductOrder");
 
@@ -92,8 +95,18 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             try
             {
+                IRelationPredicateBucket nextProduct = new RelationPredicateBucket();
+                nextProduct.PredicateExpression.Add(PortalProductFields.PortalId == portalId);
+                nextProduct.PredicateExpression.AddWithAnd(PortalProductFields.Order == currentOrder + 1);
+                if (((PortalProductEntity)adapter.FetchNewEntity(new PortalProductEntityFactory(), nextProduct)).IsNew)
+                {
+                    adapter.Commit();
+                    return;
+                }
+
                 UpdatePortalProductOrderByProductIdAndPortal(adapter, portalId, 0, productId);
-                // Finds the product at currentOrder + 1 and gives it currentOrder.
+                // Finds the product at currentOrder + 1 and gives it currentOrder; the last product
+                // has none and stays.
                 UpdatePortalProductOrderByOrderNumAndPortal(adapter, portalId, currentOrder, currentOrder + 1);
                 UpdatePortalProductOrderByProductIdAndPortal(adapter, portalId, currentOrder + 1, productId);
 
