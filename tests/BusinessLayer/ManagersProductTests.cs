@@ -101,6 +101,25 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void FirstProductStaysFirstAndLastProductStaysLast()
+        {
+            var portalId = Guid.NewGuid();
+            using (var context = new SkylineDbContext())
+            {
+                var first = ProductManager.Add("Leaflet", "Leaflet", "leaflet.png", "<product/>", portalId, false);
+                var last = ProductManager.Add("Booklet", "Booklet", "booklet.png", "<product/>", portalId, false);
+                ProductManager.AddToPortal(first, portalId, context);
+                ProductManager.AddToPortal(last, portalId, context);
+
+                ProductManager.MoveProductOrderUp(first, 1, portalId);
+                ProductManager.MoveProductOrderDown(last, 2, portalId);
+                var assigned = ProductManager.GetAsignedPortalProducts(portalId, context).ToList();
+                Assert.Equal(new[] { first, last }, assigned.Select(p => p.ProductId));
+                Assert.Equal(new[] { 1, 2 }, assigned.Select(p => (int)p.DisplayOrder));
+            }
+        }
+
+        [Fact]
         public void ProductXmlKeepsThePlaceholderOfAControlWithNoStoredRow()
         {
             var missingId = Guid.NewGuid();
