@@ -66,6 +66,10 @@ namespace Skyline.Tests.Llblgen
             detail.JdfBillingCode = "B-20";
             Assert.Contains("BillingCode=\"B-20\"", detail.Jdf);
             Assert.Contains(OrderDetailEntity.GetPropertiesInGroup(JdfGroup.CustomerInfo), p => p.Name == "JdfBillingCode");
+
+            detail.JdfTimeStamp = "2030-05-01T09:00:00";
+            Assert.Equal("2030-05-01T09:00:00", JdfHelper.GetJdfValue("/JDF/AuditPool/Created/@TimeStamp", detail.Jdf));
+            Assert.Equal("", new OrderDetailEntity { Jdf = detail.Jdf }.JdfFrontCoverMediaName);
         }
 
         [Fact]
