@@ -3,7 +3,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     public partial class PrintedTracking
     {
         // Offsets 44 (frontCoverNumUp) through 63 (printedPages), in the pattern of the accessors
-        // in PrintedTracking.3.cs: getters ask the state manager only for an unloaded field,
+        // in PrintedTracking.CustomOptionAndContactAccessors.cs: getters ask the state manager only for an unloaded field,
         // setters hand the change to it; without one the backing field is used.
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
