@@ -13,7 +13,7 @@ using Zalrivex.Skyline.Jdf.WebControls;
 namespace Skyline.Tests.Jdf
 {
     /// <summary>
-    /// The example page of 006 in an ASP.NET application of its own, run by the example's host:
+    /// The example page of Zalrivex.Skyline.Jdf in an ASP.NET application of its own, run by the example's host:
     /// a copy of the page folder with the built assemblies in its bin folder.
     /// </summary>
     public sealed class ExampleSite : IDisposable
@@ -53,7 +53,7 @@ namespace Skyline.Tests.Jdf
 
         public static string ExampleFolder([CallerFilePath] string source = "")
         {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", "..", "006_ZalrivexSkylineJdf", "example"));
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", "..", "Zalrivex.Skyline.Jdf", "example"));
         }
 
         public string Get()
