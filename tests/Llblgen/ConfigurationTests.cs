@@ -47,28 +47,13 @@ namespace Skyline.Tests.Llblgen
             db.Server.Execute("UPDATE [dbo].[Configuration] SET [Value] = 'True' WHERE [Key] = 'ordering.showprice' AND [PortalId] IS NULL");
             Seed("ordering.ordernumbermask", "SKY-#####", portalId, true);
 
-            // ConfigManager keeps its settings in the ASP.NET cache of a request; the request runs in
-            // an application domain of its own, set up as a web application would be.
-            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            var domain = AppDomain.CreateDomain("web-" + portalId, null, setup);
-            try
+            InWebRequest(portalId, request =>
             {
-                domain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
-                domain.SetData(".appVPath", "/");
-                domain.SetData(".appId", "skyline-" + portalId);
-                domain.SetData(".hostingVirtualPath", "/");
-                domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-                var request = (WebRequestSettings)domain.CreateInstanceAndUnwrap(typeof(WebRequestSettings).Assembly.FullName, typeof(WebRequestSettings).FullName);
-
                 var settings = request.Read(db.Server.ConnectionString(), portalId);
 
                 Assert.Equal("SKY-#####", settings[0]);
                 Assert.Equal("True", settings[1]);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            });
         }
 
         [Fact]
@@ -77,6 +62,19 @@ namespace Skyline.Tests.Llblgen
             var portalId = Guid.NewGuid();
             Seed("upload.mimetypes", "application/pdf,image/png", portalId, true);
 
+            InWebRequest(portalId, request => request.CommitTwice(db.Server.ConnectionString(), portalId, new[] { "en-gb", "fr-fr" }));
+
+            string Stored(string key) => (string)db.Scalar("SELECT [Value] FROM [dbo].[Configuration] WHERE [Key] = '" + key + "' AND [PortalId] = '" + portalId + "'");
+            Assert.Equal("en-gb,fr-fr", Stored("lookandfeel.availablelanguages"));
+            Assert.Equal("application/pdf,image/png", Stored("upload.mimetypes"));
+        }
+
+        /// <summary>
+        /// ConfigManager keeps its settings in the ASP.NET cache of a request; the request runs in
+        /// an application domain of its own, set up as a web application would be.
+        /// </summary>
+        static void InWebRequest(Guid portalId, Action<WebRequestSettings> run)
+        {
             var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
             var domain = AppDomain.CreateDomain("web-" + portalId, null, setup);
             try
@@ -86,18 +84,12 @@ namespace Skyline.Tests.Llblgen
                 domain.SetData(".appId", "skyline-" + portalId);
                 domain.SetData(".hostingVirtualPath", "/");
                 domain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
-                var request = (WebRequestSettings)domain.CreateInstanceAndUnwrap(typeof(WebRequestSettings).Assembly.FullName, typeof(WebRequestSettings).FullName);
-
-                request.CommitTwice(db.Server.ConnectionString(), portalId, new[] { "en-gb", "fr-fr" });
+                run((WebRequestSettings)domain.CreateInstanceAndUnwrap(typeof(WebRequestSettings).Assembly.FullName, typeof(WebRequestSettings).FullName));
             }
             finally
             {
                 AppDomain.Unload(domain);
             }
-
-            string Stored(string key) => (string)db.Scalar("SELECT [Value] FROM [dbo].[Configuration] WHERE [Key] = '" + key + "' AND [PortalId] = '" + portalId + "'");
-            Assert.Equal("en-gb,fr-fr", Stored("lookandfeel.availablelanguages"));
-            Assert.Equal("application/pdf,image/png", Stored("upload.mimetypes"));
         }
     }
 
@@ -106,9 +98,7 @@ namespace Skyline.Tests.Llblgen
     {
         public string[] Read(string connectionString, Guid portalId)
         {
-            HttpContext.Current = new HttpContext(new HttpRequest("default.aspx", "http://localhost/default.aspx", ""), new HttpResponse(TextWriter.Null));
-            ConfigurationManager.ConnectionStrings.Remove("Skyline");
-            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", connectionString));
+            Begin(connectionString);
             var config = new ConfigManager(portalId);
             return new[] { config.Ordering.OrderNumberMask, config.Ordering.ShowPrice.ToString() };
         }
@@ -116,13 +106,19 @@ namespace Skyline.Tests.Llblgen
         /// <summary>Commits the settings with these languages, then commits again from a manager built from the cached block.</summary>
         public void CommitTwice(string connectionString, Guid portalId, string[] languages)
         {
-            HttpContext.Current = new HttpContext(new HttpRequest("default.aspx", "http://localhost/default.aspx", ""), new HttpResponse(TextWriter.Null));
-            ConfigurationManager.ConnectionStrings.Remove("Skyline");
-            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", connectionString));
+            Begin(connectionString);
             var config = new ConfigManager(portalId);
             config.LookAndFeel.AvailableLanguages = languages;
             config.commitchanges();
             new ConfigManager(portalId).commitchanges();
+        }
+
+        /// <summary>Makes the next calls run in a request for the site's root page, on this database.</summary>
+        static void Begin(string connectionString)
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("default.aspx", "http://localhost/default.aspx", ""), new HttpResponse(TextWriter.Null));
+            ConfigurationManager.ConnectionStrings.Remove("Skyline");
+            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("Skyline", connectionString));
         }
     }
 }
