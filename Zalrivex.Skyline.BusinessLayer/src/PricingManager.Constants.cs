@@ -372,7 +372,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             // Each entry is "item|value", for example "DocumentBodySheets|12". Readers split on
             // the first '|', so an item name must never contain one.
             dict.Add(Zalrivex.Skyline.Library.PricingEnums.StaticPriceItem.DocumentBodySheets + "|" + documentbodysheets);
-            dict.Add(Zalrivex.Skyline.Library.PricingEnums.StaticPriceItem.BindingCost + "|" + backcoverprintingCost);
+            dict.Add(Zalrivex.Skyline.Library.PricingEnums.StaticPriceItem.totalbackcoversheets + "|" + backcoverprintingCost);
             dict.Add(Zalrivex.Skyline.Library.PricingEnums.StaticPriceItem.FrontCoverSheets + "|" + frontcoversheets);
             dict.Add(Zalrivex.Skyline.Library.PricingEnums.StaticPriceItem.TotalCoverCost + "|" + frontcoverPrintingCost);
             dict.Add(Zalrivex.Skyline.Library.PricingEnums.StaticPriceItem.TotalPrintCost + "|" + totalPrintingCost);
