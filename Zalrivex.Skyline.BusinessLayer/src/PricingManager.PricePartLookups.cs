@@ -283,9 +283,8 @@ namespace Zalrivex.Skyline.BusinessLayer
                 {
                 extentedParts.Add(part);
                 }
-            // The defaults are always read with constant set to false, whatever value was passed
-            // in.
-            foreach (PricePartEntity defaultPart in GetDefaultPriceParts(false))
+            // The defaults are read with the same constant value as the portal parts.
+            foreach (PricePartEntity defaultPart in GetDefaultPriceParts(constant))
                 {
                 bool found = false;
                 foreach (PricePartEntity part in extentedParts)
