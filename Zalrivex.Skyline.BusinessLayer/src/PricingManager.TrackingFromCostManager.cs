@@ -115,9 +115,9 @@ namespace Zalrivex.Skyline.BusinessLayer
                 try
                 {
                     // Despite its name, totaltax holds priority plus delivery for the current item
-                    // only; it is overwritten on each pass, so only the last item's charges reach
-                    // FullOrderCost. A parse failure sets it to zero instead of aborting the
-                    // order.
+                    // only; it is overwritten on each pass. FullOrderCost takes the order's
+                    // Delivery and Priority below instead. A parse failure sets it to zero instead
+                    // of aborting the order.
                     totaltax = double.Parse(prioritycost, cultureFormat) + double.Parse(deliverycost, cultureFormat);
 
                 }
@@ -195,7 +195,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             orderPriceTracking.DeliveryTax = 0;
             // Priority and delivery are added once at order level on top of the summed item
             // totals.
-            orderPriceTracking.FullOrderCost = decimal.Parse((totalCost + totaltax).ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat), cultureFormat);
+            orderPriceTracking.FullOrderCost = decimal.Parse((totalCost + (double)(orderPriceTracking.Delivery + orderPriceTracking.Priority)).ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat), cultureFormat);
             // The order record is saved before its item records, which reference it through
             // OrderPriceId; the saves run one by one on a single adapter.
             using (DataAccessAdapter adapter = new DataAccessAdapter())
