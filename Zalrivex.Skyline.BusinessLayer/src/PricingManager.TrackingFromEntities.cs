@@ -222,8 +222,8 @@ namespace Zalrivex.Skyline.BusinessLayer
 					Double.Parse(additionalfulldocumentcost, cultureFormat), Double.Parse(scalingcost, cultureFormat),
 					Double.Parse(productmarkup, cultureFormat));
 
-				// This is overwritten on each pass, so only the last item's delivery cost is added
-				// to the order total.
+				// This is overwritten on each pass; the order total takes the order's Delivery,
+				// Priority and DeliveryTax below instead.
 				deliveryCost = TotalDeliveryCost(Double.Parse(prioritycost, cultureFormat), Double.Parse(deliverycost, cultureFormat), Double.Parse(deliverytax, cultureFormat));
 
 				productMarkUp = ProductMarkUpAmount(Double.Parse(productprice, cultureFormat), quantity, bodyCost,
@@ -293,9 +293,9 @@ namespace Zalrivex.Skyline.BusinessLayer
 				orderItemPriceTrackingCollection.Add(orderItemPriceTracking);
 			}
 
-			// The full order cost is the sum of the item costs plus the single delivery cost taken
-			// from the last item.
-			orderPriceTracking.FullOrderCost = decimal.Parse((totalOrderCost + deliveryCost).ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat), cultureFormat);
+			// The full order cost is the sum of the item costs plus the order's single delivery,
+			// priority and delivery tax.
+			orderPriceTracking.FullOrderCost = decimal.Parse((totalOrderCost + (double)(orderPriceTracking.Delivery + orderPriceTracking.Priority + orderPriceTracking.DeliveryTax)).ToString(CultureInfo.GetCultureInfo("en-GB").NumberFormat), cultureFormat);
 
 			using (DataAccessAdapter adapter = new DataAccessAdapter())
 			{
