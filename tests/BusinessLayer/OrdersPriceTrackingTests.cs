@@ -43,6 +43,35 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void OrderOfTwoDeliveriesAddsTheDeliveryItTracksToItsFullCost() => site.Run(GetType(), nameof(PriceTwoDeliveries));
+
+        static void PriceTwoDeliveries(Shop shop)
+        {
+            // courier 4.50, post 1.00: as options (CostManager) and as the portal's formula (PriceManager)
+            var pricingPortalId = Guid.NewGuid();
+            foreach (var option in new[] { "'Courier',4.5", "'Post',1" })
+                shop.Execute("INSERT INTO [dbo].[PricingOption] ([PricingOptionId],[ElementId],[PortalId],[Name],[Value],[Price]) VALUES ('"
+                             + Guid.NewGuid() + "','" + Guid.NewGuid() + "','" + pricingPortalId + "','DeliveryMethod'," + option + ")");
+            PricingManager.AddNewPricePart("deliverycost", "<price><if><jdf name='jdfdeliverymethod'/><operator type='='/><stringconstant constantvalue='courier'/><then/>"
+                                           + "<return/><numberconstant constantvalue='4.5'/><else/><return/><numberconstant constantvalue='1'/></if></price>", null, pricingPortalId);
+            foreach (var pricing in new[] { "PriceManager", "CostManager" })
+                using (var context = new SkylineDbContext())
+                {
+                    foreach (var method in new[] { "Courier", "Post" })
+                        BasketManager.AddItem(context, shop.UserId, shop.DocumentId, shop.ProductId, Shop.Jdf(4, 10).Replace("</ResourcePool>",
+                            "<DeliveryIntent ID='id_2'><Method Preferred='" + method + "'/></DeliveryIntent></ResourcePool>"), Shop.ProductXml, false, shop.PortalId, null, 4, false);
+                    BasketManager.CreateOrder(shop.UserId, shop.PortalId, null, "[####]", pricing, 20m, out var orderId, "", pricingPortalId, "Users", "Shop users", false, context, false);
+                    foreach (var item in BasketManager.GetBasketItems(UserManager.UserBasketId(shop.UserId, shop.PortalId), context).ToList())
+                        BasketManager.Delete(item.ItemId);
+
+                    var lineId = context.OrderDetails.First(od => od.OrderId == orderId).OrderDetailId;
+                    var tracking = TrackingManager.GetLatestOrderPriceTrackingFromOrderDetailId(lineId).Cast<OrderPriceTrackingEntity>().Single();
+                    Assert.Equal(2, tracking.OrderItemPriceTracking.Count);
+                    Assert.Equal(tracking.OrderItemPriceTracking.Sum(i => i.TotalItemCost) + tracking.Delivery + tracking.Priority + tracking.DeliveryTax, tracking.FullOrderCost);
+                }
+        }
+
+        [Fact]
         public void CostManagerTrackingKeepsPricesOnAServerWithCommaDecimals() => site.Run(GetType(), nameof(PriceOrderInGerman));
 
         static void PriceOrderInGerman(Shop shop)

@@ -153,6 +153,27 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void PortalConstantsAreCompletedWithTheDefaultConstantsOnly()
+        {
+            PricingManager.AddConstant("sheetsperream", "<numberconstant constantvalue='500'/>", true, false, portalId);
+            PricingManager.AddConstant("vatrate", "<numberconstant constantvalue='20'/>", true, false, null);
+            PricingManager.AddNewPricePart("creasingcost", Ret("0.1"), null, null);
+            var names = PricingManager.GetPortalPriceParts(portalId, true).Cast<PricePartEntity>().Select(p => p.Name).ToList();
+            Assert.Equal(new[] { "sheetsperream", "vatrate" }, names);
+        }
+
+        [Fact]
+        public void TableOfTestValuesShowsTheBindingAndTheBackCoverApart()
+        {
+            AddFormula("bindingcost", Ret("1.5"));
+            AddFormula("backcoverlabourcost", Ret("0.7"));
+            var table = PricingManager.GetTableOfTestValues("<JDF ID='j1'><ResourcePool><Component ReaderPageCount='8'/></ResourcePool>"
+                                                            + "<ResourceLinkPool><ComponentLink Amount='10'/></ResourceLinkPool></JDF>", portalId).Cast<string>().ToList();
+            Assert.Equal(new[] { "BindingCost|1.5" }, table.Where(e => e.StartsWith("BindingCost|")));
+            Assert.Contains("totalbackcoversheets|0.7", table);
+        }
+
+        [Fact]
         public void FirstPartStaysFirstAndLastPartStaysLast()
         {
             Guid first = PricingManager.AddNewPricePart("cuttingcost", Ret("0.1"), null, portalId);
