@@ -136,7 +136,8 @@ namespace Zalrivex.Skyline.EntityLayer
                         else if (currentItem.Contains("["))
                         {
                             // A segment such as "Media[@Type='Paper']" creates the element "Media"
-                            // and gives it the attribute Type="Paper".
+                            // and gives it the attribute Type="Paper"; a position such as "JDF[2]"
+                            // names no attribute, so the element is appended without one.
                             string creratedName = currentItem.Substring(0, currentItem.IndexOf('['));
                             string attribute = GetAttribute(currentItem);
 
@@ -165,7 +166,7 @@ namespace Zalrivex.Skyline.EntityLayer
                             {
                                 xPathNavigator.MoveToPrevious();
                             }
-                            else
+                            else if (XmlReader.IsName(attribute))
                             {
                                 xPathNavigator.CreateAttribute("", attribute, "", attributeValue);
                             }
@@ -233,9 +234,11 @@ namespace Zalrivex.Skyline.EntityLayer
             string returnValue = "";
             if (currentItem.Contains("["))
             {
-                // This returns the text between '[' and '='. For "Media[@Type='Paper']" it gives
-                // "@Type". A segment without '[' gives "", which marks it as a plain element name.
-                returnValue = currentItem.Substring(currentItem.IndexOf('[') + 1, currentItem.IndexOf('=') - currentItem.IndexOf('[') - 1);
+                // This returns the text between '[' and '=' (or ']' when there is no '='). For
+                // "Media[@Type='Paper']" it gives "@Type", for "JDF[2]" it gives "2". A segment
+                // without '[' gives "", which marks it as a plain element name.
+                int endIndex = currentItem.Contains("=") ? currentItem.IndexOf('=') : currentItem.IndexOf(']');
+                returnValue = currentItem.Substring(currentItem.IndexOf('[') + 1, endIndex - currentItem.IndexOf('[') - 1);
             }
 
             return returnValue;
