@@ -58,6 +58,16 @@ namespace Skyline.Tests.Llblgen
         }
 
         [Fact]
+        public void JdfHelper_UpdateCreatesAMissingPartByPosition()
+        {
+            const string onePart = "<JDF ID='j1'><JDF ID='id_100001' DescriptiveName='Body' /></JDF>";
+            var updated = JdfHelper.UpdateJdf("Front cover", onePart, "/JDF/JDF[2]/@DescriptiveName");
+
+            Assert.Equal("Front cover", JdfHelper.GetJdfValue("/JDF/JDF[2]/@DescriptiveName", updated));
+            Assert.Equal("Body", JdfHelper.GetJdfValue("/JDF/JDF[1]/@DescriptiveName", updated));
+        }
+
+        [Fact]
         public void OrderDetail_JdfPropertiesGoThroughTheShippedXpaths()
         {
             var detail = new OrderDetailEntity { Jdf = Ticket };
