@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Web;
 using System.Web.Security;
 using MembershipProvider = System.Web.Security.MembershipProvider;
 using Zalrivex.Skyline.DatabaseLayer;
@@ -16,8 +17,8 @@ namespace Zalrivex.Skyline.BusinessLayer
     {
 
         /// <summary>
-        /// The configured provider instance is shared, so setting ApplicationName changes it for
-        /// every later caller in the app domain.
+        /// The configured provider instance is shared, so the portal's application is named for the
+        /// current request only (Session["TempApplicationName"]), not on the provider itself.
         /// </summary>
         public static MembershipProvider GetDatabaseMembershipProvider(Guid portalId)
         {
@@ -25,7 +26,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             MembershipProvider membershipProvider = Membership.Providers[MembershipProviderType.Database.ToString()];
             if (membershipProvider != null)
             {
-                membershipProvider.ApplicationName = portal.ApplicationName;
+                HttpContext.Current.Session["TempApplicationName"] = portal.ApplicationName;
             }
             return membershipProvider;
         }
@@ -100,9 +101,9 @@ namespace Zalrivex.Skyline.BusinessLayer
 
             if (portalMembershipProvider != null)
             {
-                // This sets ApplicationName on a shared provider instance, which affects
-                // concurrent requests for other portals.
-                portalMembershipProvider.ApplicationName = portal.ApplicationName;
+                // The provider instance is shared, so the application is named for this request
+                // only; concurrent requests for other portals keep theirs.
+                HttpContext.Current.Session["TempApplicationName"] = portal.ApplicationName;
             }
             return portalMembershipProvider;
         }
