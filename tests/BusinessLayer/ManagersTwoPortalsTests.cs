@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Web;
 using System.Web.Security;
 using Xunit;
 using Zalrivex.Skyline.BusinessLayer;
@@ -41,6 +42,23 @@ namespace Skyline.Tests.BusinessLayer
                 ApplicationManager.SetTempApplicationName(portalName);
                 return System.Web.Security.Roles.GetAllRoles().Length + " " + (Membership.GetUser(admin, false) != null);
             }
+
+            /// <summary>Whether a request that took the portal's provider still finds the user after another
+            /// request has taken the provider of the other portal.</summary>
+            public bool FindsUserAfterOtherRequest(Guid portalId, string user, Guid otherPortalId, bool database)
+            {
+                Func<Guid, System.Web.Security.MembershipProvider> provider = id => database ? MembershipManager.GetDatabaseMembershipProvider(id) : MembershipManager.GetPortalMembershipProvider(id);
+                var original = HttpContext.Current;
+                Visit("http://first.example.org/");
+                var first = HttpContext.Current;
+                var firstProvider = provider(portalId);
+                Visit("http://second.example.org/");
+                provider(otherPortalId);
+                HttpContext.Current = first;
+                var found = firstProvider.GetUser(user, false) != null;
+                HttpContext.Current = original;
+                return found;
+            }
         }
 
         [Fact]
@@ -55,6 +73,8 @@ namespace Skyline.Tests.BusinessLayer
             var campus = request.Add("Campus", "campus.example.org", "finn");
             Assert.Equal(new[] { "erin" }, request.Users(quay));
             Assert.Equal(new[] { "finn" }, request.Users(campus));
+            Assert.True(request.FindsUserAfterOtherRequest(quay, "erin", campus, false));
+            Assert.True(request.FindsUserAfterOtherRequest(quay, "erin", campus, true));
             foreach (var portalId in new[] { quay, campus })
             {
                 AccountManager.AddPortalAccount("A-1", portalId, "Printing", "");
