@@ -224,16 +224,16 @@ namespace Zalrivex.Skyline.Jdf.Controls
 		}
 
 		/// <summary>
-		/// This rebuilds the keys by treating each SelectedOptions entry as a string.
+		/// This rebuilds the keys from the names of the SelectedOptions entries.
 		/// </summary>
 		public bool checkedListSetKeys()
 		{
 			//builds the selection keys from the SelectedOptions list
 			_selectItemKeys = String.Empty;
 
-			foreach (string item in this.SelectedOptions)
+			foreach (Option item in this.SelectedOptions)
 			{
-				_selectItemKeys +=  String.Format("{0};",item);
+				_selectItemKeys +=  String.Format("{0};",item.Name);
 			}
 
 			if (_selectItemKeys.Length > 0) //remove the last seperator
