@@ -66,6 +66,18 @@ namespace Skyline.Tests.Jdf
         }
 
         [Fact]
+        public void CheckedListSetKeysJoinsTheNamesOfTheSelectedOptions()
+        {
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml("<options><option name=\"A4\" value=\"A4\" selected=\"True\"/><option name=\"A3\" value=\"A3\"/><option name=\"A5\" value=\"A5\" selected=\"True\"/></options>");
+            var options = new Zalrivex.Skyline.Jdf.Controls.Options();
+            options.AddOptions(xml.DocumentElement);
+
+            Assert.True(options.checkedListSetKeys());
+            Assert.Equal("A4;A5", options.SelectedKeys);
+        }
+
+        [Fact]
         public void PaperSizeConvertsBetweenPointsMillimetresAndInches()
         {
             var a4 = new PaperSize(210, 297, true);
