@@ -78,7 +78,7 @@ namespace Zalrivex.Skyline.PdfHelper
 
         /// <summary>
         /// Deletes one page in place, overwriting the source file. Returns -1 when the library or
-        /// PDF file is missing, otherwise the library's DeletePages result.
+        /// PDF file is missing or the PDF does not load, otherwise the library's DeletePages result.
         /// </summary>
         public static int DeletePdfPage(string pdfPath, int pageNumber)
         {
@@ -98,6 +98,10 @@ namespace Zalrivex.Skyline.PdfHelper
                 instance = dll.LoadFromFile(pdfPath, "");
             }
             else
+            {
+                return -1;
+            }
+            if (instance == 0)
             {
                 return -1;
             }
@@ -129,6 +133,10 @@ namespace Zalrivex.Skyline.PdfHelper
                 instance = dll.LoadFromFile(pdfPath, "");
             }
             else
+            {
+                return -1;
+            }
+            if (instance == 0)
             {
                 return -1;
             }
