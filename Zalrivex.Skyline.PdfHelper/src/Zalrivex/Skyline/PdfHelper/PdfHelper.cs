@@ -383,6 +383,10 @@ namespace Zalrivex.Skyline.PdfHelper
 
             dll.UnlockKey(Common.UnlockKey);
             int iPDF = dll.LoadFromFile(pdfPath, "");
+            if (iPDF == 0)
+            {
+                return;
+            }
             // The font is added after the unlock and load, so it belongs to the loaded document.
             int idNormalFont = dll.AddStandardFont(4);
             // PageCount is re-read on every pass; the loop only adds text and never adds pages.
@@ -506,6 +510,10 @@ namespace Zalrivex.Skyline.PdfHelper
             File.Move(pdfPath, workingFolder);
             dll.UnlockKey(Common.UnlockKey);
             int instance = dll.LoadFromFile(workingFolder, "");
+            if (instance == 0)
+            {
+                return;
+            }
             dll.Decrypt();
             dll.SaveToFile(workingFolder.Replace("cs.pdf","csd.pdf"));
             dll.RemoveDocument(instance);
