@@ -217,6 +217,19 @@ namespace Skyline.Tests.PdfHelper
         }
 
         [Fact]
+        public void PdfThatDoesNotLoadIsReportedAndKept()
+        {
+            string broken = Path.Combine(dir, "broken.pdf"), working = Path.Combine(dir, "cs.pdf");
+            File.WriteAllText(broken, "not a pdf");
+
+            Assert.Equal(-1, Common.DeletePdfPage(broken, 1));
+            Assert.Equal(-1, Common.AddPdfPage(broken, 1));
+            Zalrivex.Skyline.PdfHelper.PdfHelper.MoveDoc(broken, working);
+
+            Assert.Equal("not a pdf", File.ReadAllText(working));
+        }
+
+        [Fact]
         public void MissingPdfIsNotRendered()
         {
             string missing = Path.Combine(dir, "missing.pdf"), images = Path.Combine(dir, "images");
