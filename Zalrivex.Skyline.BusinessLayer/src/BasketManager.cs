@@ -1669,7 +1669,8 @@ namespace Zalrivex.Skyline.BusinessLayer
 				order.Price = orderPrice;
                 order.DeliveryPrice = deliveryPrice;
                 order.PriorityPrice = prioriryPrice;
-                order.PayPalTxnID = additionalCost;
+                if (string.IsNullOrEmpty(order.PayPalTxnID))
+                    order.PayPalTxnID = additionalCost;
 
                 dbContext.SaveChanges();
             }
