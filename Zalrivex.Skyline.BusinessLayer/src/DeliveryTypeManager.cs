@@ -126,7 +126,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             return rc;
         }
 
-        public static EntityCollection GetAllPortalsUsingDeliveryType(int deliveryTypeId)
+        public static EntityCollection GetAllPortalsUsingDeliveryType(Guid deliveryTypeId)
         {
             var ec = new EntityCollection(new PortalDeliveryTypeEntityFactory());
             IRelationPredicateBucket rpb = new RelationPredicateBucket();
