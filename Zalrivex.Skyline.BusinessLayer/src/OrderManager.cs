@@ -785,8 +785,10 @@ namespace Zalrivex.Skyline.BusinessLayer
             ordersPrefetch.Add(OrderEntity.PrefetchPathDocumentCollectionViaOrderDetail);
 
             IRelationPredicateBucket filter = new RelationPredicateBucket();
+            // The Website field is reached through the order's portal.
+            filter.Relations.Add(OrderEntity.Relations.PortalEntityUsingPortalId);
+            filter.Relations.Add(PortalEntity.Relations.WebsiteEntityUsingPortalId);
             IPredicateExpression filterBySite = new PredicateExpression();
-            // The filter uses a Website field without adding a relation to the bucket.
             filterBySite.Add(WebsiteFields.WebsiteId == websiteId);
             filter.PredicateExpression.Add(filterBySite);
             filter.PredicateExpression.Add(OrderFields.PendingConfirmation == false);
