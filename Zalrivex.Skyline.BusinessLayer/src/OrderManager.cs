@@ -1041,6 +1041,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             adapter.FetchEntity(orderDetail);
             // The detail is fetched first because the order id is unknown once the row is gone.
             Guid orderId = orderDetail.OrderId; // Need to do this before the delete to get FK.
+            adapter.DeleteEntity(orderDetail);
 
             // Remove the order/orderdetails.
             // Check if this is the last Order Detail for this Order.
@@ -1051,8 +1052,6 @@ namespace Zalrivex.Skyline.BusinessLayer
                 // Delete it.
                 DeleteOrder(orderId);
             }
-
-            adapter.DeleteEntity(orderDetail);
         }
 
         #endregion
