@@ -111,9 +111,12 @@ namespace Zalrivex.Skyline.BusinessLayer
             return orderNumberEntity.OrderNumber;
 
         }
+        /// <summary>Serializes reading, advancing and saving the counter.</summary>
+        private static readonly object _orderNumberLock = new object();
+
         /// <summary>
         /// Returns the counter plus one and stores it. The read and the save are separate round
-        /// trips with no lock, so concurrent calls can get the same number.
+        /// trips, made under one lock so concurrent calls in this process get different numbers.
         /// </summary>
         public static int GetNextOrderNumber(Guid portalId)
         {
@@ -123,24 +126,27 @@ namespace Zalrivex.Skyline.BusinessLayer
             OrderNumberEntity orderNumberEntity;
             int orderNumber;
 
-            using(DataAccessAdapter adapter=new DataAccessAdapter()) 
-            {				
-                adapter.FetchEntityCollection(metaData,filter);
-            }
-            // The first call for a portal seeds the row with 0, so its first number is 1.
-            if (metaData.Count==0)
-                AddOrderNumber(portalId,0);
+            lock (_orderNumberLock)
+            {
+                using(DataAccessAdapter adapter=new DataAccessAdapter()) 
+                {				
+                    adapter.FetchEntityCollection(metaData,filter);
+                }
+                // The first call for a portal seeds the row with 0, so its first number is 1.
+                if (metaData.Count==0)
+                    AddOrderNumber(portalId,0);
            
-            orderNumberEntity=new OrderNumberEntity(portalId);
-            using(DataAccessAdapter adapter=new DataAccessAdapter()) 
-            {				
-                adapter.FetchEntity(orderNumberEntity);
-            }
-            orderNumber=orderNumberEntity.OrderNumber+1;
-            orderNumberEntity.OrderNumber=orderNumber;
-            using(DataAccessAdapter adapter=new DataAccessAdapter()) 
-            {				
-                adapter.SaveEntity(orderNumberEntity);
+                orderNumberEntity=new OrderNumberEntity(portalId);
+                using(DataAccessAdapter adapter=new DataAccessAdapter()) 
+                {				
+                    adapter.FetchEntity(orderNumberEntity);
+                }
+                orderNumber=orderNumberEntity.OrderNumber+1;
+                orderNumberEntity.OrderNumber=orderNumber;
+                using(DataAccessAdapter adapter=new DataAccessAdapter()) 
+                {				
+                    adapter.SaveEntity(orderNumberEntity);
+                }
             }
             return orderNumber;
         }
