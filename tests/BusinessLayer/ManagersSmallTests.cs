@@ -92,6 +92,16 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void OrderNumbersTakenAtTheSameTimeAreAllDifferent()
+        {
+            var portalId = AddPortal("Busyshop");
+            OrderNumberManager.AddOrderNumber(portalId, 0);
+            var numbers = Enumerable.Range(0, 8).AsParallel().WithDegreeOfParallelism(8)
+                .SelectMany(i => Enumerable.Range(0, 5).Select(j => OrderNumberManager.GetNextOrderNumber(portalId))).ToList();
+            Assert.Equal(Enumerable.Range(1, 40), numbers.OrderBy(n => n));
+        }
+
+        [Fact]
         public void DeliveryTemplatesAndTypesAreAddedReadAndDeleted()
         {
             var portalId = AddPortal("Delivery");
@@ -109,6 +119,15 @@ namespace Skyline.Tests.BusinessLayer
             Assert.True(DeliveryTypeManager.Delete(typeId));
             Assert.Empty(DeliveryTemplateManager.GetByPortal(portalId, false));
             Assert.True(DeliveryTypeManager.Get(typeId).IsNew);
+        }
+
+        [Fact]
+        public void PortalsUsingADeliveryTypeAreFound()
+        {
+            var portalId = AddPortal("Courier shop");
+            var typeId = DeliveryTypeManager.Add("Courier", "next day", "<product/>", null);
+            DeliveryTypeManager.Select(typeId, portalId);
+            Assert.Equal(portalId, DeliveryTypeManager.GetAllPortalsUsingDeliveryType(typeId).Cast<PortalDeliveryTypeEntity>().Single().PortalId);
         }
 
         [Fact]

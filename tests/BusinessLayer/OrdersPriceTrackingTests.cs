@@ -103,5 +103,20 @@ namespace Skyline.Tests.BusinessLayer
                 Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void NewPricesOfAPaidOrderKeepItsPaymentReference() => site.Run(GetType(), nameof(RepriceOrder));
+
+        static void RepriceOrder(Shop shop)
+        {
+            var lineId = shop.PlaceOrder(shop.UserId, false);
+            using (var context = new SkylineDbContext())
+            {
+                var orderId = context.OrderDetails.Single(od => od.OrderDetailId == lineId).OrderId;
+                BasketManager.SetOrderPaymentConfirmedStatus(false, true, orderId, "Completed", "TXN-1001");
+                BasketManager.UpdateOrderPrice(orderId, 12m, 3m, 1m, "Shrink wrap", context);
+            }
+            Assert.Equal(12m, PaymentProviderManager.GetOrdersWithTransactionId("TXN-1001").Cast<OrderEntity>().Single().Price);
+        }
     }
 }

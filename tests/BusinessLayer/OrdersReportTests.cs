@@ -24,17 +24,19 @@ namespace Skyline.Tests.BusinessLayer
         static void ListOrder(Shop shop)
         {
             var lineId = shop.PlaceOrder(shop.UserId, false);
-            Guid orderId;
+            Guid orderId, websiteId;
             string shortOrderId;
             using (var context = new SkylineDbContext())
             {
                 orderId = context.OrderDetails.Single(od => od.OrderDetailId == lineId).OrderId;
                 shortOrderId = OrderManager.GetOrder(orderId, context).ShortOrderId;
+                websiteId = context.Websites.Single(w => w.PortalId == shop.PortalId).WebsiteId;
             }
 
             Assert.Equal(orderId, OrderManager.GetOrders(shop.UserId).Cast<OrderEntity>().Single().OrderId);
             Assert.Equal(orderId, OrderManager.GetOrdersByPortal(shop.PortalId, false).Cast<OrderEntity>().Single().OrderId);
             Assert.Equal(lineId, OrderManager.GetOrdersAndOrderDetailsByPortal(shop.PortalId, false).Cast<OrderEntity>().Single().OrderDetail.Cast<OrderDetailEntity>().Single().OrderDetailId);
+            Assert.Equal(lineId, OrderManager.GetOrdersAndOrderDetailsByWebsite(websiteId, false).Cast<OrderEntity>().Single().OrderDetail.Cast<OrderDetailEntity>().Single().OrderDetailId);
             Assert.Equal(lineId, OrderManager.GetOrderDetailsWithoutXml(orderId).Cast<OrderDetailEntity>().Single().OrderDetailId);
 
             var today = DateTime.Today;
