@@ -34,7 +34,6 @@ namespace Zalrivex.Skyline.BusinessLayer
             EntityCollection orderDetailEntityCollection = BusinessLayer.OrderManager.GetOrderDetailsWithoutXml(orderId);
             Guid orderPriceId = Guid.NewGuid();
             double totalCost = 0.0;
-            double totaltax = 0.0;
             ArrayList orderPriceTrackingItems = new ArrayList();
             OrderPriceTrackingEntity orderPriceTracking = new OrderPriceTrackingEntity();
             orderPriceTracking.OrderId = orderId;
@@ -112,19 +111,6 @@ namespace Zalrivex.Skyline.BusinessLayer
 
                 scalingcost = costs.ScalingCost.ToString(cultureFormat);
 
-                try
-                {
-                    // Despite its name, totaltax holds priority plus delivery for the current item
-                    // only; it is overwritten on each pass. FullOrderCost takes the order's
-                    // Delivery and Priority below instead. A parse failure sets it to zero instead
-                    // of aborting the order.
-                    totaltax = double.Parse(prioritycost, cultureFormat) + double.Parse(deliverycost, cultureFormat);
-
-                }
-                catch (Exception)
-                {
-                    totaltax = 0;
-                }
 
 
 

@@ -170,7 +170,6 @@ namespace Zalrivex.Skyline.BusinessLayer
 
 			Hashtable pricingFormulaes = GetAllPricingFormulas(pricingPortalGuid);
 			double totalOrderCost = 0d;
-			double deliveryCost = 0d;
 			ArrayList orderItemPriceTrackingCollection = new ArrayList();
 
 			var orderPriceTracking = new OrderPriceTrackingEntity
@@ -221,10 +220,6 @@ namespace Zalrivex.Skyline.BusinessLayer
 					frontCoverCost, backCoverCost, Double.Parse(bindingcost, cultureFormat), Double.Parse(additionalproductcost, cultureFormat),
 					Double.Parse(additionalfulldocumentcost, cultureFormat), Double.Parse(scalingcost, cultureFormat),
 					Double.Parse(productmarkup, cultureFormat));
-
-				// This is overwritten on each pass; the order total takes the order's Delivery,
-				// Priority and DeliveryTax below instead.
-				deliveryCost = TotalDeliveryCost(Double.Parse(prioritycost, cultureFormat), Double.Parse(deliverycost, cultureFormat), Double.Parse(deliverytax, cultureFormat));
 
 				productMarkUp = ProductMarkUpAmount(Double.Parse(productprice, cultureFormat), quantity, bodyCost,
 						frontCoverCost, backCoverCost, Double.Parse(bindingcost, cultureFormat), Double.Parse(additionalproductcost, cultureFormat),
