@@ -101,6 +101,17 @@ namespace Skyline.Tests.Jdf
         }
 
         [Fact]
+        public void ControlWithoutVisibleAttributeLoadedReadOnlyIsVisible()
+        {
+            var product = new XmlDocument();
+            product.LoadXml("<control type=\"textbox\" name=\"Title\" caption=\"Title\"/>");
+            var textBox = new Zalrivex.Skyline.Jdf.Controls.TextBox();
+            textBox.FromXml(product.DocumentElement, true);
+
+            Assert.True(textBox.isVisible);
+        }
+
+        [Fact]
         public void EmptyRequiredFieldShowsTheValidationSummary()
         {
             var choices = Choices();

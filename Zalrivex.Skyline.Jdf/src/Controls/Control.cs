@@ -573,9 +573,8 @@ namespace Zalrivex.Skyline.Jdf.Controls
             try { this._icon = XmlHelper.GetAttributeValue(node, "icon"); }
             catch { }
 
-            // The fallback here is "0", so a missing visible attribute hides the control, whereas
-            // an empty one shows it.
-            tmpOptionalValue = "0";
+            // As in FromXml(node), a missing or empty visible attribute shows the control.
+            tmpOptionalValue = "1";
             try { tmpOptionalValue = XmlHelper.GetAttributeValue(node, "visible"); }
             catch { }
 
