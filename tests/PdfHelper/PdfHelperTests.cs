@@ -224,6 +224,8 @@ namespace Skyline.Tests.PdfHelper
 
             Assert.Equal(-1, Common.DeletePdfPage(broken, 1));
             Assert.Equal(-1, Common.AddPdfPage(broken, 1));
+            var job = new Zalrivex.Skyline.PdfHelper.PdfHelper.CsPrintJob { NumCopies = 1 };
+            Assert.False(Zalrivex.Skyline.PdfHelper.PdfHelper.CreatePs(job, broken, Path.Combine(dir, "job.ps"), "Colour printer", 1, 1));
             Zalrivex.Skyline.PdfHelper.PdfHelper.MoveDoc(broken, working);
 
             Assert.Equal("not a pdf", File.ReadAllText(working));

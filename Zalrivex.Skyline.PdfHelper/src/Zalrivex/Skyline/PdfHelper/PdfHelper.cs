@@ -417,6 +417,10 @@ namespace Zalrivex.Skyline.PdfHelper
             try
             {
                 int iPDF         = dll.LoadFromFile(pdfPath, "");
+                if (iPDF == 0)
+                {
+                    return false;
+                }
                 string printType = dll.NewCustomPrinter(printerName);
                 // The copies setting is only changed when NumCopies is not 1.
                 if (printJob.NumCopies != 1)
