@@ -330,6 +330,10 @@ namespace Zalrivex.Skyline.PdfHelper
             var mono           = new List<int>();
             dll.UnlockKey(Common.UnlockKey);
             int instancePdf    = dll.LoadFromFile(orignalPdfPath, "");
+            if (instancePdf == 0)
+            {
+                return null;
+            }
 
             var coloursToCopy = from element in lists.ColourList
                                 orderby element.Page
