@@ -226,6 +226,7 @@ namespace Skyline.Tests.PdfHelper
             Assert.Equal(-1, Common.AddPdfPage(broken, 1));
             var job = new Zalrivex.Skyline.PdfHelper.PdfHelper.CsPrintJob { NumCopies = 1 };
             Assert.False(Zalrivex.Skyline.PdfHelper.PdfHelper.CreatePs(job, broken, Path.Combine(dir, "job.ps"), "Colour printer", 1, 1));
+            Assert.Null(Zalrivex.Skyline.PdfHelper.PdfHelper.GetPaperSize(broken));
             var lists = Zalrivex.Skyline.PdfHelper.PdfHelper.RenderPdfToImagesAndSplit(broken, Path.Combine(dir, "split"), 1, false);
             Assert.Null(Zalrivex.Skyline.PdfHelper.PdfHelper.CreatePdfs(broken, Path.Combine(dir, "mono.pdf"), Path.Combine(dir, "colour.pdf"), "broken.pdf", lists));
             Zalrivex.Skyline.PdfHelper.PdfHelper.MoveDoc(broken, working);

@@ -460,6 +460,10 @@ namespace Zalrivex.Skyline.PdfHelper
             try
             {
                 int instance = dll.LoadFromFile(pdfPath, "");
+                if (instance == 0)
+                {
+                    return null;
+                }
                 dll.SetOrigin(1);
                 dll.SelectPage(1);
                 int width = (int)Math.Round(dll.PageWidth());
