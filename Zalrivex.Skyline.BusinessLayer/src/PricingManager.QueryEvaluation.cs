@@ -417,8 +417,8 @@ namespace Zalrivex.Skyline.BusinessLayer
         }
 
         /// <summary>
-        /// Returns the raw "value" attribute text for label, textbox and numberbox controls, so
-        /// numbers come back as strings. Other control types give null.
+        /// Returns the raw "value" attribute text for label and textbox controls, and the value of
+        /// a numberbox control as a decimal (parsed in en-GB form). Other control types give null.
         /// </summary>
         private static object ReturnControlValue(XmlNode node)
         {
@@ -432,7 +432,7 @@ namespace Zalrivex.Skyline.BusinessLayer
                     oReturn = node.Attributes["value"].Value;
                     break;
                 case "numberbox":
-                    oReturn = node.Attributes["value"].Value;
+                    oReturn = decimal.Parse(node.Attributes["value"].Value, cultureFormat);
                     break;
             }
             return oReturn;

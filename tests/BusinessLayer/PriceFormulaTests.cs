@@ -82,6 +82,20 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void NumberBoxControlsAreComparedAndAddedAsNumbers()
+        {
+            AddFormula("productprice", Ret("-1"));
+            // 10 > 9, so 2 + 3 = 5 a copy; compared and added as text it would be 1 or "23"
+            AddFormula("bindingcost", "<price><if><control controltype='numberbox' value='10'/><operator type='>'/><control controltype='numberbox' value='9'/><then/>"
+                                      + "<return/><control controltype='numberbox' value='2'/><operator type='+'/><control controltype='numberbox' value='3'/>"
+                                      + "<else/><return/><numberconstant constantvalue='1'/></if></price>");
+            var basketId = Basket();
+
+            using (var context = new SkylineDbContext())
+                Assert.Equal(5m * 10, PricingManager.ReturnStaticTotalBasketPrice(basketId, portalId, PricingManager.GetAllPricingFormulas(portalId), context, out bool error));
+        }
+
+        [Fact]
         public void FormulaPricesTheSameOnAServerWithCommaDecimals()
         {
             AddFormula("productprice", Ret("-1"));
