@@ -298,8 +298,7 @@ namespace Zalrivex.Skyline.BusinessLayer
             {
                 adapter.FetchEntity(portal);
 
-                // The portalName argument is never stored; only the provider and the two dates
-                // change.
+                portal.PortalName = portalName.Trim();
                 portal.MembershipProviderName = membershipProvider;
                 portal.ExpiryDate = expiryDate;
                 portal.AutoDeleteDate = autoDeleteDate;

@@ -57,6 +57,17 @@ namespace Skyline.Tests.BusinessLayer
         }
 
         [Fact]
+        public void PortalIsRenamed()
+        {
+            var portalId = Guid.NewGuid();
+            db.Server.Execute("INSERT INTO [dbo].[Portal] ([PortalId],[PortalName],[AwaitingUpdate]) VALUES ('" + portalId + "','Library',0)");
+
+            PortalManager.Update(portalId, "Archive", "Database", null, null);
+            using (var context = new SkylineDbContext())
+                Assert.Equal("Archive", PortalManager.GetPortal(portalId, context).PortalName);
+        }
+
+        [Fact]
         public void PortalIsAddedClonedAndDeleted()
         {
             db.AddGlobalSecurityGroups();
