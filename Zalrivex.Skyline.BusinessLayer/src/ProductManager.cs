@@ -144,9 +144,9 @@ namespace Zalrivex.Skyline.BusinessLayer
                 filterBucket.PredicateExpression.Add(portalPredicates);
                 filterBucket.PredicateExpression.AddWithAnd(new PredicateExpression(ProductFields.TemplateProduct == false));
 
-                IPrefetchPath2 prefetch = new PrefetchPath2((int)EntityType.PortalProductEntity);
+                IPrefetchPath2 prefetch = new PrefetchPath2((int)EntityType.ProductEntity);
 
-                prefetch.Add(PortalProductEntity.PrefetchPathProduct);
+                prefetch.Add(ProductEntity.PrefetchPathPortalProduct);
 
                 using (DataAccessAdapter dataAccessAdapter = new DataAccessAdapter())
                 {

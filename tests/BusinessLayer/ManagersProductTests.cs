@@ -87,17 +87,20 @@ namespace Skyline.Tests.BusinessLayer
         {
             var portals = new DataSet();
             portals.Tables.Add().Columns.Add("PortalId", typeof(Guid));
+            var portalId = Guid.Empty;
             using (var context = new SkylineDbContext())
                 foreach (var name in new[] { "Poster", "Banner" })
                 {
-                    var portalId = Guid.NewGuid();
+                    portalId = Guid.NewGuid();
                     portals.Tables[0].Rows.Add(portalId);
                     ProductManager.AddToPortal(ProductManager.Add(name, name, name + ".png", "<product/>", portalId, false), portalId, context);
                 }
             db.Server.Execute("UPDATE [dbo].[Product] SET [Deleted]=1 WHERE [Name]='Poster'");
 
-            Assert.Equal(new[] { "Banner" }, ProductManager.GetAllProductsByPortalCollection(portals, false)
-                .Cast<Zalrivex.Skyline.EntityClasses.ProductEntity>().Select(p => p.Name));
+            var banner = ProductManager.GetAllProductsByPortalCollection(portals, false).Cast<Zalrivex.Skyline.EntityClasses.ProductEntity>().Single();
+            Assert.Equal("Banner", banner.Name);
+            // the product comes with its place in the portal
+            Assert.Equal(portalId, banner.PortalProduct.Single().PortalId);
         }
 
         [Fact]
