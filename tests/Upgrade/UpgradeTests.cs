@@ -56,9 +56,9 @@ namespace Skyline.Tests.Upgrade
             WizardHost.Field<RadTextBox>(form, "tbBackupFolder").Text = site.Backup;
         }
 
-        private void Answering(Action action)
+        private void Answering(Action action, DialogResult answer = DialogResult.None)
         {
-            _messages.AddRange(WizardHost.MessagesShownBy(action));
+            _messages.AddRange(WizardHost.MessagesShownBy(action, answer));
         }
 
         /// <summary>Clicks Next (Upgrade) and waits until the upgrade's worker has ended.</summary>
@@ -177,6 +177,44 @@ namespace Skyline.Tests.Upgrade
                 Assert.False(File.Exists(Path.Combine(site.Root, "app_offline.htm")));
                 Assert.Empty(Directory.GetDirectories(site.Backup));
                 Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Watermark'")));
+            }
+        }
+
+        /// <summary>A portal's product, and its element linked to an element control and a control item.</summary>
+        private void AddPortalProduct()
+        {
+            Guid portal = Guid.NewGuid(), product = Guid.NewGuid(), element = Guid.NewGuid(), control = Guid.NewGuid();
+            _sql.Execute("INSERT INTO [dbo].[Product] ([ProductId], [Image], [Name], [Description], [ProductXml], [PortalId], [Deleted], [TemplateProduct], [EquitracProduct]) VALUES ('" + product + "', '', 'Flyer', '', '<product/>', '" + portal + "', 0, 0, 0)\n" +
+                         "INSERT INTO [dbo].[PortalProduct] ([PortalId], [ProductId], [Order]) VALUES ('" + portal + "', '" + product + "', 1)\n" +
+                         "INSERT INTO [dbo].[ProductElement] ([ElementId], [Name], [Type], [Value], [PortalId], [ElementLocXml], [Order]) VALUES ('" + element + "', 'Gloss', 'Paper', 'Gloss', '" + portal + "', '<loc/>', 1)\n" +
+                         "INSERT INTO [dbo].[ProductElementControl] ([ElementControlId], [Caption], [ControlType], [Name], [PortalId]) VALUES ('" + control + "', 'Paper', 'List', 'Paper', '" + portal + "')\n" +
+                         "INSERT INTO [dbo].[ProductElementControlElement] ([ElementControlId], [ElementId], [Order], [ProductElementControlElementId]) VALUES ('" + control + "', '" + element + "', 1, '" + Guid.NewGuid() + "')\n" +
+                         "INSERT INTO [dbo].[ProductControlItemElement] ([ControlItemId], [ElementId], [ProductControlItemElement]) VALUES ('" + Guid.NewGuid() + "', '" + element + "', '" + Guid.NewGuid() + "')");
+        }
+
+        private int PortalRows()
+        {
+            return Convert.ToInt32(Scalar("SELECT (SELECT COUNT(*) FROM [dbo].[PortalProduct]) + (SELECT COUNT(*) FROM [dbo].[ProductElement] WHERE [PortalId] IS NOT NULL) + (SELECT COUNT(*) FROM [dbo].[ProductElementControlElement])" +
+                                          " + (SELECT COUNT(*) FROM [dbo].[ProductControlItemElement]) + (SELECT COUNT(*) FROM [dbo].[ProductElementControl] WHERE [PortalId] IS NOT NULL)"));
+        }
+
+        [Fact]
+        public void CancelAtTheDeletePortalProductsConfirmationEndsTheProgramWithNothingChanged()
+        {
+            AddPortalProduct();
+            using (var site = new SkylineSite(_sql, _sql.Password))
+            using (var form = OpenBehindPin())
+            {
+                form.Show(); // shown as Program runs it, so that Application.Exit closes it
+                PickSite(form, site);
+                Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+                WizardHost.Field<RadCheckBox>(form, "UxCheckBoxDeletePortalProducts").Checked = true;
+                Answering(() => Upgrade(form), DialogResult.Cancel);
+
+                Assert.True(form.IsDisposed, "the program did not end");
+                Assert.Equal(5, PortalRows());
+                Assert.Equal("old page", File.ReadAllText(Path.Combine(site.Root, "Default.aspx")));
+                Assert.Empty(Directory.GetDirectories(site.Backup));
             }
         }
 

@@ -84,9 +84,10 @@ namespace Skyline.Tests.Upgrade
 
         /// <summary>
         /// Runs the action while answering the dialogs it opens, on any thread: message boxes are
-        /// read and closed, the database backup reminder is confirmed. Returns the messages shown.
+        /// read and closed (or given the answer, where one is given), the database backup reminder is
+        /// confirmed. Returns the messages shown.
         /// </summary>
-        public static List<string> MessagesShownBy(Action action)
+        public static List<string> MessagesShownBy(Action action, DialogResult answer = DialogResult.None)
         {
             var messages = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -98,7 +99,7 @@ namespace Skyline.Tests.Upgrade
                     if (text != null)
                     {
                         lock (messages) messages.Add((string)text.GetValue(open));
-                        open.BeginInvoke(new Action(open.Close));
+                        open.BeginInvoke(answer == DialogResult.None ? new Action(open.Close) : () => open.DialogResult = answer);
                     }
                     else if (open is BackupNotSelected)
                     {

@@ -428,6 +428,7 @@ namespace Skyline.Upgrade.Ui
                 if (dialogResult == DialogResult.Cancel)
                 {
                     Application.Exit();
+                    return;
                 }
                 // once more
                 DialogResult dialogResult2 = MessageBox.Show(
@@ -438,6 +439,7 @@ namespace Skyline.Upgrade.Ui
                 if (dialogResult2 == DialogResult.Cancel)
                 {
                     Application.Exit();
+                    return;
                 }
             }
 
