@@ -1061,6 +1061,9 @@ namespace Skyline.Upgrade.Ui
                     FileHelper.LogErrorMessage(ex.Message, LogPath);
                     RadMessageBox.Show(@"Error deleting portal specific products", @"Fatal Error",
                                    MessageBoxButtons.OK, RadMessageIcon.Error);
+                    _bWorker.CancelAsync();
+                    Application.Exit();
+                    return;
                 }
             }
             #endregion
