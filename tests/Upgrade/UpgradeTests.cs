@@ -199,6 +199,25 @@ namespace Skyline.Tests.Upgrade
         }
 
         [Fact]
+        public void DeletingPortalProductsRemovesTheirElementsAndLinksAndTheUpgradeGoesOn()
+        {
+            AddPortalProduct();
+            using (var site = new SkylineSite(_sql, _sql.Password))
+            using (var form = OpenBehindPin())
+            {
+                var wizard = WizardHost.Field<RadWizard>(form, "radWizard1");
+                PickSite(form, site);
+                Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+                WizardHost.Field<RadCheckBox>(form, "UxCheckBoxDeletePortalProducts").Checked = true;
+                Answering(() => Upgrade(form), DialogResult.OK);
+
+                Assert.True(wizard.SelectedPage == wizard.CompletionPage, string.Join(" | ", _messages.Distinct()));
+                Assert.Equal(0, PortalRows());
+                Assert.False(File.Exists(Path.Combine(site.Root, "app_offline.htm")));
+            }
+        }
+
+        [Fact]
         public void CancelAtTheDeletePortalProductsConfirmationEndsTheProgramWithNothingChanged()
         {
             AddPortalProduct();

@@ -1015,7 +1015,7 @@ namespace Skyline.Upgrade.Ui
                         // get the list of ElementId in ProductElementControlElements that match ProductElements and PortalId != null
                         var ecIdsToDelete = (from pece in skylineDb.ProductElementControlElements
                                              where pece.ElementId == id
-                                             select new { pece.ElementControlId, pece.ElementId, pece.Order });
+                                             select pece);
 
                         // now delete the ProductElementControlElement entries matching the elementIds from above
                         if (ecIdsToDelete.Count() > 0)
