@@ -131,8 +131,10 @@ namespace Skyline.Tests.Upgrade
                 Assert.Equal(2, _messages.Count(m => m.StartsWith("Login success")));
                 Assert.True(wizard.NextButton.Enabled);
                 WizardHost.Field<RadCheckBox>(form, "radCheckBoxDuplicates").Checked = true;
+                // deleting portal specific products, confirmed twice, where there are none
+                WizardHost.Field<RadCheckBox>(form, "UxCheckBoxDeletePortalProducts").Checked = true;
 
-                Answering(() => Upgrade(form));
+                Answering(() => Upgrade(form), DialogResult.OK);
 
                 Assert.True(wizard.SelectedPage == wizard.CompletionPage, string.Join(" | ", _messages.Distinct()));
                 Assert.DoesNotContain(_messages, m => m.Contains("Error") || m.Contains("Unable"));

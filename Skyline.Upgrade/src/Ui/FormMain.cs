@@ -960,7 +960,6 @@ namespace Skyline.Upgrade.Ui
                             Image = Resources.Tick
                         });
                         _bWorker.CancelAsync();
-                        return;
                     }
                     _bWorker.ReportProgress(1, new DisplayItem
                     {
