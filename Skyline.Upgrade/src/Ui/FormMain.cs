@@ -769,7 +769,7 @@ namespace Skyline.Upgrade.Ui
                 if (radCheckBoxDuplicates.Checked)
                 {
                     // set up the database connection and context
-                    string connStringLinq = @"data source=" + _skylineDb.Server + " ;initial catalog=" + _skylineDb.DatabaseName + ";persist security info=True;user id=" + UxSqlUsername.Text + ";password=" + UxSqlPassword.Text;
+                    string connStringLinq = @"data source=" + _skylineDb.Server + " ;initial catalog=" + _skylineDb.DatabaseName + ";persist security info=True;" + (_skylineDb.Authentication == "Windows" ? "Integrated Security=SSPI;" : "user id=" + UxSqlUsername.Text + ";password=" + UxSqlPassword.Text);
                     SkylineDbContext skylineLinqContext = new SkylineDbContext(connStringLinq);
 
                     _bWorker.ReportProgress(1, new DisplayItem
@@ -942,7 +942,7 @@ namespace Skyline.Upgrade.Ui
                 try
                 {
                     // get connection string
-                    string connString = @"data source=" + _skylineDb.Server + " ;initial catalog=" + _skylineDb.DatabaseName + ";persist security info=True;user id=" + UxSqlUsername.Text + ";password=" + UxSqlPassword.Text;
+                    string connString = @"data source=" + _skylineDb.Server + " ;initial catalog=" + _skylineDb.DatabaseName + ";persist security info=True;" + (_skylineDb.Authentication == "Windows" ? "Integrated Security=SSPI;" : "user id=" + UxSqlUsername.Text + ";password=" + UxSqlPassword.Text);
                     SkylineDbContext skylineDb = new SkylineDbContext(connString);
 
                     Int32 countNumberPortals = 0;
