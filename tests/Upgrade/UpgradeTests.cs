@@ -182,6 +182,33 @@ namespace Skyline.Tests.Upgrade
             }
         }
 
+        [Fact]
+        public void MissingSnapshotEndsTheUpgradeAfterOneFatalError()
+        {
+            string snapshot = Path.Combine(Application.StartupPath, "Files", "Skyline.snp");
+            byte[] original = File.ReadAllBytes(snapshot);
+            try
+            {
+                using (var site = new SkylineSite(_sql, _sql.Password))
+                using (var form = OpenBehindPin())
+                {
+                    form.Show(); // shown as Program runs it, so that Application.Exit closes it
+                    PickSite(form, site);
+                    Answering(() => WizardHost.Click(form, "UxButtonTestSql"));
+                    File.Delete(snapshot); // after the form checked its upgrade files
+                    Answering(() => Upgrade(form));
+
+                    Assert.True(form.IsDisposed, "the program did not end");
+                    Assert.Single(_messages, m => m.StartsWith("Error 2 updating Skyline Database"));
+                    Assert.Equal("old page", File.ReadAllText(Path.Combine(site.Root, "Default.aspx")));
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes(snapshot, original);
+            }
+        }
+
         /// <summary>A portal's product, and its element linked to an element control and a control item.</summary>
         private void AddPortalProduct()
         {

@@ -621,6 +621,7 @@ namespace Skyline.Upgrade.Ui
                            MessageBoxButtons.OK, RadMessageIcon.Error);
                         FileHelper.LogErrorMessage(DateTime.Now + @"Error " + compareError + " updating Skyline Database Tables and Stored Procedures", LogPath);
                         Application.Exit();
+                        return;
                     }
                 }
 
@@ -719,6 +720,7 @@ namespace Skyline.Upgrade.Ui
                     FileHelper.LogErrorMessage(DateTime.Now + @"Error " + compareError + @"updating SkylineMembership Database Tables and Stored Procedures", LogPath);
                     _bWorker.CancelAsync();
                     Application.Exit();
+                    return;
                 }
                 if (result > 0)
                 {
@@ -926,6 +928,7 @@ namespace Skyline.Upgrade.Ui
                            MessageBoxButtons.OK, RadMessageIcon.Error);
                         _bWorker.CancelAsync();
                         Application.Exit();
+                        return;
                     }
 
 
@@ -1111,6 +1114,7 @@ namespace Skyline.Upgrade.Ui
                     _bWorker.ReportProgress(1, new DisplayItem { Text = "Error existing website files", Tag = 23, Image = Resources.Error });
                     _bWorker.CancelAsync();
                     Application.Exit();
+                    return;
                 }
             }
 
@@ -1139,6 +1143,7 @@ namespace Skyline.Upgrade.Ui
 
                     _bWorker.CancelAsync();
                     Application.Exit();
+                    return;
                 }
 
                 if (allFilesCopied)
@@ -1155,6 +1160,7 @@ namespace Skyline.Upgrade.Ui
 
                     _bWorker.CancelAsync();
                     Application.Exit();
+                    return;
                 }
 
             }
