@@ -101,14 +101,18 @@ namespace Skyline.Tests.Jdf
         }
 
         [Fact]
-        public void ControlWithoutVisibleAttributeLoadedReadOnlyIsVisible()
+        public void ControlLoadedReadOnlyIsVisibleWithoutAVisibleAttributeAndItsChildrenAreReadOnly()
         {
             var product = new XmlDocument();
-            product.LoadXml("<control type=\"textbox\" name=\"Title\" caption=\"Title\"/>");
+            product.LoadXml("<control type=\"textbox\" name=\"Title\" caption=\"Title\"><control type=\"textbox\" name=\"Note\" visible=\"0\"/></control>");
             var textBox = new Zalrivex.Skyline.Jdf.Controls.TextBox();
             textBox.FromXml(product.DocumentElement, true);
 
             Assert.True(textBox.isVisible);
+            // its child is loaded read-only too, and keeps its own visible attribute
+            var note = (Zalrivex.Skyline.Jdf.Controls.Control)textBox.ChildControls[0];
+            Assert.True(note.ReadOnly);
+            Assert.False(note.isVisible);
         }
 
         [Fact]

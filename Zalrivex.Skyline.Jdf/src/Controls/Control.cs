@@ -485,11 +485,11 @@ namespace Zalrivex.Skyline.Jdf.Controls
                         Control tmpControl;
                         if (this._culture == string.Empty)
                         {
-                            tmpControl = (Control)ControlBuilder.GetControl(item, readOnly);
+                            tmpControl = (Control)ControlBuilder.GetControl(item, readOnly, _makeallcontrolsvisible);
                         }
                         else
                         {
-                            tmpControl = (Control)ControlBuilder.GetControl(item, this._culture, readOnly);
+                            tmpControl = (Control)ControlBuilder.GetControl(item, this._culture, readOnly, _makeallcontrolsvisible);
                         }
 
                         if (tmpControl != null)
